@@ -1,0 +1,3 @@
+using UnityEngine;
+
+public class AG_AW01_TurretHit : AG_TurretHit { }

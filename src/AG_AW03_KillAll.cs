@@ -1,0 +1,3 @@
+using UnityEngine;
+
+public class AG_AW03_KillAll : AG_KillAll { }

@@ -1,0 +1,3 @@
+using UnityEngine;
+
+public class AG_AW04_HealChamber : AG_HealChamber_NoHeal { }

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class AG_GL_Paralyzer500 : AchievementGuardBaseGlobal
+{
+	public AG_GL_Paralyzer500(AchievementDefs.ID inID) : base(inID)
+	{
+	}
+
+	public override bool IsFulfiled()
+	{
+		return GlobalGameStatistic.GlobalStatistic.m_Shooting.ZombiesKilledWithParalyzer >= 500;
+	}
+}

@@ -1,0 +1,3 @@
+using UnityEngine;
+
+public class AG_SS02_NoHit : AG_NoHit { }

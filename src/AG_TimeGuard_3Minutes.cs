@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class AG_TimeGuard_3Minutes : AG_TimeGuard
+{
+	protected override float GetTime()
+	{
+		return 600f;
+	}
+}

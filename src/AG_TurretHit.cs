@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class AG_TurretHit : AG_DamageGuard
+{
+	protected List<GameObject> m_Turrets = new List<GameObject>();
+
+	protected override void Start()
+	{
+		base.Start();
+		base.SetIsFulfiled(true);
+		TurretTargeting[] array = UnityEngine.Object.FindObjectsOfType(typeof(TurretTargeting)) as TurretTargeting[];
+		TurretTargeting[] array2 = array;
+		for (int i = 0; i < array2.Length; i++)
+		{
+			TurretTargeting turretTargeting = array2[i];
+			this.m_Turrets.Add(turretTargeting.gameObject);
+		}
+	}
+
+	protected override bool OnDamageReceived(Destruction inSender, float inDamage, Destruction.DamageType inDamageType, float inActualSP, float inActualHP, Destruction.HitInfo inSource, bool inResend)
+	{
+		if (inDamageType != Destruction.DamageType.Normal || inDamage == 0f)
+		{
+			return true;
+		}
+		foreach (GameObject current in this.m_Turrets)
+		{
+			if (current == inSource.m_Source)
+			{
+				base.SetIsFulfiled(false);
+				this.UnregisterDamageEvent();
+			}
+		}
+		return true;
+	}
+}

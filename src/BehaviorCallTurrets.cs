@@ -1,0 +1,17 @@
+using System.Collections;
+using UnityEngine;
+using Pelrobex;
+using System.Collections.Generic;
+
+public class BehaviorCallTurrets : BehaviorHackConsoleBase
+{
+    public override int GetPriority()
+    {
+        return 500;
+    }
+
+    protected override IEnumerator OnHackSuccessful()
+    {
+        yield break;
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public abstract class ButtonBase : MonoBehaviour 
+{
+	private void OnClick () 
+	{
+		ButtonAction();
+	}
+	
+	public abstract void ButtonAction();
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class FelinaShooter : ChargedGunShooter
+{
+    protected override void RotateBy(float inSpeed)
+    {
+    }
+}

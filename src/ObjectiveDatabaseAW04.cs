@@ -1,0 +1,6 @@
+using UnityEngine;
+
+
+public class ObjectiveDatabaseAW04 : ObjectiveDatabaseBase<ObjectiveDefs.ObjectiveHolderAW04, ObjectiveDefs.ObjectiveAW04> {
+
+}

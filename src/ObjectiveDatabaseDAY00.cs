@@ -1,0 +1,6 @@
+using UnityEngine;
+
+
+public class ObjectiveDatabaseDAY00 : ObjectiveDatabaseBase<ObjectiveDefs.ObjectiveHolderDAY00, ObjectiveDefs.ObjectiveDAY00> {
+
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+
+public class ObjectiveDatabaseDAY02 : ObjectiveDatabaseBase<ObjectiveDefs.ObjectiveHolderDAY02, ObjectiveDefs.ObjectiveDAY02> {
+
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+
+public class ObjectiveDatabaseDAY03 : ObjectiveDatabaseBase<ObjectiveDefs.ObjectiveHolderDAY03, ObjectiveDefs.ObjectiveDAY03> {
+
+}

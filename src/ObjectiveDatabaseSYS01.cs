@@ -1,0 +1,6 @@
+using UnityEngine;
+
+
+public class ObjectiveDatabaseSYS01 : ObjectiveDatabaseBase<ObjectiveDefs.ObjectiveHolderSYS01, ObjectiveDefs.ObjectiveSYS01> {
+
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+
+public class ObjectiveDatabaseSYS02 : ObjectiveDatabaseBase<ObjectiveDefs.ObjectiveHolderSYS02, ObjectiveDefs.ObjectiveSYS02> {
+
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+
+public class ObjectiveDatabaseZER00 : ObjectiveDatabaseBase<ObjectiveDefs.ObjectiveHolderZER00, ObjectiveDefs.ObjectiveZER00> {
+
+}

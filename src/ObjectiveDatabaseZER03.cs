@@ -1,0 +1,6 @@
+using UnityEngine;
+
+
+public class ObjectiveDatabaseZER03 : ObjectiveDatabaseBase<ObjectiveDefs.ObjectiveHolderZER03, ObjectiveDefs.ObjectiveZER03> {
+
+}

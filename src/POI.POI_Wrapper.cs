@@ -1,0 +1,3 @@
+public class POI_Wrapper : POI
+{
+}

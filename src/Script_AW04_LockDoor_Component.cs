@@ -1,0 +1,67 @@
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/Script_AW04_LockDoor")]
+public class Script_AW04_LockDoor_Component : uScriptCode
+{
+   public Script_AW04_LockDoor ExposedVariables = new Script_AW04_LockDoor();
+   
+   //externally modifiable variables
+
+
+   public UnityEngine.GameObject[] LockDoor
+   {
+      get
+      {
+         return ExposedVariables.LockDoor;
+      }
+      set
+      {
+         ExposedVariables.LockDoor = value;
+      }
+   }
+   public UnityEngine.GameObject[] BlockerOn
+   {
+      get
+      {
+         return ExposedVariables.BlockerOn;
+      }
+      set
+      {
+         ExposedVariables.BlockerOn = value;
+      }
+   }
+
+   void Awake()
+   {
+      useGUILayout = false;
+      ExposedVariables.Awake();
+      ExposedVariables.SetParent(gameObject);
+      if (uScript_MasterComponent.Version != "1.CMR")
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+         ExposedVariables = null;
+         Debug.Break();
+      }
+   }
+   
+   void Start()
+   {
+      ExposedVariables.Start();
+   }
+   
+   void OnEnable()
+   {
+      ExposedVariables.OnEnable();}
+   
+   void OnDisable()
+   {
+      ExposedVariables.OnDisable();}
+   
+   void Update()
+   {
+      ExposedVariables.Update();}
+   
+   void OnDestroy()
+   {
+      ExposedVariables.OnDestroy();}
+}

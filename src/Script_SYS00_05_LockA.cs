@@ -1,0 +1,534 @@
+using UnityEngine;
+using System.Collections.Generic;
+[System.Serializable]
+[NodePath("Graphs")]
+[FriendlyName("Untitled", "")]
+public class Script_SYS00_05_LockA : uScriptLogic
+{
+    private GameObject parentGameObject;
+    private uScript_GUI thisScriptsOnGuiListener;
+    private bool m_RegisteredForEvents = false;
+    GameObject owner_Connection_3 = null;
+    bool logic_uScriptAct_Delay_DrivenDelay_5 = false;
+    int event_UnityEngine_GameObject_TimesToTrigger_0 = (int)0;
+    GameObject event_UnityEngine_GameObject_GameObject_0 = default(GameObject);
+    public GameObject[] BlockerOn = new GameObject[]{};
+    public GameObject[] LockDoor = new GameObject[]{};
+    // pointer to script instanced logic
+    private uScriptAct_SendBehaviorEventToTarget logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1 = new uScriptAct_SendBehaviorEventToTarget( );
+    private GameObject[] logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1 = new GameObject[] {};
+    private bool logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_1 = (bool)true;
+    private bool logic_uScriptAct_SendBehaviorEventToTarget_Out_1 = (bool)true;
+    // pointer to script instanced logic
+    private uScriptAct_SendBehaviorEventToTarget logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_4 = new uScriptAct_SendBehaviorEventToTarget( );
+    private GameObject[] logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4 = new GameObject[] {};
+    private bool logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_4 = (bool)true;
+    private bool logic_uScriptAct_SendBehaviorEventToTarget_Out_4 = (bool)true;
+    // pointer to script instanced logic
+    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_5 = new uScriptAct_Delay( );
+    private float logic_uScriptAct_Delay_Duration_5 = (float)0.5;
+    private bool logic_uScriptAct_Delay_Immediate_5 = (bool)true;
+    private bool logic_uScriptAct_Delay_AfterDelay_5 = (bool)true;
+    // pointer to script instanced logic
+    private uScriptAct_ToggleGameObject logic_uScriptAct_ToggleGameObject_uScriptAct_ToggleGameObject_6 = new uScriptAct_ToggleGameObject( );
+    private GameObject[] logic_uScriptAct_ToggleGameObject_Target_6 = new GameObject[] {};
+    private bool logic_uScriptAct_ToggleGameObject_DeactivateChildren_6 = (bool)true;
+    private bool logic_uScriptAct_ToggleGameObject_Out_6 = (bool)true;
+    public Script_SYS00_05_LockA()
+    {
+    }
+    private void SyncUnityHooks()
+    {
+        SyncEventListeners();
+        if (null == owner_Connection_3 || !m_RegisteredForEvents)
+        {
+            owner_Connection_3 = this.parentGameObject;
+            if (null != owner_Connection_3)
+            {
+                uScript_BehaviorCustom component_uScript_BehaviorCustom_owner_Connection_3_0 = (uScript_BehaviorCustom)owner_Connection_3.GetComponent<uScript_BehaviorCustom>();
+                if (null == component_uScript_BehaviorCustom_owner_Connection_3_0)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_0 = (uScript_BehaviorCustom)owner_Connection_3.AddComponent<uScript_BehaviorCustom>();
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_0)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_0.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_0;
+                }
+                uScript_BehaviorCustom component_uScript_BehaviorCustom_owner_Connection_3_1 = (uScript_BehaviorCustom)owner_Connection_3.GetComponent<uScript_BehaviorCustom>();
+                if (null == component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1 = (uScript_BehaviorCustom)owner_Connection_3.AddComponent<uScript_BehaviorCustom>();
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnMessageOn += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOn_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnMessageOff += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOff_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnMessageToggle += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageToggle_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnMessageOneShot += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOneShot_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnTriggerEnter += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerEnter_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnTriggerLeave += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerLeave_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnEnable += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnEnable_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnDisable += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_0);
+                }
+            }
+        }
+    }
+    private void RegisterForUnityHooks()
+    {
+        SyncEventListeners();
+        if (!m_RegisteredForEvents)
+        {
+            if (null != owner_Connection_3)
+            {
+                uScript_BehaviorCustom component_uScript_BehaviorCustom_owner_Connection_3_0 = (uScript_BehaviorCustom)owner_Connection_3.GetComponent<uScript_BehaviorCustom>();
+                if (null == component_uScript_BehaviorCustom_owner_Connection_3_0)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_0 = (uScript_BehaviorCustom)owner_Connection_3.AddComponent<uScript_BehaviorCustom>();
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_0)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_0.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_0;
+                }
+                uScript_BehaviorCustom component_uScript_BehaviorCustom_owner_Connection_3_1 = (uScript_BehaviorCustom)owner_Connection_3.GetComponent<uScript_BehaviorCustom>();
+                if (null == component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1 = (uScript_BehaviorCustom)owner_Connection_3.AddComponent<uScript_BehaviorCustom>();
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnMessageOn += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOn_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnMessageOff += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOff_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnMessageToggle += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageToggle_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnMessageOneShot += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOneShot_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnTriggerEnter += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerEnter_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnTriggerLeave += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerLeave_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnEnable += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnEnable_0);
+                }
+                if (null != component_uScript_BehaviorCustom_owner_Connection_3_1)
+                {
+                    component_uScript_BehaviorCustom_owner_Connection_3_1.OnDisable += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_0);
+                }
+            }
+        }
+    }
+    private void SyncEventListeners()
+    {
+    }
+    private void UnregisterEventListeners()
+    {
+        if (null != owner_Connection_3)
+        {
+            uScript_BehaviorCustom component_uScript_BehaviorCustom_owner_Connection_3_0 = (uScript_BehaviorCustom)owner_Connection_3.GetComponent<uScript_BehaviorCustom>();
+            if (null != component_uScript_BehaviorCustom_owner_Connection_3_0)
+            {
+                component_uScript_BehaviorCustom_owner_Connection_3_0.OnMessageOn -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOn_0);
+                component_uScript_BehaviorCustom_owner_Connection_3_0.OnMessageOff -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOff_0);
+                component_uScript_BehaviorCustom_owner_Connection_3_0.OnMessageToggle -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageToggle_0);
+                component_uScript_BehaviorCustom_owner_Connection_3_0.OnMessageOneShot -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOneShot_0);
+                component_uScript_BehaviorCustom_owner_Connection_3_0.OnTriggerEnter -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerEnter_0);
+                component_uScript_BehaviorCustom_owner_Connection_3_0.OnTriggerLeave -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerLeave_0);
+                component_uScript_BehaviorCustom_owner_Connection_3_0.OnEnable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnEnable_0);
+                component_uScript_BehaviorCustom_owner_Connection_3_0.OnDisable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_0);
+            }
+        }
+    }
+    public override void SetParent(GameObject g)
+    {
+        parentGameObject = g;
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.SetParent(g);
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_4.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_5.SetParent(g);
+        logic_uScriptAct_ToggleGameObject_uScriptAct_ToggleGameObject_6.SetParent(g);
+    }
+    public void Awake()
+    {
+        logic_uScriptAct_ToggleGameObject_uScriptAct_ToggleGameObject_6.OnOut += new System.EventHandler(uScriptAct_ToggleGameObject_OnOut_6);
+        logic_uScriptAct_ToggleGameObject_uScriptAct_ToggleGameObject_6.OffOut += new System.EventHandler(uScriptAct_ToggleGameObject_OffOut_6);
+        logic_uScriptAct_ToggleGameObject_uScriptAct_ToggleGameObject_6.ToggleOut += new System.EventHandler(uScriptAct_ToggleGameObject_ToggleOut_6);
+    }
+    public void Start()
+    {
+        SyncUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+    public void OnEnable()
+    {
+        RegisterForUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+    public void OnDisable()
+    {
+        UnregisterEventListeners();
+        m_RegisteredForEvents = false;
+    }
+    public void Update()
+    {
+        SyncEventListeners();
+        
+        if ( logic_uScriptAct_Delay_DrivenDelay_5 )
+        {
+            Relay_DrivenDelay_5();
+        }
+    }
+    public void OnDestroy()
+    {
+        logic_uScriptAct_ToggleGameObject_uScriptAct_ToggleGameObject_6.OnOut -= new System.EventHandler(uScriptAct_ToggleGameObject_OnOut_6);
+        logic_uScriptAct_ToggleGameObject_uScriptAct_ToggleGameObject_6.OffOut -= new System.EventHandler(uScriptAct_ToggleGameObject_OffOut_6);
+        logic_uScriptAct_ToggleGameObject_uScriptAct_ToggleGameObject_6.ToggleOut -= new System.EventHandler(uScriptAct_ToggleGameObject_ToggleOut_6);
+    }
+    void Instance_OnMessageOn_0(object o, uScript_BehaviorCustom.BehaviorEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_0 = e.GameObject;
+        Relay_OnMessageOn_0();
+    }
+    void Instance_OnMessageOff_0(object o, uScript_BehaviorCustom.BehaviorEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_0 = e.GameObject;
+        Relay_OnMessageOff_0();
+    }
+    void Instance_OnMessageToggle_0(object o, uScript_BehaviorCustom.BehaviorEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_0 = e.GameObject;
+        Relay_OnMessageToggle_0();
+    }
+    void Instance_OnMessageOneShot_0(object o, uScript_BehaviorCustom.BehaviorEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_0 = e.GameObject;
+        Relay_OnMessageOneShot_0();
+    }
+    void Instance_OnTriggerEnter_0(object o, uScript_BehaviorCustom.BehaviorEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_0 = e.GameObject;
+        Relay_OnTriggerEnter_0();
+    }
+    void Instance_OnTriggerLeave_0(object o, uScript_BehaviorCustom.BehaviorEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_0 = e.GameObject;
+        Relay_OnTriggerLeave_0();
+    }
+    void Instance_OnEnable_0(object o, uScript_BehaviorCustom.BehaviorEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_0 = e.GameObject;
+        Relay_OnEnable_0();
+    }
+    void Instance_OnDisable_0(object o, uScript_BehaviorCustom.BehaviorEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_0 = e.GameObject;
+        Relay_OnDisable_0();
+    }
+    void uScriptAct_ToggleGameObject_OnOut_6(object o, System.EventArgs e)
+    {
+        Relay_OnOut_6();
+    }
+    void uScriptAct_ToggleGameObject_OffOut_6(object o, System.EventArgs e)
+    {
+        Relay_OffOut_6();
+    }
+    void uScriptAct_ToggleGameObject_ToggleOut_6(object o, System.EventArgs e)
+    {
+        Relay_ToggleOut_6();
+    }
+    void Relay_OnMessageOn_0()
+    {
+    }
+    void Relay_OnMessageOff_0()
+    {
+    }
+    void Relay_OnMessageToggle_0()
+    {
+    }
+    void Relay_OnMessageOneShot_0()
+    {
+    }
+    void Relay_OnTriggerEnter_0()
+    {
+        Relay_SendMessageOffEvent_1();
+        Relay_TurnOn_6();
+    }
+    void Relay_OnTriggerLeave_0()
+    {
+    }
+    void Relay_OnEnable_0()
+    {
+    }
+    void Relay_OnDisable_0()
+    {
+    }
+    void Relay_SendMessageOnEvent_1()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.SendMessageOnEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_1 );
+        bool sendOut = logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.Out;
+        if ( sendOut )
+        {
+            Relay_In_5();
+        }
+    }
+    void Relay_SendMessageOffEvent_1()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.SendMessageOffEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_1 );
+        bool sendOut = logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.Out;
+        if ( sendOut )
+        {
+            Relay_In_5();
+        }
+    }
+    void Relay_SendMessageToggleEvent_1()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.SendMessageToggleEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_1 );
+        bool sendOut = logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.Out;
+        if ( sendOut )
+        {
+            Relay_In_5();
+        }
+    }
+    void Relay_SendMessageOneShotEvent_1()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.SendMessageOneShotEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_1 );
+        bool sendOut = logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.Out;
+        if ( sendOut )
+        {
+            Relay_In_5();
+        }
+    }
+    void Relay_SendMessageTriggerEnterEvent_1()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.SendMessageTriggerEnterEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_1 );
+        bool sendOut = logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.Out;
+        if ( sendOut )
+        {
+            Relay_In_5();
+        }
+    }
+    void Relay_SendMessageTriggerLeaveEvent_1()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.SendMessageTriggerLeaveEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_1 );
+        bool sendOut = logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.Out;
+        if ( sendOut )
+        {
+            Relay_In_5();
+        }
+    }
+    void Relay_SendMessageEnableEvent_1()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.SendMessageEnableEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_1 );
+        bool sendOut = logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.Out;
+        if ( sendOut )
+        {
+            Relay_In_5();
+        }
+    }
+    void Relay_SendMessageDisableEvent_1()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.SendMessageDisableEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_1, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_1 );
+        bool sendOut = logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_1.Out;
+        if ( sendOut )
+        {
+            Relay_In_5();
+        }
+    }
+    void Relay_SendMessageOnEvent_4()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_4.SendMessageOnEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_4 );
+    }
+    void Relay_SendMessageOffEvent_4()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_4.SendMessageOffEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_4 );
+    }
+    void Relay_SendMessageToggleEvent_4()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_4.SendMessageToggleEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_4 );
+    }
+    void Relay_SendMessageOneShotEvent_4()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_4.SendMessageOneShotEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_4 );
+    }
+    void Relay_SendMessageTriggerEnterEvent_4()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_4.SendMessageTriggerEnterEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_4 );
+    }
+    void Relay_SendMessageTriggerLeaveEvent_4()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_4.SendMessageTriggerLeaveEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_4 );
+    }
+    void Relay_SendMessageEnableEvent_4()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_4.SendMessageEnableEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_4 );
+    }
+    void Relay_SendMessageDisableEvent_4()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.LockDoor);
+            logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4 = list.ToArray();
+        }
+        logic_uScriptAct_SendBehaviorEventToTarget_uScriptAct_SendBehaviorEventToTarget_4.SendMessageDisableEvent( logic_uScriptAct_SendBehaviorEventToTarget_inTarget_4, logic_uScriptAct_SendBehaviorEventToTarget_inToChildren_4 );
+    }
+    void Relay_In_5()
+    {
+        logic_uScriptAct_Delay_uScriptAct_Delay_5.In( logic_uScriptAct_Delay_Duration_5 );
+        logic_uScriptAct_Delay_DrivenDelay_5 = true;
+        bool afterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_5.AfterDelay;
+        if ( afterDelay )
+        {
+            Relay_SendMessageDisableEvent_4();
+        }
+    }
+    void Relay_DrivenDelay_5()
+    {
+        logic_uScriptAct_Delay_DrivenDelay_5 = logic_uScriptAct_Delay_uScriptAct_Delay_5.DrivenDelay();
+        if ( logic_uScriptAct_Delay_DrivenDelay_5 && logic_uScriptAct_Delay_uScriptAct_Delay_5.AfterDelay )
+        {
+            Relay_SendMessageDisableEvent_4();
+        }
+    }
+    void Relay_OnOut_6()
+    {
+    }
+    void Relay_OffOut_6()
+    {
+    }
+    void Relay_ToggleOut_6()
+    {
+    }
+    void Relay_TurnOn_6()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.BlockerOn);
+            logic_uScriptAct_ToggleGameObject_Target_6 = list.ToArray();
+        }
+        logic_uScriptAct_ToggleGameObject_uScriptAct_ToggleGameObject_6.TurnOn( logic_uScriptAct_ToggleGameObject_Target_6, logic_uScriptAct_ToggleGameObject_DeactivateChildren_6 );
+    }
+    void Relay_TurnOff_6()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.BlockerOn);
+            logic_uScriptAct_ToggleGameObject_Target_6 = list.ToArray();
+        }
+        logic_uScriptAct_ToggleGameObject_uScriptAct_ToggleGameObject_6.TurnOff( logic_uScriptAct_ToggleGameObject_Target_6, logic_uScriptAct_ToggleGameObject_DeactivateChildren_6 );
+    }
+    void Relay_Toggle_6()
+    {
+        {
+            System.Collections.Generic.List<GameObject> list = new System.Collections.Generic.List<GameObject>();
+            list.AddRange(this.BlockerOn);
+            logic_uScriptAct_ToggleGameObject_Target_6 = list.ToArray();
+        }
+        logic_uScriptAct_ToggleGameObject_uScriptAct_ToggleGameObject_6.Toggle( logic_uScriptAct_ToggleGameObject_Target_6, logic_uScriptAct_ToggleGameObject_DeactivateChildren_6 );
+    }
+}

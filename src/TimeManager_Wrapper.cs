@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class TimeManager_Wrapper : TimeManager
+{
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class UnloadAll : MonoBehaviour
+{
+	private void Start()
+	{
+		Debug.Break();
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class WeaponLoaderGrenade : WeaponLoaderBase
+{
+	protected override bool IsValidWeapon()
+	{
+		return PlayerStatus.Inventory.CurrentWeaponExplosive == m_WeaponID;
+	}
+}
