@@ -1,0 +1,49 @@
+// Stand-in for HOTween's HOTween: starts tweens and runs them each frame from a hidden MonoBehaviour made on first use.
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Holoville.HOTween
+{
+	public static class HOTween
+	{
+		private static readonly List<Tweener> m_Tweens = new List<Tweener>();
+		private static HOTweenDriver m_Driver;
+
+		public static Tweener To(object inTarget, float inDuration, TweenParms inParms)
+		{
+			if (m_Driver == null)
+			{
+				m_Tweens.Clear();
+				GameObject go = new GameObject("HOTween");
+				Object.DontDestroyOnLoad(go);
+				m_Driver = go.AddComponent<HOTweenDriver>();
+			}
+			Tweener tween = new Tweener(inTarget, inDuration, inParms);
+			m_Tweens.Add(tween);
+			return tween;
+		}
+
+		public static void Kill()
+		{
+			foreach (Tweener t in m_Tweens.ToArray()) t.Kill();
+		}
+
+		internal static void Remove(Tweener inTween)
+		{
+			m_Tweens.Remove(inTween);
+		}
+
+		internal static void Update(float inDeltaTime)
+		{
+			foreach (Tweener t in m_Tweens.ToArray()) t.Update(inDeltaTime);
+		}
+	}
+
+	public class HOTweenDriver : MonoBehaviour
+	{
+		void Update()
+		{
+			HOTween.Update(Time.deltaTime);
+		}
+	}
+}

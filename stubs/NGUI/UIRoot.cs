@@ -1,0 +1,6 @@
+// Stand-in for NGUI's UIRoot: marks the root of an interface.
+using UnityEngine;
+
+public class UIRoot : MonoBehaviour
+{
+}
