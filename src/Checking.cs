@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class Checking
+{
+	// Logs an error naming the missing reference and its owner when inObject is null (or a destroyed Unity object).
+	public static void NullCheck<T>(T inObject, string inName, MonoBehaviour inOwner)
+	{
+		Object unityObject = inObject as Object;
+		bool missing = inObject == null || (unityObject is Object && unityObject == null);
+		if (!missing)
+		{
+			return;
+		}
+
+		Debug.LogError(inName + " is missing" + (inOwner != null ? " in " + inOwner.name : string.Empty) + "!");
+	}
+}
