@@ -4,7 +4,6 @@
  * instance's exposed fields.
  */
 using System;
-using Behave.Runtime;
 using UnityEngine;
 #pragma warning disable 0219,0162
 [AddComponentMenu("uScript/Graphs/AW00_Objective_P01")]

@@ -1,5 +1,4 @@
 using System.Collections;
-using Pelrobex;
 using UnityEngine;
 
 public class BehaviorAttackSmall : BehaviorAttackBase

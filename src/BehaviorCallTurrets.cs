@@ -1,6 +1,5 @@
 using System.Collections;
 using UnityEngine;
-using Pelrobex;
 using System.Collections.Generic;
 
 public class BehaviorCallTurrets : BehaviorHackConsoleBase

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Pelrobex;
 
 public class BehaviorDeath : PriorityBehaviorBase
 {

@@ -1,6 +1,5 @@
 using System.Collections;
 using UnityEngine;
-using Pelrobex;
 
 public abstract class BehaviorMoveBase : PriorityBehaviorBase
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using ProjectZ.Behaviours;
 using System.Collections.Generic;
 
 [Serializable]

@@ -3,7 +3,6 @@
  * initialised and destroyed.
  */
 using System;
-using Facebook;
 
 public interface IAchievementGame
 {

@@ -9,7 +9,6 @@
  */
 using UnityEngine;
 
-using JsonFx.Json;
 
 using System.IO;
 using System.Xml;

@@ -1,5 +1,4 @@
 using Holoville.HOTween;
-using Holoville.HOTween.Plugins;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using JsonFx.Json;
 
 public class ObjectiveDatabaseBase<T, U> : MonoBehaviour
     where T : ObjectiveManager.ObjectiveHolderBaseTemplated<U> {

@@ -2,18 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
-using Behave.Runtime;
-using Behave.Assets;
-using Behave.Runtime.Variables;
 
-using Behave;
-using Behave.VariableTypes;
 
 using UnityEngine;
 
 using Object = UnityEngine.Object;
 
-using BaseCode;
 
 [System.Serializable]
 [NodePath("Graphs")]

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Z;
-using Providers.c_Providers;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

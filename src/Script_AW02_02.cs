@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using JsonFx.Json;
-using Ionic.Zip;
 using System.Reflection.Emit;
 using UnityEngine;
 

@@ -1,5 +1,3 @@
-using Behave.Runtime;
-using Behave.Runtime.DNTypes;
 using UnityEngine;
 
 [UnityEngine.AddComponentMenu("uScript/Graphs/Script_DAY02_01_Start")]

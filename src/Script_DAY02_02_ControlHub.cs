@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Behave.Runtime;
-using Behave.Runtime.DNTypes;
 using UnityEngine;
             
 [NodePath("Graphs")]

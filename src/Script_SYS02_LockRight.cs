@@ -4,7 +4,6 @@ using System.Linq;
 
 using UnityEngine;
 
-using Behave.Runtime;
 
 
 [FriendlyName("Untitled","")]

@@ -2,7 +2,6 @@
 using System;
 
 using UnityEngine;
-using UnityEngine.Internal;
 
 [AddComponentMenu("uScript/Graphs/Script_ZER00_02_Code")]
 public class Script_ZER00_02_Code_Component : uScriptCode

@@ -5,7 +5,6 @@ using System.Linq;
 using Random = UnityEngine.Random;
 
 using UnityEngine;
-using UnityEngine.Internal;
 
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]

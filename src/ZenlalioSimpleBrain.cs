@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Pelrobex;
 
 [RequireComponent(typeof(BehaviorScript))]
 [RequireComponent(typeof(Human))]

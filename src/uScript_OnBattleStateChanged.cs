@@ -5,7 +5,6 @@
  */
 #pragma warning disable 0219, 0162, 0414
 using System;
-using Behave.Runtime;
 using UnityEngine;
 
 [NodePath("!Project-Z/Events")]
