@@ -297,7 +297,7 @@ public class PopupWindowScript : MonoBehaviour {
 	}
 	
 	//All Popups
-	public void ShowPopupImmediately(bool show)
+	public void ShowPopupImmediately(bool show = true)
 	{
 		if(show)
 		{

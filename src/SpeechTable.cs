@@ -118,7 +118,7 @@ public class SpeechTable : MonoBehaviour
 		return result;
 	}
 
-	public static float PlaySpeech(string inSpeechID, GameObject inPlayFrom, OnSpeechFinishedDelegate inCallback)
+	public static float PlaySpeech(string inSpeechID, GameObject inPlayFrom, OnSpeechFinishedDelegate inCallback = null)
 	{
 		SpeechHolder speech = GetSpeechHolder(inSpeechID);
 		if (speech == null)

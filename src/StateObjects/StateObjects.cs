@@ -149,7 +149,7 @@ namespace StateObjects
 
         #region public
 
-        public AudioStateObject(MonoBehaviour inOwner, AudioSource inAudioSource, float inTransitionDuration,
+        public AudioStateObject(MonoBehaviour inOwner, AudioSource inAudioSource, float inTransitionDuration = 0,
             bool inFadeOnStart = true, float inPitchMin = 1, float inPitchMax = 1)
             : base(inOwner)
         {
