@@ -1,0 +1,5 @@
+// Stand-in for Unity's TextureWrapMode enum.
+namespace UnityEngine
+{
+	public enum TextureWrapMode { Repeat = 0, Clamp = 1 }
+}
