@@ -1,0 +1,7 @@
+// Stand-in for Unity's AudioListener: marks where sound is heard; nothing is heard.
+namespace UnityEngine
+{
+	public class AudioListener : Behaviour
+	{
+	}
+}
