@@ -10,6 +10,7 @@ public static class AugmentationDefs
 	
 	public enum Location
 	{
+		None = -1,
 		Head,
 		Torso,
 		Arm,

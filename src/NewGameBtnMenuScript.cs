@@ -14,7 +14,7 @@ public class NewGameBtnMenuScript : MenuBtnScript_BASE
     {
         if(UICamera.selectedObject.name.Equals("NewGameBtn", StringComparison.InvariantCulture))
         {
-			if(DataManager.CurrentCharacter == AvailableCharacter.NONE)
+			if(DataManager.CurrentCharacter == PlayerStatus.PlayerCharacter.Unknown)
 			{
                 ShowCharacterMenu();
 			}

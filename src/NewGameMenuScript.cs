@@ -26,7 +26,7 @@ public class NewGameMenuScript : MenuScript_BASE
     protected void Start()
     {
         m_PopupWindow.OnPopupAnswered += OnPopupAnswered;         
-		if (DataManager.CurrentCharacter == AvailableCharacter.NONE || NewGamePlus.IsAvailable)
+		if (DataManager.CurrentCharacter == PlayerStatus.PlayerCharacter.Unknown || NewGamePlus.IsAvailable)
 		{
 			m_ContinueBtn.isEnabled = false;
 			m_ContinueBtnLbl.color = _menuTextColorGray;

@@ -14,7 +14,7 @@ public class PurchaseInitializer : MonoBehaviour
 		{
 			PlayerStatus.PlayerCharacter current_char = (PlayerStatus.PlayerCharacter)SlotManager.GetIntFromCloud(PlayerPrefsDefs.KEY_CURRENT_CHARACTER, 0);
 			
-			if (current_char != PlayerStatus.PlayerCharacter.NONE)
+			if (current_char != PlayerStatus.PlayerCharacter.Unknown)
 				InAppWrapper.InitializeUniBill();
 		}
 		catch (Exception e)

@@ -93,7 +93,7 @@ public class SlotSelection : MonoBehaviour
 
 	private void ShowNewGamePlus(Slot inSlot, PlayerStatus.PlayerCharacter inSelectedChar)
 	{
-		if (inSelectedChar != PlayerStatus.PlayerCharacter.Ned)
+		if (inSelectedChar != PlayerStatus.PlayerCharacter.Unknown)
 		{
 			inSlot.m_NewGamePlus.text = NewGamePlus.GetDescription();
 			return;

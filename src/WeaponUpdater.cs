@@ -85,7 +85,7 @@ public class WeaponUpdater : MonoBehaviour
       }
     }
 
-    bool weaponVisible = inWID != WeaponDefs.WeaponID.NotDefined && inWID != WeaponDefs.WeaponID.Hands;
+    bool weaponVisible = inWID != WeaponDefs.WeaponID.Error && inWID != WeaponDefs.WeaponID.Hands;
     weaponVisible &= m_RequestedVisible;
     foreach (var wodget in m_HideWidgetWhenNoWeapon)
     {

@@ -88,7 +88,7 @@ public class uScriptAct_HandleUseButton: uScriptLogic
             {
                 UseButtonUpdater.UseButtonState enbaled_state = 
                     m_TargetEnabled 
-                    ? UseButtonUpdater.UseButtonState.Enabled 
+                    ? UseButtonUpdater.UseButtonState.EnabledGreen 
                     : UseButtonUpdater.UseButtonState.Disabled;
 
                 UseButtonUpdater.Visible = act_state
