@@ -1,0 +1,23 @@
+// Stand-in for Unity's BoxCollider: its box (center, size) in world space, bounded axis-aligned.
+namespace UnityEngine
+{
+	public class BoxCollider : Collider
+	{
+		public Vector3 center { get; set; } = Vector3.zero;
+		public Vector3 size { get; set; } = Vector3.one;
+
+		public override Bounds bounds
+		{
+			get
+			{
+				Bounds b = new Bounds(transform.TransformPoint(center), Vector3.zero);
+				Vector3 e = size * 0.5f;
+				for (int i = 0; i < 8; i++)
+				{
+					b.Encapsulate(transform.TransformPoint(center + new Vector3((i & 1) != 0 ? e.x : -e.x, (i & 2) != 0 ? e.y : -e.y, (i & 4) != 0 ? e.z : -e.z)));
+				}
+				return b;
+			}
+		}
+	}
+}

@@ -1,0 +1,9 @@
+// Stand-in for Unity's Collision: the other side of a collision (none are produced: there are no rigid-body dynamics).
+namespace UnityEngine
+{
+	public class Collision
+	{
+		public Collider collider { get; internal set; }
+		public GameObject gameObject => collider?.gameObject;
+	}
+}

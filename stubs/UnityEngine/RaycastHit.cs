@@ -1,0 +1,16 @@
+// Stand-in for Unity's RaycastHit: the collider, point, normal and distance of a ray test.
+namespace UnityEngine
+{
+	public struct RaycastHit
+	{
+		internal Collider m_Collider;
+		internal Vector3 m_Point, m_Normal;
+		internal float m_Distance;
+
+		public Collider collider => m_Collider;
+		public Transform transform => m_Collider != null ? m_Collider.transform : null;
+		public Vector3 point { get { return m_Point; } set { m_Point = value; } }
+		public Vector3 normal { get { return m_Normal; } set { m_Normal = value; } }
+		public float distance { get { return m_Distance; } set { m_Distance = value; } }
+	}
+}

@@ -1,0 +1,15 @@
+// Stand-in for Unity's TextAsset: the text (and bytes) of a file under Resources.
+using System.Text;
+
+namespace UnityEngine
+{
+	public class TextAsset : Object
+	{
+		public TextAsset(string text) { bytes = Encoding.UTF8.GetBytes(text); this.text = text; }
+
+		internal TextAsset(byte[] inBytes) { bytes = inBytes; text = Encoding.UTF8.GetString(inBytes).TrimStart('\uFEFF'); }
+
+		public string text { get; }
+		public byte[] bytes { get; }
+	}
+}

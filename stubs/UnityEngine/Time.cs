@@ -1,0 +1,36 @@
+// Stand-in for Unity's Time: advanced by EngineLoop.Step, one frame at a time.
+namespace UnityEngine
+{
+	public static class Time
+	{
+		public static float time { get; private set; }
+		public static float deltaTime { get; private set; }
+		public static float smoothDeltaTime { get; private set; }
+		public static float timeScale { get; set; } = 1f;
+		public static float fixedDeltaTime { get; set; } = 0.02f;
+		public static float realtimeSinceStartup { get; private set; }
+		public static float timeSinceLevelLoad => time - s_LevelLoadTime;
+		public static int frameCount { get; private set; }
+
+		static float s_LevelLoadTime;
+
+		internal static void Advance(float inDeltaTime)
+		{
+			deltaTime = inDeltaTime * timeScale;
+			smoothDeltaTime = frameCount == 0 ? deltaTime : smoothDeltaTime + (deltaTime - smoothDeltaTime) * 0.2f;
+			time += deltaTime;
+			realtimeSinceStartup += inDeltaTime;
+			frameCount++;
+		}
+
+		internal static void LevelLoaded() { s_LevelLoadTime = time; }
+
+		internal static void ResetTime()
+		{
+			time = deltaTime = smoothDeltaTime = realtimeSinceStartup = s_LevelLoadTime = 0f;
+			timeScale = 1f;
+			fixedDeltaTime = 0.02f;
+			frameCount = 0;
+		}
+	}
+}
