@@ -6,8 +6,18 @@ namespace UnityEngine
 {
 	public class Animation : Behaviour, IEnumerable
 	{
-		List<AnimationState> m_States = new List<AnimationState>();
+		List<AnimationState> m_Own = new List<AnimationState>();
 		WrapMode m_WrapMode;
+
+		// A clone made by Instantiate shares the original's states; it takes copies of its own on first use.
+		List<AnimationState> m_States
+		{
+			get
+			{
+				if (m_Own.Exists(s => s.m_Owner != this)) m_Own = m_Own.ConvertAll(s => s.CopyFor(this));
+				return m_Own;
+			}
+		}
 
 		public AnimationClip clip { get; set; }
 		public bool playAutomatically { get; set; } = true;
@@ -35,7 +45,7 @@ namespace UnityEngine
 		public void AddClip(AnimationClip clip, string newName)
 		{
 			m_States.RemoveAll(s => s.name == newName);
-			m_States.Add(new AnimationState(clip, newName, clip.wrapMode != WrapMode.Default ? clip.wrapMode : m_WrapMode));
+			m_States.Add(new AnimationState(this, clip, newName, clip.wrapMode != WrapMode.Default ? clip.wrapMode : m_WrapMode));
 		}
 
 		public void RemoveClip(AnimationClip clip)
@@ -84,7 +94,7 @@ namespace UnityEngine
 			{
 				foreach (AnimationState s in m_States) start = Mathf.Max(start, Time.time + s.Remaining());
 			}
-			AnimationState clone = new AnimationState(source.clip, animation + " - Queued Clone", source.wrapMode);
+			AnimationState clone = new AnimationState(this, source.clip, animation + " - Queued Clone", source.wrapMode);
 			clone.m_Clone = true;
 			clone.layer = source.layer;
 			clone.speed = source.speed;

@@ -8,9 +8,11 @@ namespace UnityEngine
 		float m_Time, m_Start, m_Speed = 1f;
 		bool m_Enabled;
 		internal bool m_Clone;
+		internal Animation m_Owner;
 
-		internal AnimationState(AnimationClip inClip, string inName, WrapMode inWrapMode)
+		internal AnimationState(Animation inOwner, AnimationClip inClip, string inName, WrapMode inWrapMode)
 		{
+			m_Owner = inOwner;
 			m_Clip = inClip;
 			m_Name = inName;
 			wrapMode = inWrapMode;
@@ -52,6 +54,13 @@ namespace UnityEngine
 			Rebase();
 			if (!m_Enabled) m_Start = inStart;
 			m_Enabled = true;
+		}
+
+		internal AnimationState CopyFor(Animation inOwner)
+		{
+			AnimationState copy = (AnimationState)MemberwiseClone();
+			copy.m_Owner = inOwner;
+			return copy;
 		}
 
 		internal void Stop()
