@@ -262,6 +262,7 @@ namespace UnityEngine
 
 		internal static Object Clone(Object inOriginal, Vector3? inPosition, Quaternion? inRotation)
 		{
+			if (!inOriginal) throw new ArgumentException("The Object you want to instantiate is null.");
 			if (inOriginal is GameObject || inOriginal is Component)
 			{
 				GameObject src = inOriginal as GameObject ?? ((Component)inOriginal).m_GameObject;
@@ -278,7 +279,7 @@ namespace UnityEngine
 				if (clone.activeInHierarchy) ActiveChanged(clone, true);
 				return map[inOriginal];
 			}
-			Object copy = (Object)Activator.CreateInstance(inOriginal.GetType(), true);
+			Object copy = inOriginal.CloneAsset();
 			CopyFields(inOriginal, copy, inOriginal.GetType(), null);
 			copy.name = inOriginal.name + "(Clone)";
 			return copy;
@@ -326,7 +327,7 @@ namespace UnityEngine
 
 		static bool Serialized(FieldInfo f)
 		{
-			if (f.IsInitOnly || f.IsNotSerialized) return false;
+			if (f.IsInitOnly || f.IsDefined(typeof(NonSerializedAttribute), false)) return false;
 			if (!f.IsPublic && !f.IsDefined(typeof(SerializeField), false)) return false;
 			return SerializableType(f.FieldType);
 		}
@@ -336,7 +337,7 @@ namespace UnityEngine
 			if (t.IsArray) return t.GetArrayRank() == 1 && SerializableType(t.GetElementType());
 			if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return SerializableType(t.GetGenericArguments()[0]);
 			return t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t)
-				|| (t.IsValueType && t.Assembly == typeof(Object).Assembly) || (t.IsSerializable && !typeof(Delegate).IsAssignableFrom(t) && !t.IsGenericType);
+				|| (t.IsValueType && t.Assembly == typeof(Object).Assembly) || (t.IsDefined(typeof(SerializableAttribute), false) && !typeof(Delegate).IsAssignableFrom(t) && !t.IsGenericType);
 		}
 
 		static object CopyValue(object inValue, Dictionary<Object, Object> inMap, bool inShallow)
@@ -358,7 +359,7 @@ namespace UnityEngine
 				foreach (object e in (IList)inValue) list.Add(CopyValue(e, inMap, inShallow));
 				return list;
 			}
-			if (inShallow || t.IsValueType && t.Assembly == typeof(Object).Assembly || !t.IsSerializable || typeof(Delegate).IsAssignableFrom(t)) return inValue;
+			if (inShallow || t.IsValueType && t.Assembly == typeof(Object).Assembly || !t.IsDefined(typeof(SerializableAttribute), false) || typeof(Delegate).IsAssignableFrom(t)) return inValue;
 			object deep = t.IsValueType ? inValue : Activator.CreateInstance(t, true);
 			for (Type b = t; b != null && b != typeof(object); b = b.BaseType)
 			{

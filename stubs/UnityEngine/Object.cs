@@ -24,6 +24,14 @@ namespace UnityEngine
 
 		public int GetInstanceID() => m_InstanceID;
 
+		internal Object CloneAsset()
+		{
+			Object copy = (Object)MemberwiseClone();
+			copy.m_InstanceID = ++s_NextID;
+			EngineLoop.RegisterAsset(copy);
+			return copy;
+		}
+
 		internal virtual bool IsAlive => !m_Destroyed;
 
 		static bool IsNull(Object o) => ReferenceEquals(o, null) || !o.IsAlive;
