@@ -46,7 +46,11 @@ namespace UnityEngine
 
 		public static void Reset()
 		{
-			foreach (GameObject go in s_GameObjects.ToArray()) if (go.transform.m_Parent == null) DestroyNow(go);
+			for (int pass = 0; pass < 8 && s_GameObjects.Count > 0; pass++)
+			{
+				foreach (GameObject go in s_GameObjects.ToArray()) if (!go.m_Destroyed && go.transform.m_Parent == null) DestroyNow(go);
+			}
+			foreach (GameObject go in s_GameObjects) { go.m_Destroyed = true; foreach (Component c in go.m_Components) c.m_Destroyed = true; }
 			foreach (WeakReference<Object> w in s_Assets) if (w.TryGetTarget(out Object o)) o.m_Destroyed = true;
 			s_GameObjects.Clear();
 			s_Behaviours.Clear();
@@ -319,8 +323,7 @@ namespace UnityEngine
 				bool engine = t.Assembly == typeof(Object).Assembly;
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
-					if (!engine && !Serialized(f)) continue;
-					f.SetValue(inTarget, CopyValue(f.GetValue(inSource), inMap, engine));
+					if (engine || Serialized(f)) f.SetValue(inTarget, CopyValue(f.GetValue(inSource), inMap, engine ? -1 : 0));
 				}
 			}
 		}
@@ -332,15 +335,19 @@ namespace UnityEngine
 			return SerializableType(f.FieldType);
 		}
 
+		static bool CustomSerializable(Type t) =>
+			t.IsDefined(typeof(SerializableAttribute), false) && !t.IsGenericType && !typeof(Delegate).IsAssignableFrom(t) && !(t.Namespace ?? "").StartsWith("System");
+
 		static bool SerializableType(Type t)
 		{
 			if (t.IsArray) return t.GetArrayRank() == 1 && SerializableType(t.GetElementType());
 			if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return SerializableType(t.GetGenericArguments()[0]);
 			return t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t)
-				|| (t.IsValueType && t.Assembly == typeof(Object).Assembly) || (t.IsDefined(typeof(SerializableAttribute), false) && !typeof(Delegate).IsAssignableFrom(t) && !t.IsGenericType);
+				|| (t.IsValueType && t.Assembly == typeof(Object).Assembly) || CustomSerializable(t);
 		}
 
-		static object CopyValue(object inValue, Dictionary<Object, Object> inMap, bool inShallow)
+		// inDepth < 0: engine state, copied shallowly; else Unity's serialization: custom [Serializable] classes by value, 7 levels deep.
+		static object CopyValue(object inValue, Dictionary<Object, Object> inMap, int inDepth)
 		{
 			if (inValue == null) return null;
 			if (inValue is Object o) return inMap != null && inMap.TryGetValue(o, out Object mapped) ? mapped : o;
@@ -350,22 +357,25 @@ namespace UnityEngine
 			{
 				if (a.Rank != 1) return a.Clone();
 				Array copy = Array.CreateInstance(t.GetElementType(), a.Length);
-				for (int i = 0; i < a.Length; i++) copy.SetValue(CopyValue(a.GetValue(i), inMap, inShallow), i);
+				for (int i = 0; i < a.Length; i++) copy.SetValue(CopyValue(a.GetValue(i), inMap, inDepth), i);
 				return copy;
 			}
 			if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>))
 			{
 				IList list = (IList)Activator.CreateInstance(t);
-				foreach (object e in (IList)inValue) list.Add(CopyValue(e, inMap, inShallow));
+				foreach (object e in (IList)inValue) list.Add(CopyValue(e, inMap, inDepth));
 				return list;
 			}
-			if (inShallow || t.IsValueType && t.Assembly == typeof(Object).Assembly || !t.IsDefined(typeof(SerializableAttribute), false) || typeof(Delegate).IsAssignableFrom(t)) return inValue;
-			object deep = t.IsValueType ? inValue : Activator.CreateInstance(t, true);
+			if (inDepth < 0 || !CustomSerializable(t)) return inValue;
+			if (inDepth >= 7) return null;
+			object deep = t.IsValueType ? inValue
+				: t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null ? Activator.CreateInstance(t, true)
+				: System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(t);
 			for (Type b = t; b != null && b != typeof(object); b = b.BaseType)
 			{
 				foreach (FieldInfo f in b.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
-					if (Serialized(f)) f.SetValue(deep, CopyValue(f.GetValue(inValue), inMap, false));
+					if (Serialized(f)) f.SetValue(deep, CopyValue(f.GetValue(inValue), inMap, inDepth + 1));
 				}
 			}
 			return deep;
@@ -400,17 +410,17 @@ namespace UnityEngine
 		static MethodInfo Pick(MethodInfo[] inMethods, object inValue, out bool outWithArg)
 		{
 			outWithArg = false;
-			if (inValue == null) foreach (MethodInfo m in inMethods) if (m.GetParameters().Length == 0) return m;
-			foreach (MethodInfo m in inMethods)
+			if (inValue != null)
 			{
-				ParameterInfo[] p = m.GetParameters();
-				if (p.Length == 1 && (inValue == null ? !p[0].ParameterType.IsValueType : p[0].ParameterType.IsInstanceOfType(inValue))) { outWithArg = true; return m; }
+				foreach (MethodInfo m in inMethods)
+				{
+					ParameterInfo[] p = m.GetParameters();
+					if (p.Length == 1 && p[0].ParameterType.IsInstanceOfType(inValue)) { outWithArg = true; return m; }
+				}
 			}
 			foreach (MethodInfo m in inMethods) if (m.GetParameters().Length == 0) return m;
 			return null;
 		}
-
-		internal static bool Has(MonoBehaviour mb, string inName) => Methods(mb.GetType(), inName).Length > 0;
 
 		internal static object Call(MonoBehaviour mb, string inName, object inValue, bool inReturnRoutine) => Call(mb, inName, inValue, inReturnRoutine, out bool found);
 
