@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// Camera profile of bullet time: the game cameras render into CameraRenderTexture and the
+/// bullet-time post-process camera shows it.
+/// </summary>
+[Serializable]
+public class CameraGameBulletTime
+{
+	public RenderTexture CameraRenderTexture;
+
+	private List<Camera> m_Redirected = new List<Camera>();
+
+	public void ActivateProfile()
+	{
+		m_Redirected = CameraProfileManager.GetGameCameras();
+		m_Redirected.ForEach(c => c.targetTexture = CameraRenderTexture);
+		Camera post = CameraProfileManager.GetCamera(CameraProfileManager.CameraType.BulletTime);
+		if(post != null)
+			post.enabled = true;
+	}
+
+	public void DeactivateProfile()
+	{
+		m_Redirected.ForEach(c => { if(c != null) c.targetTexture = null; });
+		m_Redirected.Clear();
+		Camera post = CameraProfileManager.GetCamera(CameraProfileManager.CameraType.BulletTime);
+		if(post != null)
+			post.enabled = false;
+	}
+}

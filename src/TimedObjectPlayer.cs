@@ -1,0 +1,13 @@
+/// <summary>
+/// Measured in player seconds: follows the player's time speed.
+/// </summary>
+public class TimedObjectPlayer : TimedObject
+{
+	public TimedObjectPlayer() : base(0.0f) {}
+	public TimedObjectPlayer(float inDuration) : base(inDuration) {}
+
+	protected override float ClockAt(float inTime)
+	{
+		return TimeManager.PlayerClockAt(inTime);
+	}
+}
