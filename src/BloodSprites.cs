@@ -1,0 +1,22 @@
+using UnityEngine;
+
+/// <summary>
+/// Marks a HUD sprite as a blood splash of one kind and registers it with GUISpriteManager.
+/// </summary>
+public class BloodSprites : MonoBehaviour
+{
+	public enum Type
+	{
+		BloodSplash,
+		BloodClaw,
+	}
+
+	public const int TYPE_COUNT = 2;
+
+	public Type m_Type;
+
+	private void Start()
+	{
+		GUISpriteManager.RegisterBloodSprite(GetComponent<UISprite>(), m_Type);
+	}
+}

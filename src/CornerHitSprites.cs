@@ -1,0 +1,24 @@
+using UnityEngine;
+
+/// <summary>
+/// Marks a HUD sprite as the hit indicator of one screen side and registers it with GUISpriteManager.
+/// </summary>
+public class CornerHitSprites : MonoBehaviour
+{
+	public enum Position
+	{
+		Top,
+		Bottom,
+		Left,
+		Right,
+	}
+
+	public const int POSITION_COUNT = 4;
+
+	public Position m_Position;
+
+	private void Start()
+	{
+		GUISpriteManager.RegisterCornerHitSprite(GetComponent<UISprite>(), m_Position);
+	}
+}

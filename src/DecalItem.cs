@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// A decal in the scene. The first one of a type serves DecalManager as the template for that
+/// type; the decals DecalManager places are copies of it.
+/// </summary>
+public class DecalItem : MonoBehaviour
+{
+	public DecalManager.DecalType m_Type;
+
+	private void Awake()
+	{
+		DecalManager.RegisterTemplate(this);
+	}
+}

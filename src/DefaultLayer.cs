@@ -1,0 +1,4 @@
+public static class DefaultLayer
+{
+	public const int Default = (int)Layers.Default;
+}
