@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// The table of impact effects: for a projectile sound kind hitting a surface material, which
+/// sounds to play and which particle to spawn. Its entries are the SPTableItems in the scene.
+/// </summary>
+public class SoundParticleTable
+{
+	public enum SoundID
+	{
+		_none,
+		BallisticBullet,
+		GrenadeTrail,
+		Ricochet,
+		ZombieAttackHit,
+		concrete3,
+		flesh1,
+		Blood5,
+	}
+
+	private static List<SPTableItem> m_Items = new List<SPTableItem>();
+
+	internal static void Register(SPTableItem inItem)
+	{
+		if(!m_Items.Contains(inItem))
+			m_Items.Add(inItem);
+	}
+
+	internal static void Unregister(SPTableItem inItem)
+	{
+		m_Items.Remove(inItem);
+	}
+
+	/// <summary>
+	/// The entry for this projectile and material; an entry with material _none serves any material.
+	/// </summary>
+	internal static SPTableItem Find(SoundID inProjectile, SoundID inMaterial)
+	{
+		m_Items.RemoveAll(i => i == null);
+		return m_Items.Find(i => i.m_Projectile == inProjectile && i.m_Material == inMaterial)
+			?? m_Items.Find(i => i.m_Projectile == inProjectile && i.m_Material == SoundID._none);
+	}
+}
