@@ -139,7 +139,14 @@ public class TimeManager : MonoBehaviour
 		if(inObject == null)
 			return;
 
-		m_Items.RemoveAll(i => i.m_Object == inObject);
+		// a source registered again keeps its own pitch; an animation state brings its new speed
+		TimedItem old = m_Items.Find(i => i.m_Object == inObject);
+		if(old != null)
+		{
+			if(inObject is AudioSource)
+				inBase = old.m_Base;
+			m_Items.Remove(old);
+		}
 		TimedItem item = new TimedItem { m_Object = inObject, m_Base = inBase, m_Player = inPlayer, m_Permanent = inPermanent };
 		m_Items.Add(item);
 		Apply(item);
