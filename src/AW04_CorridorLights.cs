@@ -68,7 +68,7 @@ public class AW04_CorridorLights : uScriptLogic
     bool logic_uScriptAct_ToggleGameObject_Out_24 = true;
     UnityEngine.GameObject owner_Connection_21 = null;
     System.Int32 event_UnityEngine_GameObject_TimesToTrigger_2 = (int)0;
-    PhysX.LayerMask event_UnityEngine_GameObject_LayerMask_2 = (PhysX.LayerMask)1073741824;
+    LayerMask event_UnityEngine_GameObject_LayerMask_2 = (LayerMask)1073741824;
     UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_2;
     
     public AW04_CorridorLights()

@@ -71,7 +71,7 @@ public class BulletTime : MonoBehaviour
 		if (m_THIS == null) return;
 		if (m_THIS.m_IsBulletTimeRunning) return;
 		AbilityDefs.SpecialAbility abil = PlayerStatus.Inventory.CurrentAbility;
-		if (abil.m_AbilityID != AbilityDefs.Ability.SlowMo) return;
+		if (abil.m_AbilityID != AbilityDefs.AbilityID.BulletTime) return;
 		if (inWorldTimeShift <= 0) inWorldTimeShift = m_THIS.m_WorldTimeShift;
 		if (inPlayerTimeShift <= 0) inPlayerTimeShift = m_THIS.m_PlayerTimeShift;
 		m_THIS.StartCoroutine(m_THIS.HandleBulletTime(inWorldTimeShift, inPlayerTimeShift, ++m_THIS.m_CoroutineID, inDuration > 0 ? inDuration : abil.m_Duration, abil.m_Recast, abil.m_Modifier));
@@ -111,7 +111,7 @@ public class BulletTime : MonoBehaviour
 	{
 		if (!m_IsEnabled) return;
 		AbilityDefs.SpecialAbility abil = PlayerStatus.Inventory.CurrentAbility;
-		if (abil.m_AbilityID != AbilityDefs.Ability.SlowMo) return;
+		if (abil.m_AbilityID != AbilityDefs.AbilityID.BulletTime) return;
 		if (Time.time < m_AvailableIn) return;
 		if (inInfo.m_Phase == TouchPhase.Began && !m_IsBulletTimeRunning)
 		{

@@ -24,13 +24,13 @@ public class ElectricGrenadeBullet : GrenadeBulletBase
         if (inGO == null)
             return false;
 
-        PhysX.Layers layer = (PhysX.Layers)inGO.layer;
+        Layers layer = (Layers)inGO.layer;
 
-        if (layer != PhysX.Layers.Terrain
-            && layer != PhysX.Layers.Level
-            && layer != PhysX.Layers.Default
-            && layer != PhysX.Layers.NPC
-            && layer != PhysX.Layers.NPC_Headshot)
+        if (layer != Layers.Terrain
+            && layer != Layers.Level
+            && layer != Layers.Default
+            && layer != Layers.NPC
+            && layer != Layers.NPC_Headshot)
             return false;
 
         return true;

@@ -1,11 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
-using Destruction;
 using UnityEngine;
 
 public class GrenadeBulletBase : vp_Bullet
 {
-    public DamageType m_DamageType = DamageType.Explosive;
+    public Destruction.DamageType m_DamageType = Destruction.DamageType.Explosive;
     public GameObject m_Explosion;
     public Renderer m_Renderer;
     public float m_AutoExplode = 2.0f;
@@ -124,7 +123,7 @@ public class GrenadeBulletBase : vp_Bullet
     }
 
     public static void DamageEnemy(float inDamage, GameObject inOwner, Transform inBulletTransform, GroupManager.AiBrainInfoDist inTarget,
-        float inRadius, DamageType inDamageType)
+        float inRadius, Destruction.DamageType inDamageType)
     {
         Transform target = null;
         if (inTarget.m_Side == GroupManager.Side.COUNT || inTarget.m_Group >= 100)
@@ -150,7 +149,7 @@ public class GrenadeBulletBase : vp_Bullet
         float size = normalizedDir.magnitude;
         normalizedDir /= size;
 
-        if (inDamageType == DamageType.Explosive && inTarget.m_Side == GroupManager.Side.Bugs && inTarget.m_Group < 100)
+        if (inDamageType == Destruction.DamageType.Explosive && inTarget.m_Side == GroupManager.Side.Bugs && inTarget.m_Group < 100)
         {
             PlayerStatus.Player.Controller.AddForce(normalizedDir * inDamage * 0.1f);
         }
@@ -166,28 +165,28 @@ public class GrenadeBulletBase : vp_Bullet
     }
 
     static void ApplyDamageToSurrounding(float inDamage, GameObject inOwner, Transform inBulletTransform, Transform inTarget, Vector3 inDirection, float inNormalizedPower,
-        DamageType inDamageType)
+        Destruction.DamageType inDamageType)
     {
-        var destruction = ((Component)inTarget).GetComponent<Destruction.Destruction>();
+        var destruction = ((Component)inTarget).GetComponent<Destruction>();
         if (destruction == null)
         {
             return;
         }
 
-        Destruction.Destruction.HitInfo hit = new Destruction.Destruction.HitInfo(inOwner, destruction.gameObject, inBulletTransform.position, inDirection, -inDirection);
+        Destruction.HitInfo hit = new Destruction.HitInfo(inOwner, destruction.gameObject, inBulletTransform.position, inDirection, -inDirection);
         destruction.DoDamage(inDamage * 200 * inNormalizedPower, inDamageType, hit);
     }
 
-    static void ApplyDamageToParent(float inDamage, GameObject inOwner, Transform inBulletTransform, DamageType inDamageType)
+    static void ApplyDamageToParent(float inDamage, GameObject inOwner, Transform inBulletTransform, Destruction.DamageType inDamageType)
     {
-        var destruction = ((Component)inBulletTransform.parent).GetComponent<Destruction.Destruction>();
+        var destruction = ((Component)inBulletTransform.parent).GetComponent<Destruction>();
         if (destruction == null)
         {
             return;
         }
 
         Vector3 normal = inBulletTransform.forward;
-        Destruction.Destruction.HitInfo hit = new Destruction.Destruction.HitInfo(inOwner, destruction.gameObject, inBulletTransform.position, normal, -normal);
+        Destruction.HitInfo hit = new Destruction.HitInfo(inOwner, destruction.gameObject, inBulletTransform.position, normal, -normal);
         destruction.DoDamage(inDamage * 100, inDamageType, hit);
     }
 

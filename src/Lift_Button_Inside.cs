@@ -45,7 +45,7 @@ public class Lift_Button_Inside : uScriptLogic
    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_11;
    private int event_UnityEngine_GameObject_TimesToTrigger_43;
    private UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_43;
-   private PhysX.LayerMask event_UnityEngine_GameObject_LayerMask_43 = (PhysX.LayerMask)1073741824;
+   private LayerMask event_UnityEngine_GameObject_LayerMask_43 = (LayerMask)1073741824;
    private int event_UnityEngine_GameObject_TimesToTrigger_54;
    private UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_54;
    

@@ -119,7 +119,7 @@ public class Lift_Button_Outside : uScriptLogic
     public GameObject LiftTarget;
     private GameObject LiftTarget_previous;
     private System.Int32 event_UnityEngine_GameObject_TimesToTrigger_31 = (System.Int32) 0;
-    private PhysX.LayerMask event_UnityEngine_GameObject_LayerMask_31 = ((PhysX.LayerMask) (1073741824));
+    private LayerMask event_UnityEngine_GameObject_LayerMask_31 = ((LayerMask) (1073741824));
     private GameObject event_UnityEngine_GameObject_GameObject_31;
     public GameObject TriggerArea;
     private GameObject TriggerArea_previous;

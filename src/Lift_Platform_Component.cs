@@ -1,4 +1,3 @@
-using PhysX;
 using System;
 using UnityEngine;
 

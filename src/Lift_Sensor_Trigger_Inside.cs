@@ -1,4 +1,3 @@
-using PhysX;
 using System;
 using System.Diagnostics;
 using UnityEngine;
@@ -60,7 +59,7 @@ public class Lift_Sensor_Trigger_Inside : uScriptLogic
     private string logic_uScriptAct_SendCustomEventGameObjectToTarget_inEventName_16 = string.Empty;
     private bool logic_uScriptAct_SendCustomEventGameObjectToTarget_Out_16 = true;
     private int event_UnityEngine_GameObject_TimesToTrigger_13 = 0;
-    private PhysX.LayerMask event_UnityEngine_GameObject_LayerMask_13 = (PhysX.LayerMask)1073807360;
+    private LayerMask event_UnityEngine_GameObject_LayerMask_13 = (LayerMask)1073807360;
     private GameObject event_UnityEngine_GameObject_GameObject_13 = default(GameObject);
     private bool property_enabled_Detox_ScriptEditor_Parameter_enabled_10 = false;
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using WeaponDefs;
 
 public class ReloadButton : Button
 {

@@ -74,7 +74,7 @@ public class Trigger_Button : uScriptLogic
    
    //selected event local variable/references
    private System.Int32 event_UnityEngine_GameObject_TimesToTrigger_3 = (System.Int32) 0;
-   private PhysX.LayerMask event_UnityEngine_GameObject_LayerMask_3 = (PhysX.LayerMask) 1073741824;
+   private LayerMask event_UnityEngine_GameObject_LayerMask_3 = (LayerMask) 1073741824;
    private GameObject event_UnityEngine_GameObject_GameObject_3 = default(GameObject);
    private System.Int32 event_UnityEngine_GameObject_TimesToTrigger_20 = (int)0;
    private GameObject event_UnityEngine_GameObject_GameObject_20 = default(GameObject);
@@ -156,7 +156,7 @@ public class Trigger_Button : uScriptLogic
             }
             if(null != (UnityEngine.Object)Instance_2)
             {
-               Instance_2.LayerMask = (PhysX.LayerMask)this.event_UnityEngine_GameObject_LayerMask_3;
+               Instance_2.LayerMask = (LayerMask)this.event_UnityEngine_GameObject_LayerMask_3;
             }
             uScript_TriggersCustom Instance_3 = TriggerArea.GetComponent<uScript_TriggersCustom>();
             if(null == (UnityEngine.Object)Instance_3)
@@ -279,7 +279,7 @@ public class Trigger_Button : uScriptLogic
             }
             if(null != (UnityEngine.Object)Instance_2)
             {
-               Instance_2.LayerMask = (PhysX.LayerMask)this.event_UnityEngine_GameObject_LayerMask_3;
+               Instance_2.LayerMask = (LayerMask)this.event_UnityEngine_GameObject_LayerMask_3;
             }
             uScript_TriggersCustom Instance_3 = TriggerArea.GetComponent<uScript_TriggersCustom>();
             if(null == (UnityEngine.Object)Instance_3)

@@ -3,7 +3,7 @@ using UnityEngine;
 public class Trigger_uScript : MonoBehaviour
 {
     public GameObject m_TargetUScript = null;
-    public PhysX.LayerMask m_LayerMask = (PhysX.LayerMask)(1 << 30);
+    public LayerMask m_LayerMask = (LayerMask)(1 << 30);
     public int m_TriggerCount = 1;
 
     private void Awake()

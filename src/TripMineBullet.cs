@@ -10,13 +10,13 @@ public class TripMineBullet : vp_Bullet
     public LineRenderer m_LaserRenderer;
 
     int m_LaserCoroutineID = 0;
-    Destruction.Destruction m_Destruction;
+    Destruction m_Destruction;
 
     static List<TripMineBullet> m_AllTripMines = new List<TripMineBullet>(5);
 
     protected override void Awake()
     {
-        m_Destruction = GetComponent<Destruction.Destruction>();
+        m_Destruction = GetComponent<Destruction>();
         base.Awake();
     }
 
@@ -43,7 +43,7 @@ public class TripMineBullet : vp_Bullet
         m_Destruction.OnDestructionEvent -= OnDestroyed;
     }
 
-    bool OnDestroyed(Destruction.Destruction inSender, float inDamage, Destruction.DamageType inDamageType)
+    bool OnDestroyed(Destruction inSender, float inDamage, Destruction.DamageType inDamageType)
     {
         Explode();
         return false;
@@ -148,14 +148,14 @@ public class TripMineBullet : vp_Bullet
 
     static void ApplyDamage(float inDamage, GameObject inSource, TripMineBullet inApplyDamageTo, float inNormalizedDamage)
     {
-        var destruction = inApplyDamageTo.GetComponent<Destruction.Destruction>();
+        var destruction = inApplyDamageTo.GetComponent<Destruction>();
         if (destruction == null)
         {
             return;
         }
 
         Vector3 normal = Vector3.forward;
-        Destruction.Destruction.HitInfo hit = new Destruction.Destruction.HitInfo(inSource, destruction.gameObject, inApplyDamageTo.transform.position, normal, -normal);
+        Destruction.HitInfo hit = new Destruction.HitInfo(inSource, destruction.gameObject, inApplyDamageTo.transform.position, normal, -normal);
         destruction.DoDamage(inDamage * inNormalizedDamage, Destruction.DamageType.Explosive, hit);
     }
 

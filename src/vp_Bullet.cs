@@ -7,7 +7,6 @@
  * are reset on each enable, so a reused bullet starts with the same look.
  */
 using System.Collections;
-using PhysX;
 using UnityEngine;
 
 [RequireComponent(typeof(AudioSource))]
@@ -28,7 +27,7 @@ public class vp_Bullet : PooledMonoBehaviorDelayed
     public float m_FadeMeshRendererAfterEnabled = 0f;
 
     public SoundParticleTable.SoundID SoundID = SoundParticleTable.SoundID.BallisticBullet;
-    public PhysX.LayerMask HitLayerMask = (PhysX.LayerMask)3338241;
+    public LayerMask HitLayerMask = (LayerMask)3338241;
 
     public Destruction.DamageType DamageType = Destruction.DamageType.Bullet;
 
