@@ -8,7 +8,7 @@ public class DecalItem : MonoBehaviour
 {
 	public DecalManager.DecalType m_Type;
 
-	private void Awake()
+	protected void Awake()
 	{
 		DecalManager.RegisterTemplate(this);
 	}

@@ -10,12 +10,12 @@ public class SPTableItem : MonoBehaviour
 	public AudioClip[] m_Sounds;
 	public GameObject m_Particle;
 
-	private void Awake()
+	protected void Awake()
 	{
 		SoundParticleTable.Register(this);
 	}
 
-	private void OnDestroy()
+	protected void OnDestroy()
 	{
 		SoundParticleTable.Unregister(this);
 	}

@@ -202,18 +202,18 @@ public class TimeManager : MonoBehaviour
 			new GameObject("TimeManager").AddComponent<TimeManager>();
 	}
 
-	private void Awake()
+	protected void Awake()
 	{
 		m_THIS = this;
 	}
 
-	private void OnDestroy()
+	protected void OnDestroy()
 	{
 		if(m_THIS == this)
 			m_THIS = null;
 	}
 
-	private void Update()
+	protected void Update()
 	{
 		if(m_InTransition)
 		{
