@@ -15,7 +15,7 @@ public class PanicButton : Button
 	private bool           m_Fired                   = false;
 	private bool           m_Shooting                = false;
 
-	private List<AiBrainInfoDist> m_Targets          = new List<AiBrainInfoDist>();
+	private List<GroupManager.AiBrainInfoDist> m_Targets          = new List<GroupManager.AiBrainInfoDist>();
 
 	protected override void OnInitialize()
 	{
@@ -115,9 +115,9 @@ public class PanicButton : Button
 		// score the remained ones
 		Vector3 player_forward = m_PlayerCameraTransform.forward;
 		float score_max        = float.MinValue;
-		AiBrainInfoDist best   = null;
+		GroupManager.AiBrainInfoDist best   = null;
 
-		foreach(AiBrainInfoDist target in m_Targets)
+		foreach(GroupManager.AiBrainInfoDist target in m_Targets)
 		{
 			Vector3 onto = target.m_AiBrain.GetRootTransform().position - player_position;
 			float dot    = Vector3.Dot(player_forward, onto);
