@@ -36,7 +36,7 @@ public class vp_Spring
 		if(m_Velocity.sqrMagnitude < MinVelocity * MinVelocity)
 			m_Velocity = Vector3.zero;
 		State += m_Velocity;
-		State = Vector3.Max(MinState, Vector3.Min(MaxState, State));
+		State = new Vector3(Mathf.Clamp(State.x, MinState.x, MaxState.x), Mathf.Clamp(State.y, MinState.y, MaxState.y), Mathf.Clamp(State.z, MinState.z, MaxState.z));
 
 		if(m_Transform == null)
 			return;
