@@ -169,6 +169,7 @@ public class Script_SYS00_01_Start : uScriptLogic
 	uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_38 = new uScriptAct_Delay( );
 	float logic_uScriptAct_Delay_Duration_38 = (float)3;
 	bool logic_uScriptAct_Delay_AfterDelay_38 = true;
+	bool logic_uScriptAct_Delay_DrivenDelay_38 = false;
 	#endregion Variables
 
 	#region Functions

@@ -1,0 +1,9 @@
+// Stand-in for uScript's DefaultValueAttribute: a socket's default value, read only by the uScript editor.
+using System;
+
+public class DefaultValueAttribute : Attribute
+{
+	public object Value;
+
+	public DefaultValueAttribute(object inValue) { Value = inValue; }
+}

@@ -1,0 +1,9 @@
+// Stand-in for uScript's NodeCopyrightAttribute: the node's copyright note, read only by the uScript editor.
+using System;
+
+public class NodeCopyrightAttribute : Attribute
+{
+	public string Copyright;
+
+	public NodeCopyrightAttribute(string inCopyright) { Copyright = inCopyright; }
+}

@@ -1,0 +1,9 @@
+// Stand-in for uScript's NodePathAttribute: the node's place in the editor palette, read only by the uScript editor.
+using System;
+
+public class NodePathAttribute : Attribute
+{
+	public string Path;
+
+	public NodePathAttribute(string inPath) { Path = inPath; }
+}

@@ -1,0 +1,9 @@
+// Stand-in for uScript's NodePropertiesPathAttribute: the node's properties panel path, read only by the uScript editor.
+using System;
+
+public class NodePropertiesPathAttribute : Attribute
+{
+	public string Path;
+
+	public NodePropertiesPathAttribute(string inPath) { Path = inPath; }
+}

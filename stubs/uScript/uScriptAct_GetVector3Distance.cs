@@ -1,0 +1,12 @@
+// Stand-in for uScript's Get Vector3 Distance node: distance between two points.
+using UnityEngine;
+
+public class uScriptAct_GetVector3Distance : uScriptLogic
+{
+	public bool Out { get { return true; } }
+
+	public void In(Vector3 A, Vector3 B, out float Distance)
+	{
+		Distance = Vector3.Distance(A, B);
+	}
+}
