@@ -3,5 +3,4 @@ using UnityEngine;
 
 public class uScriptCode : MonoBehaviour
 {
-	public bool useGUILayout = true;
 }
