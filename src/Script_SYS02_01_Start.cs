@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using Relay=uScriptAct_Relay;
-using CallMethod=uScriptAct_CallMethod;
-using GetProperty=uScriptAct_GetProperty;
-using SetProperty=uScriptAct_SetProperty;
 
 [FriendlyName("Untitled","")]
 [NodePath("Graphs")]
