@@ -44,7 +44,7 @@ namespace UnityEngine
 			set { m_LocalRotation = Quaternion.Euler(value); }
 		}
 
-		public Vector3 forward => rotation * Vector3.forward;
+		public Vector3 forward { get { return rotation * Vector3.forward; } set { rotation = Quaternion.LookRotation(value); } }
 		public Vector3 right => rotation * Vector3.right;
 		public Vector3 up => rotation * Vector3.up;
 
