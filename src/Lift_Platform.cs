@@ -289,7 +289,7 @@ public class Lift_Platform : uScriptLogic
    private UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_67;
    private int event_UnityEngine_GameObject_TimesToTrigger_67 = 0;
    private UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_69;
-   private LayerMask event_UnityEngine_GameObject_LayerMask_69 = (LayerMask)1073807360;
+   private UnityEngine.LayerMask event_UnityEngine_GameObject_LayerMask_69 = (UnityEngine.LayerMask)1073807360;
    private int event_UnityEngine_GameObject_TimesToTrigger_69 = 0;
 
    public Lift_Platform()
