@@ -61,7 +61,7 @@ public abstract class BehaviorMoveBase : PriorityBehaviorBase
     protected void StopMove()
     {
         m_MoveCoroutineID++;
-        m_BehaviorScript.StopMove();
+        m_BehaviorScript.StopMove(true);
     }
 
     protected bool WasMoveSuccessful()

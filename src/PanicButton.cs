@@ -104,7 +104,7 @@ public class PanicButton : Button
 		Vector3 player_position     = m_PlayerCameraTransform.position;
 
 		m_Targets.Clear();
-		GroupManager.GroupManager.GetAgentsInRange(player_position, 3.5f, GroupManager.GroupManager.Side.Enemy, m_Targets);
+		GroupManager.GetAgentsInRange(player_position, 3.5f, GroupManager.Side.Enemy, m_Targets);
 
 		if(m_Targets.Count == 0)
 		{

@@ -1,0 +1,10 @@
+public class EmitterDefs
+{
+	public enum MovementStyle
+	{
+		Default,
+		ForceToRun,
+		ForceToWalk,
+		Random,
+	}
+}

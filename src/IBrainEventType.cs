@@ -1,0 +1,5 @@
+public enum IBrainEventType
+{
+	Sight,
+	EnemySpotted,
+}
