@@ -198,6 +198,7 @@ public abstract class AIController : MonoBehaviour
 
 	public void SetNewTargetVector(Vector3 inVector)
 	{
+		m_Agent.enabled = true;
 		m_Agent.TargetVector = inVector;
 		m_Agent.SearchPath();
 	}

@@ -211,7 +211,7 @@ public class ZombieBrain : MonoBehaviour, IBrain
 		if (m_BehaviorMove != null)
 		{
 			m_BehaviorMove.CanMove = true;
-			if (m_IsChasing)
+			if (m_IsChasing && m_AIController.AgentEnabled)
 			{
 				m_BehaviorMove.UpdateTargetVector(target.position);
 			}
