@@ -43,6 +43,7 @@ public class vp_FPSPlayer : MonoBehaviour, IBrain
 		ControllerManager.GetButton(ControllerManager.ButtonType.Fire).OnButtonStateChanged += OnFireButton;
 		ControllerManager.GetButton(ControllerManager.ButtonType.Reload).OnButtonStateChanged += OnReloadButton;
 		ControllerManager.GetButton(ControllerManager.ButtonType.Zoom).OnButtonStateChanged += OnZoomButton;
+		GroupManager.Register(this, GroupManager.Side.Friend, 0);
 	}
 
 	protected virtual void OnDisable()
@@ -51,6 +52,7 @@ public class vp_FPSPlayer : MonoBehaviour, IBrain
 		ControllerManager.SafelyUnregisterButtonStateChanged(ControllerManager.ButtonType.Fire, OnFireButton);
 		ControllerManager.SafelyUnregisterButtonStateChanged(ControllerManager.ButtonType.Reload, OnReloadButton);
 		ControllerManager.SafelyUnregisterButtonStateChanged(ControllerManager.ButtonType.Zoom, OnZoomButton);
+		GroupManager.Unregister(this);
 	}
 
 	protected virtual void Update()
