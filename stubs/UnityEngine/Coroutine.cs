@@ -11,7 +11,7 @@ namespace UnityEngine
 		internal string m_MethodName;
 		internal Stack<IEnumerator> m_Stack = new Stack<IEnumerator>();
 		internal object m_Wait;
-		internal float m_WakeTime;
+		internal double m_WakeTime;
 		internal int m_Stamp, m_Frame;
 		internal bool m_Done;
 

@@ -13,7 +13,7 @@ namespace UnityEngine
 		static List<WeakReference<Object>> s_Assets = new List<WeakReference<Object>>();
 		static List<Coroutine> s_Coroutines = new List<Coroutine>();
 		static List<InvokeEntry> s_Invokes = new List<InvokeEntry>();
-		static List<KeyValuePair<Object, float>> s_Destroys = new List<KeyValuePair<Object, float>>();
+		static List<KeyValuePair<Object, double>> s_Destroys = new List<KeyValuePair<Object, double>>();
 		static int s_Stamp;
 		static Dictionary<Type, Dictionary<string, MethodInfo[]>> s_Methods = new Dictionary<Type, Dictionary<string, MethodInfo[]>>();
 		static Dictionary<string, Type> s_Types = new Dictionary<string, Type>();
@@ -22,7 +22,8 @@ namespace UnityEngine
 		{
 			public MonoBehaviour m_Target;
 			public string m_Method;
-			public float m_Time, m_Rate;
+			public double m_Time;
+			public float m_Rate;
 			public int m_Stamp;
 		}
 
@@ -192,14 +193,14 @@ namespace UnityEngine
 
 		internal static void QueueDestroy(Object inObject, float inDelay)
 		{
-			s_Destroys.Add(new KeyValuePair<Object, float>(inObject, Time.time + Mathf.Max(0f, inDelay)));
+			s_Destroys.Add(new KeyValuePair<Object, double>(inObject, Time.After(Mathf.Max(0f, inDelay))));
 		}
 
 		static void ProcessDestroys()
 		{
-			List<KeyValuePair<Object, float>> due = s_Destroys.FindAll(d => d.Value <= Time.time);
-			s_Destroys.RemoveAll(d => d.Value <= Time.time);
-			foreach (KeyValuePair<Object, float> d in due) if (d.Key) DestroyNow(d.Key);
+			List<KeyValuePair<Object, double>> due = s_Destroys.FindAll(d => Time.Reached(d.Value));
+			s_Destroys.RemoveAll(d => Time.Reached(d.Value));
+			foreach (KeyValuePair<Object, double> d in due) if (d.Key) DestroyNow(d.Key);
 		}
 
 		internal static void DestroyNow(Object inObject)
@@ -495,7 +496,7 @@ namespace UnityEngine
 				c.m_Wait = y;
 				c.m_Stamp = s_Stamp;
 				c.m_Frame = Time.frameCount;
-				if (y is WaitForSeconds w) c.m_WakeTime = Time.time + w.m_Seconds;
+				if (y is WaitForSeconds w) c.m_WakeTime = Time.After(w.m_Seconds);
 				return;
 			}
 			Finish(c);
@@ -519,7 +520,7 @@ namespace UnityEngine
 				Type phase = w is WaitForFixedUpdate || w is WaitForEndOfFrame ? w.GetType() : null;
 				if (phase != inPhase) continue;
 				if (phase == null && !(w is Coroutine) && !(w is AsyncOperation) && c.m_Frame >= Time.frameCount) continue;
-				if (w is WaitForSeconds && Time.time < c.m_WakeTime) continue;
+				if (w is WaitForSeconds && !Time.Reached(c.m_WakeTime)) continue;
 				if (w is Coroutine inner && !inner.m_Done) continue;
 				if (w is AsyncOperation op && !op.isDone) continue;
 				Resume(c);
@@ -533,7 +534,7 @@ namespace UnityEngine
 
 		internal static void AddInvoke(MonoBehaviour mb, string inMethod, float inTime, float inRate)
 		{
-			s_Invokes.Add(new InvokeEntry { m_Target = mb, m_Method = inMethod, m_Time = Time.time + inTime, m_Rate = inRate, m_Stamp = s_Stamp });
+			s_Invokes.Add(new InvokeEntry { m_Target = mb, m_Method = inMethod, m_Time = Time.After(inTime), m_Rate = inRate, m_Stamp = s_Stamp });
 		}
 
 		internal static void CancelInvoke(MonoBehaviour mb, string inMethod) =>
@@ -547,7 +548,7 @@ namespace UnityEngine
 			int stamp = ++s_Stamp;
 			foreach (InvokeEntry i in s_Invokes.ToArray())
 			{
-				if (i.m_Stamp >= stamp || Time.time < i.m_Time || !s_Invokes.Contains(i)) continue;
+				if (i.m_Stamp >= stamp || !Time.Reached(i.m_Time) || !s_Invokes.Contains(i)) continue;
 				if (i.m_Rate > 0f) i.m_Time += i.m_Rate;
 				else s_Invokes.Remove(i);
 				if (i.m_Target.IsAlive) Call(i.m_Target, i.m_Method, null, false);

@@ -46,13 +46,14 @@ namespace UnityEngine
 		{
 			List<Collider> all = new List<Collider>((Collider[])Object.FindObjectsOfType(typeof(Collider)));
 			all.RemoveAll(c => !c.enabled);
+			List<Bounds> bounds = all.ConvertAll(c => c.bounds);
 			HashSet<(Collider, Collider)> now = new HashSet<(Collider, Collider)>();
 			for (int i = 0; i < all.Count; i++)
 			{
 				for (int j = i + 1; j < all.Count; j++)
 				{
 					Collider a = all[i], b = all[j];
-					if ((!a.isTrigger && !b.isTrigger) || a.gameObject == b.gameObject || !a.bounds.Intersects(b.bounds)) continue;
+					if ((!a.isTrigger && !b.isTrigger) || a.gameObject == b.gameObject || !bounds[i].Intersects(bounds[j])) continue;
 					now.Add(a.GetInstanceID() < b.GetInstanceID() ? (a, b) : (b, a));
 				}
 			}
