@@ -150,12 +150,13 @@ namespace UnityEngine
 
 		public static GameObject Find(string name)
 		{
-			if (name.StartsWith("/")) name = name.Substring(1);
+			bool rooted = name.StartsWith("/");
+			if (rooted) name = name.Substring(1);
 			int slash = name.IndexOf('/');
 			string head = slash < 0 ? name : name.Substring(0, slash);
 			foreach (GameObject go in EngineLoop.s_GameObjects.ToArray())
 			{
-				if (go.name != head || !go.IsAlive || (slash >= 0 && go.m_Transform.m_Parent != null)) continue;
+				if (go.name != head || !go.IsAlive || (rooted && go.m_Transform.m_Parent != null)) continue;
 				GameObject target = go;
 				if (slash >= 0)
 				{
