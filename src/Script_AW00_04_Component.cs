@@ -1,0 +1,92 @@
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/Script_AW00_04")]
+public class Script_AW00_04_Component : uScriptCode
+{
+   public Script_AW00_04 ExposedVariables = new Script_AW00_04();
+   
+   //externally modifiable variables
+
+
+   public UnityEngine.AnimationClip Clip
+   {
+      get
+      {
+         return ExposedVariables.Clip;
+      }
+      set
+      {
+         ExposedVariables.Clip = value;
+      }
+   }
+
+   public GameObject Look
+   {
+      get
+      {
+         return ExposedVariables.Look;
+      }
+      set
+      {
+         ExposedVariables.Look = value;
+      }
+   }
+
+   public GameObject Script
+   {
+      get
+      {
+         return ExposedVariables.Script;
+      }
+      set
+      {
+         ExposedVariables.Script = value;
+      }
+   }
+
+   public UnityEngine.GameObject Trigger
+   {
+      get
+      {
+         return ExposedVariables.Trigger;
+      }
+      set
+      {
+         ExposedVariables.Trigger = value;
+      }
+   }
+
+   void Awake()
+   {
+      useGUILayout = false;
+      ExposedVariables.Awake();
+      ExposedVariables.SetParent(gameObject);
+      if (uScript_MasterComponent.Version != "1.CMR")
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+         ExposedVariables = null;
+         Debug.Break();
+      }
+   }
+   
+   void Start()
+   {
+      ExposedVariables.Start();
+   }
+   
+   void OnEnable()
+   {
+      ExposedVariables.OnEnable();}
+   
+   void OnDisable()
+   {
+      ExposedVariables.OnDisable();}
+   
+   void Update()
+   {
+      ExposedVariables.Update();}
+   
+   void OnDestroy()
+   {
+      ExposedVariables.OnDestroy();}
+}

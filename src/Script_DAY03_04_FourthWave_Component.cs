@@ -1,0 +1,56 @@
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/Script_DAY03_04_FourthWave")]
+public class Script_DAY03_04_FourthWave_Component : uScriptCode
+{
+   public Script_DAY03_04_FourthWave ExposedVariables = new Script_DAY03_04_FourthWave();
+   
+   //externally modifiable variables
+
+
+   public GameObject[] FinalWave
+   {
+      get
+      {
+         return ExposedVariables.FinalWave;
+      }
+      set
+      {
+         ExposedVariables.FinalWave = value;
+      }
+   }
+
+   void Awake()
+   {
+      useGUILayout = false;
+      ExposedVariables.Awake();
+      ExposedVariables.SetParent(gameObject);
+      if (uScript_MasterComponent.Version != "1.CMR")
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+         ExposedVariables = null;
+         Debug.Break();
+      }
+   }
+   
+   void Start()
+   {
+      ExposedVariables.Start();
+   }
+   
+   void OnEnable()
+   {
+      ExposedVariables.OnEnable();}
+   
+   void OnDisable()
+   {
+      ExposedVariables.OnDisable();}
+   
+   void Update()
+   {
+      ExposedVariables.Update();}
+   
+   void OnDestroy()
+   {
+      ExposedVariables.OnDestroy();}
+}
