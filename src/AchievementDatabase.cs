@@ -79,7 +79,7 @@ public class AchievementDatabase : MonoBehaviour {
             return false;
         }
 
-        if (inAch.GetID() == AchievementDefs.ID.None)
+        if (inAch.GetID() == AchievementDefs.ID.Error)
         {
             Debug.LogError("Invalid Achievement ID (error): " + inAch);
             return false;
@@ -112,7 +112,7 @@ public class AchievementDatabase : MonoBehaviour {
             return false;
         }
 
-        if (inAch.GetID() == AchievementDefs.ID.None)
+        if (inAch.GetID() == AchievementDefs.ID.Error)
         {
             Debug.LogError("Invalid Achievement ID (error): " + inAch);
             return false;
@@ -228,7 +228,7 @@ public class AchievementDatabase : MonoBehaviour {
         List<AchievementDefs.AchievementHolder> ah = new List<AchievementDefs.AchievementHolder>();
         foreach(AchievementDefs.ID ID in System.Enum.GetValues(typeof(AchievementDefs.ID)))
         {
-            if (ID == AchievementDefs.ID.None)
+            if (ID == AchievementDefs.ID.Error)
                 continue;
 
             AchievementDefs.Type type;

@@ -28,7 +28,7 @@ public class BioHazardMenuBtnScript : MenuBtnScript_BASE
 	{
 		if(UICamera.selectedObject.name.Contains("MissionItem"))
 		{
-			if(!DataManager.MissionInfoList.Find(delegate(MissionInfoItem r) { return r.m_MissionID == LevelLoaderData.Levels.M1_DamageControl; }).m_FinishedStatus)
+			if(!DataManager.MissionInfoList.Find(delegate(MissionInfoItem r) { return r.m_MissionID == LevelLoaderData.Levels.first_mission; }).m_FinishedStatus)
 			{
 				return;
 			}

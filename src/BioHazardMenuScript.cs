@@ -181,7 +181,7 @@ public class BioHazardMenuScript : MenuScript_BASE
 			
 			itemScoreLbl.text = string.Empty;
 
-			if(DataManager.MissionInfoList.Find(delegate(MissionInfoItem r) { return r.m_MissionID == LevelLoaderData.Levels.M1_DamageControl; }).m_FinishedStatus)
+			if(DataManager.MissionInfoList.Find(delegate(MissionInfoItem r) { return r.m_MissionID == LevelLoaderData.Levels.first_mission; }).m_FinishedStatus)
 			{
 				bkgSprite.alpha = 1.0f;
 				itemSprite.alpha = 1.0f;

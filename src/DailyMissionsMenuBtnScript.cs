@@ -37,7 +37,7 @@ public class DailyMissionsMenuBtnScript : MenuBtnScript_BASE
 	{
 		if (UICamera.selectedObject.name.Contains("MissionItem"))
 		{
-			if (!DataManager.MissionInfoList.Find(r => r.m_MissionID == LevelLoaderData.Levels.Episode_1_Town).m_FinishedStatus)
+			if (!DataManager.MissionInfoList.Find(r => r.m_MissionID == LevelLoaderData.Levels.first_mission).m_FinishedStatus)
 				return;
 
 			_futureMissionID = this.MissionID;

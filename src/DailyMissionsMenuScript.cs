@@ -150,7 +150,7 @@ public class DailyMissionsMenuScript : MenuScript_BASE
 			
 			itemScoreLbl.text = String.Empty;
 
-			if (DataManager.MissionInfoList.Find(r => r.m_MissionID == LevelLoaderData.Levels.Episode_1_Town).m_FinishedStatus)
+			if (DataManager.MissionInfoList.Find(r => r.m_MissionID == LevelLoaderData.Levels.first_mission).m_FinishedStatus)
 			{
 				bkgSprite.alpha = 1.0f;
 	            itemSprite.alpha = 1.0f;

@@ -91,7 +91,6 @@ public static class DataManager
 
     public static void ReloadData()
     {
-        m_ActionMenuID = MenuID.NONE;
         LoadCharacter();
         LoadMoney();
         LoadMissionInfo();

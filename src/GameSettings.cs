@@ -82,7 +82,7 @@ public class GameSettings : MonoBehaviour
 			public bool m_FullVersion = false;
 
             [XmlAttribute(AttributeName = "Difficulty")]
-            public DifficultyDefs.Difficulty m_Difficulty = DifficultyDefs.Difficulty.Normal;
+            public DifficultyDefs.Difficulty m_Difficulty = DifficultyDefs.Difficulty.NORMAL;
 		}
 		#endregion
 		#region Classes - Quality

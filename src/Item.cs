@@ -50,7 +50,7 @@ public class WeaponItem : Item
 		}
 
 		Upgrade = DatabaseWrapper.GetLowestUpgradeForWeapon(Weapon);
-		if (Upgrade != DatabaseWrapper.UpgradeType.NoUpgrades)
+		if (Upgrade != DatabaseWrapper.UpgradeType.None)
 		{
 			DatabaseWrapper.UpgradeWeapon(Weapon, Upgrade);
 		}
@@ -58,7 +58,7 @@ public class WeaponItem : Item
 
 	public override string[] GetMessages()
 	{
-		if (Upgrade == DatabaseWrapper.UpgradeType.NoUpgrades)
+		if (Upgrade == DatabaseWrapper.UpgradeType.None)
 		{
 			return new string[] {
 				"New Weapon!\n" + LootDefs.WEAPON_COLOR_NORMAL + Name

@@ -220,7 +220,7 @@ public class LevelLoader : MonoBehaviour
 		CreateLevelLoader();
 		
 		bool daily = MenuConfig.IsGameLevelDaily(PlayerStatus.CurrentLevel);
-		SummarizationMenuScript.GameMode gameMode = (daily) ? SummarizationMenuScript.GameMode.DAILY : SummarizationMenuScript.GameMode.STANDARD;
+		SummarizationMenuScript.GameMode gameMode = (daily) ? SummarizationMenuScript.GameMode.DAILY : SummarizationMenuScript.GameMode.STORY;
 		m_THIS.StartCoroutine(FadeThenChangeLevel(inLevel, gameMode));
 	}
 	

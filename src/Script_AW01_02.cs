@@ -36,14 +36,14 @@ public class Script_AW01_02 : uScriptLogic
    bool logic_uScriptAct_ToggleGameObject_Out_0 = (bool)true;
    //local variables and node only Members
    uScriptAct_UpdateObjective  logic_uScriptAct_UpdateObjective_uScriptAct_UpdateObjective_1 = new uScriptAct_UpdateObjective( );
-   TaldeVex.Core.ObjectiveDefs.ObjectivesAll logic_uScriptAct_UpdateObjective_inObjectiveID_1 = ObjectiveDefs.ObjectivesAll.AW01_P_Obj1;
-   TaldeVex.Core.ObjectiveManager.ObjectiveState logic_uScriptAct_UpdateObjective_inState_1 = ObjectiveManager.ObjectiveState.Finished;
+   ObjectiveDefs.ObjectivesAll logic_uScriptAct_UpdateObjective_inObjectiveID_1 = ObjectiveDefs.ObjectivesAll.AW01_P_Obj1;
+   ObjectiveManager.ObjectiveState logic_uScriptAct_UpdateObjective_inState_1 = ObjectiveManager.ObjectiveState.Finished;
    bool logic_uScriptAct_UpdateObjective_inActivateFirstHelper_1 = (bool)false;
    bool logic_uScriptAct_UpdateObjective_Out_1 = true;
    //local variables and node only Members
    uScriptAct_UpdateObjective  logic_uScriptAct_UpdateObjective_uScriptAct_UpdateObjective_2 = new uScriptAct_UpdateObjective( );
-   TaldeVex.Core.ObjectiveDefs.ObjectivesAll logic_uScriptAct_UpdateObjective_inObjectiveID_2 = ObjectiveDefs.ObjectivesAll.AW01_P_Obj2;
-   TaldeVex.Core.ObjectiveManager.ObjectiveState logic_uScriptAct_UpdateObjective_inState_2 = ObjectiveManager.ObjectiveState.InProgress;
+   ObjectiveDefs.ObjectivesAll logic_uScriptAct_UpdateObjective_inObjectiveID_2 = ObjectiveDefs.ObjectivesAll.AW01_P_Obj2;
+   ObjectiveManager.ObjectiveState logic_uScriptAct_UpdateObjective_inState_2 = ObjectiveManager.ObjectiveState.InProgress;
    bool logic_uScriptAct_UpdateObjective_inActivateFirstHelper_2 = (bool)true;
    bool logic_uScriptAct_UpdateObjective_Out_2 = true;
    //local variables and node only Members

@@ -19,7 +19,7 @@ public class Script_ZER03_03_Activate : uScriptLogic {
    public UnityEngine.GameObject[] TurnOnField = new UnityEngine.GameObject[]{};
    public UnityEngine.GameObject[] TurnOnFirstZombies = new UnityEngine.GameObject[]{};
    private uScriptAct_UpdateObjective logic_uScriptAct_UpdateObjective_uScriptAct_UpdateObjective_2 = new uScriptAct_UpdateObjective( );
-   private ObjectiveDefs.ObjectivesAll logic_uScriptAct_UpdateObjective_inObjectiveID_2 = ObjectiveDefs.ObjectivesAll.ZER02_P_Obj3;
+   private ObjectiveDefs.ObjectivesAll logic_uScriptAct_UpdateObjective_inObjectiveID_2 = ObjectiveDefs.ObjectivesAll.ZER03_P_Obj3;
    private ObjectiveManager.ObjectiveState logic_uScriptAct_UpdateObjective_inState_2 = ObjectiveManager.ObjectiveState.Finished;
    private bool logic_uScriptAct_UpdateObjective_inActivateFirstHelper_2 = (bool)false;
    private bool logic_uScriptAct_UpdateObjective_Out_2 = true;

@@ -30,7 +30,7 @@ public class SurvivalMenuBtnScript : MenuBtnScript_BASE
 			bool newGamePlus = NewGamePlus.IsNewGamePlus();
 			if(newGamePlus == false)
 			{
-				MissionInfoItem level1Info = DataManager.MissionInfoList.Find(r => r.m_MissionID == LevelLoaderData.Levels.K_1);
+				MissionInfoItem level1Info = DataManager.MissionInfoList.Find(r => r.m_MissionID == LevelLoaderData.Levels.first_mission);
 				if(level1Info.m_FinishedStatus == false)
 				{
 					return;

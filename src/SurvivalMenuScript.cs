@@ -195,7 +195,7 @@ public class SurvivalMenuScript : MenuScript_BASE
 			itemScoreLbl.text = (score >= 0 ? score.ToString() : string.Empty);
 			
 			// Check for played status
-			MissionInfoItem level1Info = DataManager.MissionInfoList.Find(r => r.m_MissionID == LevelLoaderData.Levels.K_1);
+			MissionInfoItem level1Info = DataManager.MissionInfoList.Find(r => r.m_MissionID == LevelLoaderData.Levels.first_mission);
 			if(level1Info.m_FinishedStatus)
 			{
 				bkgSprite.alpha = 1.0f;

@@ -1,0 +1,222 @@
+public static class LevelLoaderData
+{
+	public enum LevelTypes
+	{
+		STORY,
+		SURVIVAL,
+		DAILY,
+		BIOHAZARD
+	}
+
+	// Each name is the scene LevelLoader loads; a level that is reached under two names is one value.
+	public enum Levels
+	{
+		NUL = 0,
+		NONE = NUL,
+
+		#region Missions (the list of DataManager.CreateMissionInfo; the graphs reach two of them by number)
+		first_miss_58 = 100,
+		first_mission = 138,
+		first_miss_02,
+		first_miss_03,
+		first_miss_04,
+		first_miss_05,
+		first_miss_11,
+		first_miss_12,
+		first_miss_13,
+		first_miss_14,
+		first_miss_21,
+		first_miss_22,
+		first_miss_23,
+		first_miss_31,
+		second_mission,
+		sec_miss_05,
+		sec_mission,
+		sec_miss_03,
+		sec_miss_04,
+		sec_miss_06,
+		sec_miss_07,
+		sec_miss_08,
+		sec_miss_09,
+		sec_miss_14,
+		sec_miss_15,
+		sec_miss_16,
+		sec_miss_17,
+		sec_miss_18,
+		third_miss,
+		third_miss_01,
+		third_miss_06,
+		third_miss_07,
+		third_miss_10,
+		third_miss_09,
+		third_miss_02,
+		third_miss_03,
+		third_miss_04,
+		third_miss_05,
+
+		LOAD_MISSION_SLEEPING_QUARTERS = first_mission,
+		LOAD_MISSION_COMMS_HUB = first_miss_02,
+		LOAD_MISSION_DTOX_CENTER = first_miss_03,
+		LOAD_MISSION_DATA_FIELDS = first_miss_04,
+		LOAD_MISSION_CARGO_BAY = first_miss_05,
+		LOAD_MISSION_PROPULSION_SHAFT = first_miss_11,
+		LOAD_MISSION_PROPULSION_CORE = first_miss_12,
+		LOAD_MISSION_DECONTAMINATION_ZONE = first_miss_13,
+		LOAD_MISSION_ZERO_LABORATORY = first_miss_14,
+		LOAD_MISSION_ARTERIAL_PASSAGE = first_miss_21,
+		LOAD_MISSION_INNER_NET = first_miss_22,
+		LOAD_MISSION_SYSTEM_CORE = first_miss_23,
+		LOAD_MISSION_EXODUS = first_miss_31,
+		Level1 = first_mission,
+		#endregion
+
+		#region Menus and other scenes
+		MainMenu = 200,
+		MainMenu_noSave,
+		MENU,
+		PROFILES_MENU,
+		CREDITS_MENU,
+		Scene_Show_Info,
+		HelpScene,
+		MapScene,
+		ShopMenu,
+		SHOPMENU,
+		LOADING_SCREEN,
+		WARP_GATE_LEVEL,
+		prologue,
+		PROLOGUE,
+		None,
+		Unknown,
+		UNKNOWN,
+		LOAD_NONE,
+		Episode_1_Town,
+		ENG_01,
+		AMBROS_W_05,
+		DAY02HANGERDOCK,
+		DAY03_INTRO_START,
+		HazardLevel15,
+		NEW_SKILL_12,
+		id_150_hospital_2,
+		id_504_Z4_new,
+		LVL_SYS1,
+		Zn08_a,
+		ZER03_Bring_It_On,
+		L01_Chicago,
+		L02_LiafsFarm,
+		L03_Outpost,
+		L04_Lab,
+		L05_Finale,
+		L10_PowerPlant,
+		L11_Hospital,
+		L12_ParkingLot,
+		L13_CityCutscene,
+		L20_Underground,
+		L21_Mansion,
+		L22_Sewers,
+		Level02Street,
+		Level02StreetV2,
+		WorldMapLevel02,
+		WorldMapLevel02v2,
+		WorldMapLevel02Store,
+		LEVEL_1,
+		LEVEL_2,
+		LEVEL_3,
+		LEVEL_4,
+		LEVEL_5,
+		LEVEL_10,
+		LEVEL_11,
+		LEVEL_12,
+		LEVEL_13,
+		LEVEL_20,
+		LEVEL_21,
+		LEVEL_22,
+		LEVEL_30,
+		LEVEL_50,
+		LEVEL_51,
+		LEVEL_52,
+		LEVEL_53,
+		LEVEL_54,
+		LEVEL_55,
+		LEVEL_56,
+		LEVEL_57,
+		LEVEL_58,
+		LEVEL_59,
+		LEVEL_80,
+		LEVEL_81,
+		LEVEL_82,
+		LEVEL_83,
+		LEVEL_84,
+		LEVEL_85,
+		LEVEL_86,
+		LEVEL_87,
+		LEVEL_89,
+		LEVEL_90,
+		#endregion
+
+		#region Survival
+		K_0s,
+		K_1s,
+		K_2s,
+		K_3s,
+		K_4s,
+		K_5s,
+		K_6s,
+		K_7s,
+		K_8s,
+		K_9s,
+		SURVIVAL_LEVEL_1,
+		SURVIVAL_LEVEL_2,
+		SURVIVAL_LEVEL_3,
+		SURVIVAL_LEVEL_4,
+		SURVIVAL_LEVEL_5,
+		SURVIVAL_LEVEL_6,
+		SURVIVAL_LEVEL_7,
+		SURVIVAL_LEVEL_8,
+		SURVIVAL_LEVEL_9,
+		#endregion
+
+		#region Daily
+		DailyBoardingBay,
+		DailyCentralCrossroad,
+		DailyElectricPlant,
+		DailyEpicenter,
+		DailyZeroPoint,
+		LEVELDAILY_1,
+		LEVELDAILY_2,
+		LEVELDAILY_3,
+		LEVELDAILY_4,
+		LEVELDAILY_5,
+		SURVIVAL_DAILY,
+		#endregion
+
+		#region BioHazard
+		M13_AlphaComplex,
+		M14_Nexus,
+		M15_Isolation,
+		M16_Nucleus,
+		M17_CargoHub,
+		M18_DeltaSector,
+		M13_Prophet,
+		M13_Crossroad,
+		M13_Hangar13,
+		M13_Core,
+		#endregion
+	}
+
+	public static LevelTypes GetLevelType(Levels inLevel)
+	{
+		if (inLevel >= Levels.K_0s && inLevel <= Levels.SURVIVAL_LEVEL_9)
+		{
+			return LevelTypes.SURVIVAL;
+		}
+		if (inLevel >= Levels.DailyBoardingBay && inLevel <= Levels.SURVIVAL_DAILY)
+		{
+			return LevelTypes.DAILY;
+		}
+		if (inLevel >= Levels.M13_AlphaComplex && inLevel <= Levels.M13_Core)
+		{
+			return LevelTypes.BIOHAZARD;
+		}
+		return LevelTypes.STORY;
+	}
+}
