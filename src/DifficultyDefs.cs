@@ -1,0 +1,26 @@
+public static class DifficultyDefs
+{
+	public enum Difficulty
+	{
+		EASY,
+		NORMAL,
+		HARD,
+		VETERAN,
+		NIGHTMARE = VETERAN
+	}
+
+	public static float CurrentPlayerIncommingDamageMul { get; private set; } = 1f;
+	public static float CurrentmEnemiesHPMul { get; private set; } = 1f;
+	public static float CurrentMoneyMul { get; private set; } = 1f;
+	public static float CurrentGoldMul { get; private set; } = 1f;
+	public static float CurrentLootMul { get; private set; } = 1f;
+
+	public static void SetDifficulty(float inPlayerIncommingDamageMul, float inEnemiesHPMul, float inMoneyMul, float inGoldMul, float inLootMul)
+	{
+		CurrentPlayerIncommingDamageMul = inPlayerIncommingDamageMul;
+		CurrentmEnemiesHPMul = inEnemiesHPMul;
+		CurrentMoneyMul = inMoneyMul;
+		CurrentGoldMul = inGoldMul;
+		CurrentLootMul = inLootMul;
+	}
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class FacebookButtonPostLike : MonoBehaviour
+{
+	void Start()
+	{
+		if (FaceBookWrapper.IsLiked)
+		{
+			Hide();
+		}
+	}
+
+	void OnClick()
+	{
+		FaceBookWrapper.Like();
+		Hide();
+	}
+
+	public void Hide()
+	{
+		gameObject.SetActive(false);
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class FacebookButtonPostScore : MonoBehaviour
+{
+	public int Score { get; set; }
+
+	void OnClick()
+	{
+		FaceBookWrapper.PostScore(Score);
+	}
+}

@@ -1,0 +1,5 @@
+public interface IGlobalAchievement : IAchievementGame
+{
+	void Init();
+	void Destroy();
+}
