@@ -1,8 +1,6 @@
 using System.Collections; using System.Collections.Generic; using System.Collections.Generic;
 using System; 
 using System.Linq;
-using TaldeVex.Core;
-using TaldeVex.UI;
 using UnityEngine;
 [Serializable]
 [FriendlyName("Untitled","")]
