@@ -196,7 +196,7 @@ public class InteractiveMiniGameKickDoor : InteractiveUsableObject
     private void DisablePlayer()
     {
         m_OldWeapon = PlayerStatus.Inventory.CurrentWeapon;
-        PlayerStatus.Player.SetWeapon(WeaponDefs.WeaponID.Hand, true);
+        PlayerStatus.Player.SetWeapon(WeaponDefs.WeaponID.Hands, true);
 
         PlayerStatus.Player.Camera.enabled = false;
         PlayerStatus.Player.GetComponent<vp_FPSController>().enabled = false;
