@@ -155,7 +155,7 @@ public class HackingMiniGame : MiniGameBase
 
 
 
-	private void DisEnable()
+	private void OnDisable()
 	{
 		if (OnClosed != null)
 		{

@@ -34,7 +34,7 @@ public class KeyPad : MiniGameBase
     {
     }
 
-    private void DisEnable()
+    private void OnDisable()
     {
         if (this.OnClosed != null)
         {

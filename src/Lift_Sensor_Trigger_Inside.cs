@@ -19,7 +19,7 @@ public class Lift_Sensor_Trigger_Inside : uScriptLogic
     private GameObject TriggerArea_previous;
     private GameObject owner_Connection_15;
     private GameObject owner_Connection_17;
-    private string local_LiftTargetEvent_System_String = "LiftTargetEvent";
+    private string local_LiftTargetEvent_System_String = "MESSAGE_TOGGLE";
     private uScriptAct_GetDistance logic_uScriptAct_GetDistance_uScriptAct_GetDistance_0 = new uScriptAct_GetDistance();
     private GameObject logic_uScriptAct_GetDistance_A_0;
     private GameObject logic_uScriptAct_GetDistance_B_0;

@@ -196,35 +196,35 @@ public class Script_AW02_06 : uScriptLogic
       logic_uScriptAct_SetBool_uScriptAct_SetBool_4.SetParent(g);
    }
    
-   void Awake()
+   public void Awake()
    {
    }
    //Use this for initialization
-   void Start()
+   public void Start()
    {
       SyncUnityHooks();
       m_RegisteredForEvents = true;
    }
    
-   void OnEnable()
+   public void OnEnable()
    {
       RegisterForUnityHooks();
       m_RegisteredForEvents = true;
    }
    
-   void OnDisable()
+   public void OnDisable()
    {
       UnregisterEventListeners();
       m_RegisteredForEvents = false;
    }
 
    //Update is called once per frame
-   void Update()
+   public void Update()
    {
       SyncEventListeners();
    }
    
-   void OnDestroy()
+   public void OnDestroy()
    {
    }
    

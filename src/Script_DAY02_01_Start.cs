@@ -392,6 +392,7 @@ public class Script_DAY02_01_Start : uScriptLogic
                instance.OnDisable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_0);
             }
          }
+      }
          {
             GameObject unityObject = owner_Connection_1;
             if (null != unityObject)
@@ -405,7 +406,6 @@ public class Script_DAY02_01_Start : uScriptLogic
                }
             }
          }
-      }
    }
    /// <summary>
    /// Stores the parent and passes it to every act node. It must run before Start, since

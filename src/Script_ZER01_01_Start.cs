@@ -16,8 +16,8 @@ using UnityEngine;
 /// The attributes give uScript the graph's display name and node path; Serializable lets Unity
 /// store the public arrays below.
 /// </summary>
-[uScriptAttributes.FriendlyName("Untitled","")]
-[uScriptAttributes.NodePath("Graphs")]
+[FriendlyName("Untitled","")]
+[NodePath("Graphs")]
 [System.Serializable]
 public class Script_ZER01_01_Start : uScriptLogic
 {

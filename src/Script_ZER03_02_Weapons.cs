@@ -27,7 +27,7 @@ public class Script_ZER03_02_Weapons : uScriptLogic
    private bool logic_uScriptAct_Delay_DrivenDelay_15 = false;
    private int event_UnityEngine_GameObject_TimesToTrigger_0 = (int)0;
    private UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_0 = default(UnityEngine.GameObject);
-   private WeaponDefs.WeaponID event_UnityEngine_GameObject_WeaponID_9 = WeaponDefs.WeaponID.None;
+   private WeaponDefs.WeaponID event_UnityEngine_GameObject_WeaponID_9 = WeaponDefs.WeaponID.Error;
    //actions
    private uScriptAct_ToggleGameObject logic_uScriptAct_ToggleGameObject_uScriptAct_ToggleGameObject_2 = new uScriptAct_ToggleGameObject( );
    private UnityEngine.GameObject[] logic_uScriptAct_ToggleGameObject_Target_2 = new UnityEngine.GameObject[]{};

@@ -392,6 +392,7 @@ public class Trigger_Button : uScriptLogic
    public override void SetParent(GameObject g)
    {
       parentGameObject = g;
+      local_22_UnityEngine_GameObject = g;
       logic_uScriptAct_SetBool_uScriptAct_SetBool_6.SetParent(g);
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_11.SetParent(g);
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12.SetParent(g);

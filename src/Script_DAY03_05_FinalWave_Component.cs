@@ -1,0 +1,47 @@
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/Script_DAY03_05_FinalWave")]
+public class Script_DAY03_05_FinalWave_Component : uScriptCode
+{
+	public Script_DAY03_05_FinalWave ExposedVariables = new Script_DAY03_05_FinalWave( );
+
+	public UnityEngine.GameObject FinalSpawner { get { return ExposedVariables.FinalSpawner; } set { ExposedVariables.FinalSpawner = value; } }
+
+	void Awake()
+	{
+		useGUILayout = false;
+		ExposedVariables.Awake( );
+		ExposedVariables.SetParent( this.gameObject );
+		if ( "1.CMR" != uScript_MasterComponent.Version )
+		{
+			uScriptDebug.Log( "The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error );
+			ExposedVariables = null;
+			UnityEngine.Debug.Break();
+		}
+	}
+
+	void Start()
+	{
+		ExposedVariables.Start( );
+	}
+
+	void OnEnable()
+	{
+		ExposedVariables.OnEnable( );
+	}
+
+	void OnDisable()
+	{
+		ExposedVariables.OnDisable( );
+	}
+
+	void Update()
+	{
+		ExposedVariables.Update( );
+	}
+
+	void OnDestroy()
+	{
+		ExposedVariables.OnDestroy( );
+	}
+}

@@ -1,0 +1,47 @@
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/Script_SYS02_03_Shoot")]
+public class Script_SYS02_03_Shoot_Component : uScriptCode
+{
+	public Script_SYS02_03_Shoot ExposedVariables = new Script_SYS02_03_Shoot( );
+
+	public GameObject[] Enable { get { return ExposedVariables.Enable; } set { ExposedVariables.Enable = value; } }
+
+	void Awake()
+	{
+		useGUILayout = false;
+		ExposedVariables.Awake( );
+		ExposedVariables.SetParent( this.gameObject );
+		if ( "1.CMR" != uScript_MasterComponent.Version )
+		{
+			uScriptDebug.Log( "The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error );
+			ExposedVariables = null;
+			UnityEngine.Debug.Break();
+		}
+	}
+
+	void Start()
+	{
+		ExposedVariables.Start( );
+	}
+
+	void OnEnable()
+	{
+		ExposedVariables.OnEnable( );
+	}
+
+	void OnDisable()
+	{
+		ExposedVariables.OnDisable( );
+	}
+
+	void Update()
+	{
+		ExposedVariables.Update( );
+	}
+
+	void OnDestroy()
+	{
+		ExposedVariables.OnDestroy( );
+	}
+}

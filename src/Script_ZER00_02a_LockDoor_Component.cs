@@ -1,0 +1,48 @@
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/Script_ZER00_02a_LockDoor")]
+public class Script_ZER00_02a_LockDoor_Component : uScriptCode
+{
+	public Script_ZER00_02a_LockDoor ExposedVariables = new Script_ZER00_02a_LockDoor( );
+
+	public UnityEngine.GameObject[] BlockerOn { get { return ExposedVariables.BlockerOn; } set { ExposedVariables.BlockerOn = value; } }
+	public UnityEngine.GameObject[] LockDoor { get { return ExposedVariables.LockDoor; } set { ExposedVariables.LockDoor = value; } }
+
+	void Awake()
+	{
+		useGUILayout = false;
+		ExposedVariables.Awake( );
+		ExposedVariables.SetParent( this.gameObject );
+		if ( "1.CMR" != uScript_MasterComponent.Version )
+		{
+			uScriptDebug.Log( "The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error );
+			ExposedVariables = null;
+			UnityEngine.Debug.Break();
+		}
+	}
+
+	void Start()
+	{
+		ExposedVariables.Start( );
+	}
+
+	void OnEnable()
+	{
+		ExposedVariables.OnEnable( );
+	}
+
+	void OnDisable()
+	{
+		ExposedVariables.OnDisable( );
+	}
+
+	void Update()
+	{
+		ExposedVariables.Update( );
+	}
+
+	void OnDestroy()
+	{
+		ExposedVariables.OnDestroy( );
+	}
+}

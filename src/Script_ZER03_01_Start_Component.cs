@@ -1,0 +1,51 @@
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/Script_ZER03_01_Start")]
+public class Script_ZER03_01_Start_Component : uScriptCode
+{
+	public Script_ZER03_01_Start ExposedVariables = new Script_ZER03_01_Start( );
+
+	public GameObject[] Disable { get { return ExposedVariables.Disable; } set { ExposedVariables.Disable = value; } }
+	public GameObject[] EnableDoor { get { return ExposedVariables.EnableDoor; } set { ExposedVariables.EnableDoor = value; } }
+	public GameObject[] SendMessageToWeapons { get { return ExposedVariables.SendMessageToWeapons; } set { ExposedVariables.SendMessageToWeapons = value; } }
+	public GameObject[] TurnOff { get { return ExposedVariables.TurnOff; } set { ExposedVariables.TurnOff = value; } }
+	public GameObject[] TurnOnWeapons { get { return ExposedVariables.TurnOnWeapons; } set { ExposedVariables.TurnOnWeapons = value; } }
+
+	void Awake()
+	{
+		useGUILayout = false;
+		ExposedVariables.Awake( );
+		ExposedVariables.SetParent( this.gameObject );
+		if ( "1.CMR" != uScript_MasterComponent.Version )
+		{
+			uScriptDebug.Log( "The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error );
+			ExposedVariables = null;
+			UnityEngine.Debug.Break();
+		}
+	}
+
+	void Start()
+	{
+		ExposedVariables.Start( );
+	}
+
+	void OnEnable()
+	{
+		ExposedVariables.OnEnable( );
+	}
+
+	void OnDisable()
+	{
+		ExposedVariables.OnDisable( );
+	}
+
+	void Update()
+	{
+		ExposedVariables.Update( );
+	}
+
+	void OnDestroy()
+	{
+		ExposedVariables.OnDestroy( );
+	}
+}

@@ -1,0 +1,64 @@
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/Toggle_HOTWeen")]
+public class Toggle_HOTWeen_Component : uScriptCode
+{
+	public Toggle_HOTWeen ExposedVariables = new Toggle_HOTWeen( );
+
+	public System.Single BlockHotwennAfterOffFinishes { get { return ExposedVariables.BlockHotwennAfterOffFinishes; } set { ExposedVariables.BlockHotwennAfterOffFinishes = value; } }
+	public System.Single BlockHotwennAfterOnFinishes { get { return ExposedVariables.BlockHotwennAfterOnFinishes; } set { ExposedVariables.BlockHotwennAfterOnFinishes = value; } }
+	public System.Single CloseAfter { get { return ExposedVariables.CloseAfter; } set { ExposedVariables.CloseAfter = value; } }
+	public UnityEngine.Color DisabledColor { get { return ExposedVariables.DisabledColor; } set { ExposedVariables.DisabledColor = value; } }
+	public UnityEngine.Renderer[] DisabledRenderers { get { return ExposedVariables.DisabledRenderers; } set { ExposedVariables.DisabledRenderers = value; } }
+	public System.Boolean Enabled { get { return ExposedVariables.Enabled; } set { ExposedVariables.Enabled = value; } }
+	public UnityEngine.Color EnabledColor { get { return ExposedVariables.EnabledColor; } set { ExposedVariables.EnabledColor = value; } }
+	public UnityEngine.GameObject[] EnabledDisableGOColor { get { return ExposedVariables.EnabledDisableGOColor; } set { ExposedVariables.EnabledDisableGOColor = value; } }
+	public System.Boolean AutomaticClose { get { return ExposedVariables.AutomaticClose; } set { ExposedVariables.AutomaticClose = value; } }
+	public UnityEngine.GameObject[] Particles { get { return ExposedVariables.Particles; } set { ExposedVariables.Particles = value; } }
+	public UnityEngine.GameObject[] ParticlesAfterON { get { return ExposedVariables.ParticlesAfterON; } set { ExposedVariables.ParticlesAfterON = value; } }
+	public System.Single ParticlesAfterONDelay { get { return ExposedVariables.ParticlesAfterONDelay; } set { ExposedVariables.ParticlesAfterONDelay = value; } }
+	public UnityEngine.AudioClip FinishedSound { get { return ExposedVariables.FinishedSound; } set { ExposedVariables.FinishedSound = value; } }
+	public Portal[] Portals { get { return ExposedVariables.Portals; } set { ExposedVariables.Portals = value; } }
+	public UnityEngine.Renderer[] ShowHideRenderers { get { return ExposedVariables.ShowHideRenderers; } set { ExposedVariables.ShowHideRenderers = value; } }
+	public HOTweenComponent OnOffHOTWeen { get { return ExposedVariables.OnOffHOTWeen; } set { ExposedVariables.OnOffHOTWeen = value; } }
+	public UnityEngine.AudioClip OffSound { get { return ExposedVariables.OffSound; } set { ExposedVariables.OffSound = value; } }
+	public UnityEngine.AudioClip OnSound { get { return ExposedVariables.OnSound; } set { ExposedVariables.OnSound = value; } }
+
+	void Awake()
+	{
+		useGUILayout = false;
+		ExposedVariables.Awake( );
+		ExposedVariables.SetParent( this.gameObject );
+		if ( "1.CMR" != uScript_MasterComponent.Version )
+		{
+			uScriptDebug.Log( "The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error );
+			ExposedVariables = null;
+			UnityEngine.Debug.Break();
+		}
+	}
+
+	void Start()
+	{
+		ExposedVariables.Start( );
+	}
+
+	void OnEnable()
+	{
+		ExposedVariables.OnEnable( );
+	}
+
+	void OnDisable()
+	{
+		ExposedVariables.OnDisable( );
+	}
+
+	void Update()
+	{
+		ExposedVariables.Update( );
+	}
+
+	void OnDestroy()
+	{
+		ExposedVariables.OnDestroy( );
+	}
+}
