@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class LightMaxEffect_Blending_Strobe : MonoBehaviour
+{
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class LightMaxEffect_Switcher_Strobe : MonoBehaviour
+{
+}
