@@ -11,6 +11,13 @@ namespace Holoville.HOTween
 
 		public static Tweener To(object inTarget, float inDuration, TweenParms inParms)
 		{
+			Tweener tween = new Tweener(inTarget, inDuration, inParms);
+			Add(tween);
+			return tween;
+		}
+
+		internal static void Add(Tweener inTween)
+		{
 			if (m_Driver == null)
 			{
 				m_Tweens.Clear();
@@ -18,9 +25,7 @@ namespace Holoville.HOTween
 				Object.DontDestroyOnLoad(go);
 				m_Driver = go.AddComponent<HOTweenDriver>();
 			}
-			Tweener tween = new Tweener(inTarget, inDuration, inParms);
-			m_Tweens.Add(tween);
-			return tween;
+			if (!m_Tweens.Contains(inTween)) m_Tweens.Add(inTween);
 		}
 
 		public static void Kill()

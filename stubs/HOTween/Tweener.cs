@@ -1,4 +1,4 @@
-// Stand-in for HOTween's Tweener: moves the target's named properties/fields (by reflection) to their end values over time, with easing, delay and yoyo loops.
+// Stand-in for HOTween's Tweener: moves the target's named properties/fields (by reflection) to their end values over time, with easing, delay and yoyo loops; can be played again forward or backwards.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -24,8 +24,10 @@ namespace Holoville.HOTween
 		private List<PropTween> m_Props;
 		private float m_Time;
 
+		public string id = string.Empty;
 		public bool isComplete { get; private set; }
 		public bool destroyed { get; private set; }
+		public bool isReversed { get; private set; }
 
 		internal Tweener(object inTarget, float inDuration, TweenParms inParms)
 		{
@@ -41,17 +43,35 @@ namespace Holoville.HOTween
 			HOTween.Remove(this);
 		}
 
+		public void PlayForward() { Play(false); }
+
+		public void PlayBackwards() { Play(true); }
+
+		public void Restart()
+		{
+			m_Time = -m_Parms.m_Delay;
+			Play(false);
+		}
+
+		private void Play(bool inReversed)
+		{
+			isReversed = inReversed;
+			isComplete = false;
+			destroyed = false;
+			HOTween.Add(this);
+		}
+
 		internal void Update(float inDeltaTime)
 		{
 			UnityEngine.Object uo = m_Target as UnityEngine.Object;
 			if (m_Target == null || (uo is UnityEngine.Object && uo == null)) { Kill(); return; }
-			m_Time += inDeltaTime;
-			if (m_Time < 0f) return;
+			m_Time += isReversed ? -inDeltaTime : inDeltaTime;
+			if (!isReversed && m_Time < 0f) return;
 			if (m_Props == null) Startup();
 
 			float total = m_Duration * m_Parms.m_Loops;
-			bool done = m_Parms.m_Loops >= 0 && m_Time >= total;
-			float t = done ? total : m_Time;
+			bool done = isReversed ? m_Time <= 0f : m_Parms.m_Loops >= 0 && m_Time >= total;
+			float t = m_Time = isReversed ? Mathf.Max(m_Time, 0f) : done ? total : m_Time;
 			int loop = m_Duration > 0f ? (int)(t / m_Duration) : 0;
 			float local = m_Duration > 0f ? (t - loop * m_Duration) / m_Duration : 1f;
 			if (done && loop > 0 && local == 0f) { loop--; local = 1f; }
