@@ -3,66 +3,46 @@ using UnityEngine;
 [AddComponentMenu("uScript/Graphs/Script_AW04_05a_ShaftEnable")]
 public class Script_AW04_05a_ShaftEnable_Component : uScriptCode
 {
-   public Script_AW04_05a_ShaftEnable ExposedVariables = new Script_AW04_05a_ShaftEnable();
-   
-   //externally modifiable variables
+	public Script_AW04_05a_ShaftEnable ExposedVariables = new Script_AW04_05a_ShaftEnable( );
 
+	public GameObject CloseDoor { get { return ExposedVariables.CloseDoor; } set { ExposedVariables.CloseDoor = value; } }
+	public GameObject EnableShaft { get { return ExposedVariables.EnableShaft; } set { ExposedVariables.EnableShaft = value; } }
 
-   public GameObject CloseDoor
-   {
-      get
-      {
-         return ExposedVariables.CloseDoor;
-      }
-      set
-      {
-         ExposedVariables.CloseDoor = value;
-      }
-   }
+	void Awake()
+	{
+		useGUILayout = false;
+		ExposedVariables.Awake( );
+		ExposedVariables.SetParent( this.gameObject );
+		if ( "1.CMR" != uScript_MasterComponent.Version )
+		{
+			uScriptDebug.Log( "The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error );
+			ExposedVariables = null;
+			UnityEngine.Debug.Break();
+		}
+	}
 
-   public GameObject EnableShaft
-   {
-      get
-      {
-         return ExposedVariables.EnableShaft;
-      }
-      set
-      {
-         ExposedVariables.EnableShaft = value;
-      }
-   }
+	void Start()
+	{
+		ExposedVariables.Start( );
+	}
 
-   void Awake()
-   {
-      useGUILayout = false;
-      ExposedVariables.Awake();
-      ExposedVariables.SetParent(gameObject);
-      if (uScript_MasterComponent.Version != "1.CMR")
-      {
-         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
-         ExposedVariables = null;
-         Debug.Break();
-      }
-   }
-   
-   void Start()
-   {
-      ExposedVariables.Start();
-   }
-   
-   void OnEnable()
-   {
-      ExposedVariables.OnEnable();}
-   
-   void OnDisable()
-   {
-      ExposedVariables.OnDisable();}
-   
-   void Update()
-   {
-      ExposedVariables.Update();}
-   
-   void OnDestroy()
-   {
-      ExposedVariables.OnDestroy();}
+	void OnEnable()
+	{
+		ExposedVariables.OnEnable( );
+	}
+
+	void OnDisable()
+	{
+		ExposedVariables.OnDisable( );
+	}
+
+	void Update()
+	{
+		ExposedVariables.Update( );
+	}
+
+	void OnDestroy()
+	{
+		ExposedVariables.OnDestroy( );
+	}
 }

@@ -3,43 +3,43 @@ using UnityEngine;
 [AddComponentMenu("uScript/Graphs/Script_EXO00_01_Start")]
 public class Script_EXO00_01_Start_Component : uScriptCode
 {
-   public Script_EXO00_01_Start ExposedVariables = new Script_EXO00_01_Start();
-   
-   //externally modifiable variables
+	public Script_EXO00_01_Start ExposedVariables = new Script_EXO00_01_Start( );
 
+	void Awake()
+	{
+		useGUILayout = false;
+		ExposedVariables.Awake( );
+		ExposedVariables.SetParent( this.gameObject );
+		if ( "1.CMR" != uScript_MasterComponent.Version )
+		{
+			uScriptDebug.Log( "The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error );
+			ExposedVariables = null;
+			UnityEngine.Debug.Break();
+		}
+	}
 
+	void Start()
+	{
+		ExposedVariables.Start( );
+	}
 
-   void Awake()
-   {
-      useGUILayout = false;
-      ExposedVariables.Awake();
-      ExposedVariables.SetParent(gameObject);
-      if (uScript_MasterComponent.Version != "1.CMR")
-      {
-         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
-         ExposedVariables = null;
-         Debug.Break();
-      }
-   }
-   
-   void Start()
-   {
-      ExposedVariables.Start();
-   }
-   
-   void OnEnable()
-   {
-      ExposedVariables.OnEnable();}
-   
-   void OnDisable()
-   {
-      ExposedVariables.OnDisable();}
-   
-   void Update()
-   {
-      ExposedVariables.Update();}
-   
-   void OnDestroy()
-   {
-      ExposedVariables.OnDestroy();}
+	void OnEnable()
+	{
+		ExposedVariables.OnEnable( );
+	}
+
+	void OnDisable()
+	{
+		ExposedVariables.OnDisable( );
+	}
+
+	void Update()
+	{
+		ExposedVariables.Update( );
+	}
+
+	void OnDestroy()
+	{
+		ExposedVariables.OnDestroy( );
+	}
 }
