@@ -1,6 +1,6 @@
 // Stand-in for the Prime31 Google Play games plugin's GoogleGamesBinding: signs in a local player (unless m_SignInAvailable is
 // false), keeps the cloud slots in files under Application.persistentDataPath, records unlocked achievements and submitted
-// scores, and answers each call at once through GoogleGamesManager's events.
+// scores, and answers through GoogleGamesManager's events (sign-in on the next frame, the rest at once).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -35,11 +35,22 @@ public static class GoogleGamesBinding
 		return m_IsSignedIn ? Environment.UserName : string.Empty;
 	}
 
+	// The answer comes on the next frame, as the service's would.
 	public static void DoSignIn()
 	{
-		m_IsSignedIn = m_SignInAvailable;
-		Action handler = m_IsSignedIn ? GoogleGamesManager.OnSignInSucceeded : GoogleGamesManager.OnSignInFailed;
-		if (handler != null) handler();
+		new GameObject("GoogleGamesSignIn").AddComponent<SignInAnswer>();
+	}
+
+	private class SignInAnswer : MonoBehaviour
+	{
+		void Start()
+		{
+			m_IsSignedIn = m_SignInAvailable;
+			Debug.Log("Google Play: " + (m_IsSignedIn ? "signed in as " + GetCurrentPlayerDisplayName() : "sign-in failed"));
+			Action handler = m_IsSignedIn ? GoogleGamesManager.OnSignInSucceeded : GoogleGamesManager.OnSignInFailed;
+			if (handler != null) handler();
+			Destroy(gameObject);
+		}
 	}
 
 	public static void DoSignOut()
@@ -57,6 +68,7 @@ public static class GoogleGamesBinding
 
 		string path = GetSlotPath(inSlot);
 		m_LoadedCloudData[inSlot] = File.Exists(path) ? File.ReadAllText(path) : string.Empty;
+		Debug.Log("Google Play: cloud slot " + inSlot + " loaded");
 		if (GoogleGamesManager.OnCloudLoadSucceeded != null) GoogleGamesManager.OnCloudLoadSucceeded(STATUS_OK, inSlot);
 	}
 
