@@ -1,0 +1,137 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+public class PlayerTests : Scene
+{
+	// The player rig a level holds: "Player" (controller, inventory, status, HP) > "MainCamera" > weapons.
+	static vp_FPSPlayer BuildPlayer(params WeaponDefs.WeaponID[] inWeapons)
+	{
+		Create<GameSettings>("GameSettings");
+		BoxCollider floor = new GameObject("Floor").AddComponent<BoxCollider>();
+		floor.center = Vector3.down * 0.5f;
+		floor.size = new Vector3(100f, 1f, 100f);
+		GameObject bullet = new GameObject("Bullet");
+		bullet.SetActive(false);
+		bullet.AddComponent<AudioSource>();
+		bullet.AddComponent<vp_Bullet>().Damage = 30f;
+
+		GameObject player = new GameObject("Player");
+		player.tag = "Player";
+		player.SetActive(false);
+		player.AddComponent<PlayerStatus>();
+		player.AddComponent<Inventory>();
+		player.AddComponent<CharacterController>().center = Vector3.up;
+		player.AddComponent<vp_FPSController>();
+		player.AddComponent<Destruction>();
+		GameObject cam = new GameObject("MainCamera");
+		cam.tag = "MainCamera";
+		cam.transform.parent = player.transform;
+		cam.AddComponent<Camera>();
+		cam.AddComponent<vp_FPSCamera>();
+		int i = 0;
+		foreach (WeaponDefs.WeaponID id in inWeapons)
+		{
+			GameObject weapon = new GameObject((++i) + id.ToString());
+			weapon.transform.parent = cam.transform;
+			weapon.AddComponent<vp_FPSWeapon>().m_WeaponID = id;
+			vp_FPSShooter shooter = weapon.AddComponent<vp_FPSShooter>();
+			shooter.ProjectilePrefab = bullet;
+			shooter.AmmoMaxCount = 2;
+			shooter.TotalAmmoMaxCount = 10;
+		}
+		vp_FPSPlayer result = player.AddComponent<vp_FPSPlayer>();
+		player.SetActive(true);
+		Run(0.2f);
+		return result;
+	}
+
+	static vp_FPSPlayer BuildPlayer()
+	{
+		return BuildPlayer(WeaponDefs.WeaponID.M1912Future, WeaponDefs.WeaponID.SmashWeston);
+	}
+
+	// A zombie 5 m ahead: body below the camera's line, head on it.
+	static ZombieHuman BuildZombie(out Destruction outBody, out Destruction outHead, bool inHeadInLine = true)
+	{
+		GameObject zombie = new GameObject("Zombie");
+		zombie.SetActive(false);
+		zombie.transform.position = new Vector3(0f, inHeadInLine ? 0f : 1f, 5f);
+		zombie.AddComponent<Animation>();
+		outBody = zombie.AddComponent<Destruction>();
+		zombie.AddComponent<BoxCollider>().center = new Vector3(0f, 0.7f, 0f);
+		GameObject head = new GameObject("Head");
+		head.transform.parent = zombie.transform;
+		head.transform.localPosition = new Vector3(0f, 1.75f, 0f);
+		head.AddComponent<BoxCollider>().size = new Vector3(0.4f, 0.4f, 0.4f);
+		outHead = head.AddComponent<Destruction>();
+		outHead.MaxHP = 10f;
+		ZombieHuman human = zombie.AddComponent<ZombieHuman>();
+		zombie.SetActive(true);
+		return human;
+	}
+
+	static void Fire(float inSeconds)
+	{
+		ControllerManager.SetButtonState(ControllerManager.ButtonType.Fire, TouchPhase.Began);
+		Run(inSeconds);
+		ControllerManager.SetButtonState(ControllerManager.ButtonType.Fire, TouchPhase.Ended);
+	}
+
+	[Fact]
+	public void MovePadMovesTheControllerAndLookPadTurnsTheCamera()
+	{
+		vp_FPSPlayer player = BuildPlayer();
+		Vector3 start = player.transform.position;
+		float yaw = player.Camera.Yaw;
+		ControllerManager.SetMoveAxes(0f, 1f);
+		ControllerManager.SetLookAxes(1f, 0f);
+		Run(0.5f);
+		ControllerManager.ResetInput();
+		Assert.True(player.transform.position.z - start.z > 0.1f, "moved " + (player.transform.position - start));
+		Assert.NotEqual(yaw, player.Camera.Yaw);
+	}
+
+	[Fact]
+	public void AShotLowersTheBodyHPAndAHeadHitKillsAndCountsAHeadShot()
+	{
+		vp_FPSPlayer player = BuildPlayer();
+		Destruction body, head;
+		BuildZombie(out body, out head, false);
+		Fire(0.1f);
+		Run(0.5f);
+		Assert.InRange(body.ActualHP, 1f, 99f);
+
+		EngineLoop.Reset();
+		player = BuildPlayer();
+		BuildZombie(out body, out head);
+		Fire(0.1f);
+		Run(0.5f);
+		Assert.Equal(0f, body.ActualHP);
+		Assert.Equal(1, PlayerStatus.MissionStatistic.m_Shooting.HeadShots);
+	}
+
+	[Fact]
+	public void AnEmptyClipDryFiresAndReloadRefillsItFromTheReserve()
+	{
+		vp_FPSPlayer player = BuildPlayer();
+		vp_FPSShooter shooter = player.CurrentShooter;
+		WeaponDefs.WeaponHolder pistol = PlayerStatus.Inventory.GetWeapon(WeaponDefs.WeaponID.SmashWeston);
+		int clip = shooter.AmmoCount, reserve = pistol.m_AmmoCount;
+		Assert.True(clip > 0);
+		Fire(clip * shooter.ProjectileFiringRate + 0.1f);
+		Assert.Equal(0, shooter.AmmoCount);
+		Assert.True(shooter.IsReloading);
+		RunUntil(() => !shooter.IsReloading, 5f);
+		Assert.Equal(clip, shooter.AmmoCount);
+		Assert.Equal(reserve - clip, pistol.m_AmmoCount);
+
+		pistol.m_AmmoCount = 0;
+		Fire(clip * shooter.ProjectileFiringRate + 0.1f);
+		int shots = PlayerStatus.MissionStatistic.m_Shooting.ShotsFired;
+		Fire(1f);
+		Assert.Equal(0, shooter.AmmoCount);
+		Assert.False(shooter.IsReloading);
+		Assert.Equal(shots, PlayerStatus.MissionStatistic.m_Shooting.ShotsFired);
+	}
+}
