@@ -134,4 +134,35 @@ public class PlayerTests : Scene
 		Assert.False(shooter.IsReloading);
 		Assert.Equal(shots, PlayerStatus.MissionStatistic.m_Shooting.ShotsFired);
 	}
+
+	[Fact]
+	public void AGivenWeaponIsSwitchedToAndAnAmmoBoxIsPickedUpUntilFull()
+	{
+		vp_FPSPlayer player = BuildPlayer(WeaponDefs.WeaponID.M1912Future, WeaponDefs.WeaponID.SmashWeston, WeaponDefs.WeaponID.AK48);
+		PlayerStatus.Inventory.ActivateWeapon(WeaponDefs.WeaponID.AK48);
+		Run(0.5f);
+		Assert.Equal(WeaponDefs.WeaponID.AK48, PlayerStatus.Inventory.CurrentWeapon);
+		Assert.Equal(WeaponDefs.WeaponID.AK48, player.CurrentShooter.GetWeapon().m_WeaponID);
+
+		WeaponDefs.WeaponHolder pistol = PlayerStatus.Inventory.GetWeapon(WeaponDefs.WeaponID.SmashWeston);
+		int ammo = pistol.m_AmmoCount;
+		InteractiveAmmo box = PickUp();
+		Assert.True(box == null);
+		Assert.Equal(Mathf.Min(ammo + pistol.m_ClipSize, pistol.m_AmmoMax - pistol.m_AmmoInClip), pistol.m_AmmoCount);
+
+		pistol.m_AmmoCount = pistol.m_AmmoMax - pistol.m_AmmoInClip;
+		Assert.True(PickUp() != null);
+	}
+
+	static InteractiveAmmo PickUp()
+	{
+		InteractiveAmmo box = Create<InteractiveAmmo>("AmmoBox", a =>
+		{
+			a.m_WeaponSize = WeaponDefs.WeaponSize.Small;
+			a.m_CharacterSpecificObjects.Add(new InteractiveAmmo.CharacterSpecific { m_Weapon = WeaponDefs.WeaponID.SmashWeston });
+			a.gameObject.AddComponent<BoxCollider>().isTrigger = true;
+		});
+		Run(0.2f);
+		return box;
+	}
 }
