@@ -28,6 +28,7 @@ public class PlayerTests : Scene
 		cam.tag = "MainCamera";
 		cam.transform.parent = player.transform;
 		cam.AddComponent<Camera>();
+		cam.AddComponent<Animation>().AddClip(new AnimationClip { length = 1f }, "PlayerDeath");
 		cam.AddComponent<vp_FPSCamera>();
 		int i = 0;
 		foreach (WeaponDefs.WeaponID id in inWeapons)
@@ -164,5 +165,35 @@ public class PlayerTests : Scene
 		});
 		Run(0.2f);
 		return box;
+	}
+
+	[Fact]
+	public void ThePlayerIsHurtRegeneratesDiesAndRevivesForGold()
+	{
+		vp_FPSPlayer player = BuildPlayer();
+		player.gameObject.AddComponent<PlayerIncomingDamage>().m_DeathSounds = new string[0];
+		player.gameObject.AddComponent<AutoRegeneration>();
+		AutoRegeneration.IsEnabled = true;
+		Destruction.HitInfo hit = new Destruction.HitInfo(null, player.gameObject, Vector3.zero, Vector3.zero, Vector3.zero);
+		Destruction.DoDamage(player.gameObject, 40f, Destruction.DamageType.ZombieAttack, hit);
+		Assert.Equal(60f, player.GetHP());
+		Run(1f);
+		Assert.Equal(100f, player.GetHP());
+
+		Destruction.DoDamage(player.gameObject, 1000f, Destruction.DamageType.ZombieAttack, hit);
+		Assert.Equal(0f, player.GetHP());
+		Assert.False(ControllerManager.ShootingEnabled);
+
+		InAppWrapper.InitializeUniBill();
+		Run(0.1f);
+		GoldWrapper.DepositGold(7);
+		GameObject continueButton = new GameObject("ContinueGameBtn");
+		continueButton.AddComponent<PauseMenuBtnScript>();
+		UICamera.selectedObject = continueButton;
+		continueButton.SendMessage("OnClick");
+		Run(1f);
+		Assert.Equal(100f, player.GetHP());
+		Assert.Equal(2, GoldWrapper.GetGoldAmount());
+		Assert.True(ControllerManager.ShootingEnabled && player.IsActive());
 	}
 }
