@@ -196,4 +196,31 @@ public class PlayerTests : Scene
 		Assert.Equal(2, GoldWrapper.GetGoldAmount());
 		Assert.True(ControllerManager.ShootingEnabled && player.IsActive());
 	}
+
+	[Fact]
+	public void TheSpecialAbilityStartsBulletTimeThatSlowsTheWorldAndEnds()
+	{
+		BuildPlayer();
+		GameObject obj = new GameObject("BulletTime");
+		obj.SetActive(false);
+		RenderToTextureBulletTime render = obj.AddComponent<RenderToTextureBulletTime>();
+		render.m_PostPorcessMaterial = new Material((Shader)null);
+		render.m_CameraGameBulletTimeProfile = new CameraGameBulletTime();
+		render.m_CameraPrefab = new GameObject("PostProcessCamera", typeof(Camera));
+		render.enabled = false;
+		BulletTime bulletTime = obj.AddComponent<BulletTime>();
+		bulletTime.m_RenderToTexture = render;
+		bulletTime.m_BulletTimeProfile = obj.AddComponent<BulletTimeProfile>();
+		obj.SetActive(true);
+		Run(0.1f);
+
+		ControllerManager.SetButtonState(ControllerManager.ButtonType.SpecialAbility, TouchPhase.Began);
+		ControllerManager.SetButtonState(ControllerManager.ButtonType.SpecialAbility, TouchPhase.Ended);
+		Run(1f);
+		Assert.True(BulletTime.IsRunning());
+		Assert.Equal(bulletTime.m_WorldTimeShift, Time.timeScale, 2);
+		Assert.True(Time.time < BulletTime.AvailableIn);
+		RunUntil(() => !BulletTime.IsRunning(), 20f);
+		Assert.Equal(1f, Time.timeScale, 2);
+	}
 }
