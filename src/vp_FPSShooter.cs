@@ -136,16 +136,16 @@ public class vp_FPSShooter : vp_Component
 			m_Camera = t.GetComponent<vp_FPSCamera>();
 		if(MuzzleFlash != null)
 			m_MuzzleFlashComponent = MuzzleFlash.GetComponent<vp_MuzzleFlash>();
+
+		// the weapon loader (before this component) has put the model, sounds and prefabs in place by now
+		GetAnimations();
+		SetupAudioSources();
+		CreatePools();
 	}
 
 	protected override void Start()
 	{
 		base.Start();
-
-		// the weapon loader has put the model, sounds and prefabs in place by now
-		GetAnimations();
-		SetupAudioSources();
-		CreatePools();
 		RegisterAudioSources(true);
 	}
 
