@@ -36,8 +36,9 @@ public class PlayerTests : Scene
 			GameObject weapon = new GameObject((++i) + id.ToString());
 			weapon.transform.parent = cam.transform;
 			weapon.AddComponent<vp_FPSWeapon>().m_WeaponID = id;
-			vp_FPSShooter shooter = weapon.AddComponent<vp_FPSShooter>();
-			shooter.ProjectilePrefab = bullet;
+			vp_FPSShooter shooter = id == WeaponDefs.WeaponID.FragGrenade ? weapon.AddComponent<GrenadeShooter>()
+				: id == WeaponDefs.WeaponID.Paralyzer ? weapon.AddComponent<ParalyzerShooter>() : weapon.AddComponent<vp_FPSShooter>();
+			shooter.ProjectilePrefab = id == WeaponDefs.WeaponID.FragGrenade ? Grenade() : bullet;
 			shooter.AmmoMaxCount = 2;
 			shooter.TotalAmmoMaxCount = 10;
 		}
@@ -47,18 +48,35 @@ public class PlayerTests : Scene
 		return result;
 	}
 
+	static GameObject Grenade()
+	{
+		GameObject grenade = new GameObject("FragGrenade");
+		grenade.SetActive(false);
+		grenade.AddComponent<AudioSource>();
+		grenade.AddComponent<Rigidbody>();
+		FragGrenadeBullet bullet = grenade.AddComponent<FragGrenadeBullet>();
+		bullet.m_Renderer = grenade.AddComponent<MeshRenderer>();
+		bullet.m_Renderer.sharedMaterial = new Material(Shader.Find("Diffuse"));
+		bullet.m_Explosion = new GameObject("Explosion");
+		bullet.m_Explosion.SetActive(false);
+		bullet.m_Explosion.transform.parent = grenade.transform;
+		bullet.Damage = 1f;
+		return grenade;
+	}
+
 	static vp_FPSPlayer BuildPlayer()
 	{
 		return BuildPlayer(WeaponDefs.WeaponID.M1912Future, WeaponDefs.WeaponID.SmashWeston);
 	}
 
 	// A zombie 5 m ahead: body below the camera's line, head on it.
-	static ZombieHuman BuildZombie(out Destruction outBody, out Destruction outHead, bool inHeadInLine = true)
+	static ZombieHuman BuildZombie(out Destruction outBody, out Destruction outHead, bool inHeadInLine = true, float inDistance = 5f)
 	{
 		GameObject zombie = new GameObject("Zombie");
 		zombie.SetActive(false);
-		zombie.transform.position = new Vector3(0f, inHeadInLine ? 0f : 1f, 5f);
+		zombie.transform.position = new Vector3(0f, inHeadInLine ? 0f : 1f, inDistance);
 		zombie.AddComponent<Animation>();
+		zombie.AddComponent<SkinnedMeshRenderer>().sharedMaterial = new Material(Shader.Find("Diffuse"));
 		outBody = zombie.AddComponent<Destruction>();
 		zombie.AddComponent<BoxCollider>().center = new Vector3(0f, 0.7f, 0f);
 		GameObject head = new GameObject("Head");
@@ -67,7 +85,11 @@ public class PlayerTests : Scene
 		head.AddComponent<BoxCollider>().size = new Vector3(0.4f, 0.4f, 0.4f);
 		outHead = head.AddComponent<Destruction>();
 		outHead.MaxHP = 10f;
+		zombie.AddComponent<Seeker>();
+		zombie.AddComponent<AIAgentPath>();
+		zombie.AddComponent<ZombieController>();
 		ZombieHuman human = zombie.AddComponent<ZombieHuman>();
+		zombie.AddComponent<ZombieBrain>();
 		zombie.SetActive(true);
 		return human;
 	}
@@ -222,5 +244,21 @@ public class PlayerTests : Scene
 		Assert.True(Time.time < BulletTime.AvailableIn);
 		RunUntil(() => !BulletTime.IsRunning(), 20f);
 		Assert.Equal(1f, Time.timeScale, 2);
+	}
+
+	[Fact]
+	public void AWieldedGrenadeIsThrownAndExplodesDamagingWhatIsInRange()
+	{
+		vp_FPSPlayer player = BuildPlayer(WeaponDefs.WeaponID.M1912Future, WeaponDefs.WeaponID.SmashWeston, WeaponDefs.WeaponID.FragGrenade);
+		Destruction near, far, head;
+		BuildZombie(out near, out head, true, 3f);
+		BuildZombie(out far, out head, true, 8f);
+		PlayerStatus.Inventory.GetWeapon(WeaponDefs.WeaponID.FragGrenade).m_AmmoCount = 2;
+		PlayerStatus.Inventory.ActivateWeapon(WeaponDefs.WeaponID.FragGrenade);
+		Run(3f);
+		Assert.InRange(near.ActualHP, 0f, 99f);
+		Assert.Equal(100f, far.ActualHP);
+		Assert.Equal(1, PlayerStatus.Inventory.GetWeapon(WeaponDefs.WeaponID.FragGrenade).m_AmmoCount);
+		Assert.NotEqual(WeaponDefs.WeaponID.FragGrenade, PlayerStatus.Inventory.CurrentWeapon);
 	}
 }
