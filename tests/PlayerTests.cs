@@ -38,7 +38,7 @@ public class PlayerTests : Scene
 			weapon.AddComponent<vp_FPSWeapon>().m_WeaponID = id;
 			vp_FPSShooter shooter = id == WeaponDefs.WeaponID.FragGrenade ? weapon.AddComponent<GrenadeShooter>()
 				: id == WeaponDefs.WeaponID.Paralyzer ? weapon.AddComponent<ParalyzerShooter>() : weapon.AddComponent<vp_FPSShooter>();
-			shooter.ProjectilePrefab = id == WeaponDefs.WeaponID.FragGrenade ? Grenade() : bullet;
+			shooter.ProjectilePrefab = id == WeaponDefs.WeaponID.FragGrenade ? Grenade() : id == WeaponDefs.WeaponID.Paralyzer ? Paralyzer() : bullet;
 			shooter.AmmoMaxCount = 2;
 			shooter.TotalAmmoMaxCount = 10;
 		}
@@ -64,6 +64,15 @@ public class PlayerTests : Scene
 		return grenade;
 	}
 
+	static GameObject Paralyzer()
+	{
+		GameObject bolt = new GameObject("ParalyzerBolt");
+		bolt.SetActive(false);
+		bolt.AddComponent<AudioSource>();
+		bolt.AddComponent<ParalyzerBullet>().m_HitSounds = new AudioClip[0];
+		return bolt;
+	}
+
 	static vp_FPSPlayer BuildPlayer()
 	{
 		return BuildPlayer(WeaponDefs.WeaponID.M1912Future, WeaponDefs.WeaponID.SmashWeston);
@@ -85,6 +94,7 @@ public class PlayerTests : Scene
 		head.AddComponent<BoxCollider>().size = new Vector3(0.4f, 0.4f, 0.4f);
 		outHead = head.AddComponent<Destruction>();
 		outHead.MaxHP = 10f;
+		outHead.m_SendDamageTo.Add(new Destruction.SendDamageInfo { m_Target = outBody });
 		zombie.AddComponent<Seeker>();
 		zombie.AddComponent<AIAgentPath>();
 		zombie.AddComponent<ZombieController>();
@@ -260,5 +270,23 @@ public class PlayerTests : Scene
 		Assert.Equal(100f, far.ActualHP);
 		Assert.Equal(1, PlayerStatus.Inventory.GetWeapon(WeaponDefs.WeaponID.FragGrenade).m_AmmoCount);
 		Assert.NotEqual(WeaponDefs.WeaponID.FragGrenade, PlayerStatus.Inventory.CurrentWeapon);
+	}
+
+	[Fact]
+	public void TheParalyzerHitsTheAimedZombieAndTheChargeJumpsToTheNextOne()
+	{
+		BuildPlayer(WeaponDefs.WeaponID.M1912Future, WeaponDefs.WeaponID.Paralyzer, WeaponDefs.WeaponID.SmashWeston);
+		PlayerStatus.Augmentations.ParalyzerMultiHit = 1f;
+		Destruction aimed, next, far, head;
+		BuildZombie(out aimed, out head, true, 2.5f);
+		BuildZombie(out next, out head, true, 4.5f).transform.position = new Vector3(1.5f, 0f, 4.5f);
+		BuildZombie(out far, out head, true, 9f).transform.position = new Vector3(4f, 0f, 9f);
+		PlayerStatus.Inventory.ActivateWeapon(WeaponDefs.WeaponID.Paralyzer);
+		Run(1f);
+		Fire(0.1f);
+		Run(2f);
+		Assert.True(aimed.ActualHP < 100f);
+		Assert.True(next.ActualHP < 100f);
+		Assert.Equal(100f, far.ActualHP);
 	}
 }
