@@ -289,4 +289,24 @@ public class PlayerTests : Scene
 		Assert.True(next.ActualHP < 100f);
 		Assert.Equal(100f, far.ActualHP);
 	}
+
+	[Fact]
+	public void DamageReductionAndInvulnerabilityCutOnlyTheirDamageAndLetALethalHitThrough()
+	{
+		Destruction armoured = Create<Destruction>("Armoured", d => d.gameObject.AddComponent<DamageReduction>().m_DamageType = Destruction.DamageType.Explosive);
+		armoured.DoDamage(40f, Destruction.DamageType.Explosive, null);
+		Assert.Equal(80f, armoured.ActualHP);
+		armoured.DoDamage(40f, Destruction.DamageType.Bullet, null);
+		Assert.Equal(40f, armoured.ActualHP);
+		armoured.DoDamage(100f, Destruction.DamageType.Explosive, null);
+		Assert.Equal(0f, armoured.ActualHP);
+
+		Destruction guarded = Create<Destruction>("Guarded", d => d.gameObject.AddComponent<Invulnerable>());
+		guarded.DoDamage(50f, Destruction.DamageType.Bullet, null);
+		Assert.Equal(95f, guarded.ActualHP);
+		guarded.DoDamage(50f, Destruction.DamageType.EXPLOSION, null);
+		Assert.Equal(45f, guarded.ActualHP);
+		guarded.DoDamage(1000f, Destruction.DamageType.Bullet, null);
+		Assert.Equal(0f, guarded.ActualHP);
+	}
 }
