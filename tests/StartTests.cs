@@ -55,4 +55,25 @@ public class StartTests : Scene
 		Assert.Equal("MainMenu", Application.loadedLevelName);
 		Assert.Equal(LevelLoaderData.Levels.MainMenu, PlayerStatus.CurrentLevel);
 	}
+
+	[Fact]
+	public void StartWithoutStorageSaysSo()
+	{
+		string file = System.IO.Path.Combine(Application.persistentDataPath, "not-a-folder");
+		System.IO.File.WriteAllText(file, "");
+		Application.persistentDataPath = file;
+		System.IO.StringWriter log = new System.IO.StringWriter();
+		System.IO.TextWriter console = Console.Out;
+		Console.SetOut(log);
+		try
+		{
+			Create<Initializer>("Initializer", i => i.m_LevelToLoad = LevelLoaderData.Levels.MainMenu);
+			EngineLoop.Step(0.1f);
+		}
+		finally
+		{
+			Console.SetOut(console);
+		}
+		Assert.Contains("External storage is not available!", log.ToString());
+	}
 }
