@@ -1,9 +1,9 @@
 using UnityEngine;
 
-public class Checking
+public static class Checking
 {
 	// Logs an error naming the missing reference and its owner when inObject is null (or a destroyed Unity object).
-	public static void NullCheck<T>(T inObject, string inName, MonoBehaviour inOwner)
+	public static void NullCheck<T>(this T inObject, string inName, MonoBehaviour inOwner)
 	{
 		Object unityObject = inObject as Object;
 		bool missing = inObject == null || (unityObject is Object && unityObject == null);

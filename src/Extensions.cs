@@ -30,4 +30,11 @@ public static class Extensions
 		}
 		return sample.m_Velocity;
 	}
+
+	public static string Reverse(this string inText)
+	{
+		char[] chars = inText.ToCharArray();
+		System.Array.Reverse(chars);
+		return new string(chars);
+	}
 }
