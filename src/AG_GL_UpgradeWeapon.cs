@@ -6,13 +6,13 @@ public class AG_GL_UpgradeWeapon : AchievementGuardBaseGlobal
 	{
 	}
 
-	// A weapon that has upgrades is upgraded to the max in all of them.
+	// A weapon is upgraded to the max in all its upgrades.
 	public override bool IsFulfiled()
 	{
 		DataManager.Initialize();
 		foreach (WeaponPrefsSerialization.Weapon weapon in DataManager.WeaponList.Weapons)
 		{
-			if (weapon.Damages != null && weapon.Damages.Length > 1 && DatabaseWrapper.IsWeaponFullyUpgraded(weapon.WeaponID))
+			if (DatabaseWrapper.IsWeaponFullyUpgraded(weapon.WeaponID))
 			{
 				return true;
 			}
