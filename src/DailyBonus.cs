@@ -1,50 +1,26 @@
 using System;
-using UnityEngine;
 
-// The first successful survival of a day earns a bonus on its money, growing with each day in a row up to MAX_DAYS.
-public static class DailyBonus
+// The first successful survival of a day earns a bonus of BONUS_MODIFIER times its money; the day it was earned
+// is kept in the profile. m_ShowPanelAfterLoad asks the menu loaded next to show the bonus panel.
+public class DailyBonus
 {
-	public static bool m_ShowPanelAfterLoad = false;
-
+	private const float BONUS_MODIFIER = 0.5f;
 	private static readonly string KEY_DAILY_BONUS_DAY = "KEY_DAILY_BONUS_DAY";
-	private static readonly string KEY_DAILY_BONUS_DAYS_IN_ROW = "KEY_DAILY_BONUS_DAYS_IN_ROW";
-	private static readonly int MAX_DAYS = 5;
-	private static readonly float BONUS_PER_DAY = 0.1f;
+
+	public static bool m_ShowPanelAfterLoad = false;
 
 	public static float GetBonusModifier()
 	{
-		return GetDaysInRowForToday() * BONUS_PER_DAY;
+		return SlotManager.GetIntFromCloud(KEY_DAILY_BONUS_DAY, -1) != Today() ? BONUS_MODIFIER : 0.0f;
 	}
 
 	public static void WriteDailyBonus()
 	{
-		int days = GetDaysInRowForToday();
-		if (days == 0)
-		{
-			return;
-		}
-		SlotManager.SetIntLocal(KEY_DAILY_BONUS_DAY, GetToday());
-		SlotManager.SetIntLocal(KEY_DAILY_BONUS_DAYS_IN_ROW, days);
+		SlotManager.SetIntToCloud(KEY_DAILY_BONUS_DAY, Today());
 	}
 
-	// 0 when today's bonus was given already.
-	private static int GetDaysInRowForToday()
+	private static int Today()
 	{
-		int today = GetToday();
-		int lastDay = SlotManager.GetIntLocal(KEY_DAILY_BONUS_DAY, 0);
-		if (lastDay == today)
-		{
-			return 0;
-		}
-		if (lastDay == today - 1)
-		{
-			return Mathf.Min(SlotManager.GetIntLocal(KEY_DAILY_BONUS_DAYS_IN_ROW, 0) + 1, MAX_DAYS);
-		}
-		return 1;
-	}
-
-	private static int GetToday()
-	{
-		return (int)(DateTime.Today.Ticks / TimeSpan.TicksPerDay);
+		return (int)(DateTime.Now.Date - new DateTime(2000, 1, 1)).TotalDays;
 	}
 }
