@@ -43,9 +43,6 @@ public class BioHazardDefs
 			case DifficultyDefs.Difficulty.VETERAN:
 				difficulty_mul = 2.0f;
 				break;
-			case DifficultyDefs.Difficulty.NIGHTMARE:
-				difficulty_mul = 3.0f;
-				break;
 		}
 		return LENGTH_MULTIPLIER[(int)inLength] * difficulty_mul;
 	}
