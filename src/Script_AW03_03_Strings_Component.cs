@@ -3,43 +3,51 @@ using UnityEngine;
 [AddComponentMenu("uScript/Graphs/Script_AW03_03_Strings")]
 public class Script_AW03_03_Strings_Component : uScriptCode
 {
-   public Script_AW03_03_Strings ExposedVariables = new Script_AW03_03_Strings();
-   
-   //externally modifiable variables
+	public Script_AW03_03_Strings ExposedVariables = new Script_AW03_03_Strings( );
 
+	public GameObject[] BlockDoor { get { return ExposedVariables.BlockDoor; } set { ExposedVariables.BlockDoor = value; } }
+	public GameObject[] Enable { get { return ExposedVariables.Enable; } set { ExposedVariables.Enable = value; } }
+	public GameObject[] EnableElevator { get { return ExposedVariables.EnableElevator; } set { ExposedVariables.EnableElevator = value; } }
+	public GameObject[] EnableTrigger { get { return ExposedVariables.EnableTrigger; } set { ExposedVariables.EnableTrigger = value; } }
+	public GameObject Player { get { return ExposedVariables.Player; } set { ExposedVariables.Player = value; } }
+	public GameObject[] OpenDoor { get { return ExposedVariables.OpenDoor; } set { ExposedVariables.OpenDoor = value; } }
+	public GameObject SpawnZombiess { get { return ExposedVariables.SpawnZombiess; } set { ExposedVariables.SpawnZombiess = value; } }
 
+	void Awake()
+	{
+		useGUILayout = false;
+		ExposedVariables.Awake( );
+		ExposedVariables.SetParent( this.gameObject );
+		if ( "1.CMR" != uScript_MasterComponent.Version )
+		{
+			uScriptDebug.Log( "The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error );
+			ExposedVariables = null;
+			UnityEngine.Debug.Break();
+		}
+	}
 
-   void Awake()
-   {
-      useGUILayout = false;
-      ExposedVariables.Awake();
-      ExposedVariables.SetParent(gameObject);
-      if (uScript_MasterComponent.Version != "1.CMR")
-      {
-         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
-         ExposedVariables = null;
-         Debug.Break();
-      }
-   }
-   
-   void Start()
-   {
-      ExposedVariables.Start();
-   }
-   
-   void OnEnable()
-   {
-      ExposedVariables.OnEnable();}
-   
-   void OnDisable()
-   {
-      ExposedVariables.OnDisable();}
-   
-   void Update()
-   {
-      ExposedVariables.Update();}
-   
-   void OnDestroy()
-   {
-      ExposedVariables.OnDestroy();}
+	void Start()
+	{
+		ExposedVariables.Start( );
+	}
+
+	void OnEnable()
+	{
+		ExposedVariables.OnEnable( );
+	}
+
+	void OnDisable()
+	{
+		ExposedVariables.OnDisable( );
+	}
+
+	void Update()
+	{
+		ExposedVariables.Update( );
+	}
+
+	void OnDestroy()
+	{
+		ExposedVariables.OnDestroy( );
+	}
 }
