@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -48,5 +49,74 @@ public class AchievementTests : Scene
 		List<AchievementDefs.ID> fulfiled = AchievementDatabase.GetNewFulfiledPlusGlobalAchievements().ConvertAll(h => h.m_ID);
 		Assert.Contains(AchievementDefs.ID.GEN_11_K500_, fulfiled);
 		Assert.DoesNotContain(AchievementDefs.ID.GEN_12_K1000_, fulfiled);
+	}
+
+	// The end-of-mission summary as the level's menu root holds it; its labels are named as SummarizationMenuScript finds them.
+	static GameObject Summary()
+	{
+		GameObject root = new GameObject("SummarizationMenu");
+		root.SetActive(false);
+		List<string> paths = new List<string> { "LeaderboardsBtn/Label", "TitleObject/Label", "TitleObject/LeftComponentLock", "SurvivalPanel/StatusLbl" };
+		foreach (string panel in new[] { "StoryPanel:Accuracy,Achievements,Credits,Headshots,KilledMonsters,MissionTime,Secrets,Tablets,Status",
+			"DailyPanel:Accuracy,CreditsFound,Headshots,KilledMonsters,MissionTime,MissionBonus",
+			"SurvivalPanel:Accuracy,Credits,Headshots,KilledMonsters,MissionScore,Combos",
+			"BiohazardPanel:Accuracy,BiohazardBonus,CreditsBonus,Headshots,KilledMonsters,MissionScore,MissionTime,WavesSuccess" })
+		{
+			string[] parts = panel.Split(':');
+			paths.AddRange((parts[1] + ",Achievement/Name,Achievement").Split(',').Select(item => parts[0] + "/" + item + "/Value"));
+		}
+		foreach (string path in paths)
+		{
+			Transform parent = root.transform;
+			foreach (string name in path.Split('/'))
+			{
+				Transform child = parent.FindChild(name);
+				if (child == null)
+				{
+					child = new GameObject(name).transform;
+					child.parent = parent;
+					if (name == "Value" || name == "Label" || name == "Name") child.gameObject.AddComponent<UILabel>();
+				}
+				parent = child;
+			}
+		}
+		foreach (Transform panel in root.transform)
+		{
+			if (panel.FindChild("Achievement") == null) continue;
+			panel.FindChild("Achievement").gameObject.AddComponent<AudioSource>();
+			panel.FindChild("Achievement").gameObject.AddComponent<AchievementPanelMenuScript>();
+		}
+		root.transform.FindChild("LeaderboardsBtn").gameObject.AddComponent<UIButton>();
+		root.transform.FindChild("TitleObject/LeftComponentLock").gameObject.AddComponent<Animation>().AddClip(new AnimationClip { length = 1f }, "MenuTitleLeftLock");
+		root.AddComponent<SummarizationMenuScript>().m_Nightmare = new GameObject("Nightmare");
+		return root;
+	}
+
+	[Fact]
+	public void MissionEndUnlocksSavesAndReportsFulfiledAchievementsAndSignInResendsAnUnsentOne()
+	{
+		SlotManager.SetSlot(SlotManager.SlotID.SLOT_ID1);
+		GameData.Initialize();
+		GameCenterManager.ReportAchievement(AchievementDefs.ID.AW00_01_MF_B);
+		Assert.Empty(GoogleGamesBinding.m_UnlockedAchievements);
+
+		Level();
+		Create<AG_NoHit>("NoHit", a => a.m_AchievementID = AchievementDefs.ID.AW00_03_MF_H);
+		Create<InGameMenu>("InGameMenu", m =>
+		{
+			m.m_PauseMenu = new GameObject("PauseMenu");
+			m.m_AugmentationMenu = new GameObject("AugmentationMenu");
+			m.m_SummarizationMenu = Summary();
+		});
+		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.first_mission;
+		Run(1f);
+		Assert.Equal(new[] { GoogleResources.GetResource("AW00_01_MF_B") }, GoogleGamesBinding.m_UnlockedAchievements);
+
+		LevelLoader.FinishLevelAndShowStats(LevelLoaderData.Levels.first_miss_02);
+		Run(3f);
+
+		Assert.Equal(new[] { GoogleResources.GetResource("AW00_01_MF_B"), GoogleResources.GetResource("AW00_03_MF_H") }, GoogleGamesBinding.m_UnlockedAchievements);
+		GameData.ReloadData();
+		Assert.Equal(2, GameData.AchievementList.Count(a => a.IsFinished && a.IsSentToGC));
 	}
 }
