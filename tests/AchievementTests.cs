@@ -113,8 +113,7 @@ public class AchievementTests : Scene
 		Assert.Equal(new[] { GoogleResources.GetResource("AW00_01_MF_B") }, GoogleGamesBinding.m_UnlockedAchievements);
 
 		LevelLoader.FinishLevelAndShowStats(LevelLoaderData.Levels.first_miss_02);
-		Run(3f);
-
+		RunUntil(() => GoogleGamesBinding.m_UnlockedAchievements.Count == 2, 5f);
 		Assert.Equal(new[] { GoogleResources.GetResource("AW00_01_MF_B"), GoogleResources.GetResource("AW00_03_MF_H") }, GoogleGamesBinding.m_UnlockedAchievements);
 		GameData.ReloadData();
 		Assert.Equal(2, GameData.AchievementList.Count(a => a.IsFinished && a.IsSentToGC));
