@@ -118,4 +118,64 @@ public class AchievementTests : Scene
 		GameData.ReloadData();
 		Assert.Equal(2, GameData.AchievementList.Count(a => a.IsFinished && a.IsSentToGC));
 	}
+
+	static void Press(GameObject inButton)
+	{
+		UICamera.selectedObject = inButton;
+		inButton.SendMessage("OnClick");
+	}
+
+	[Fact]
+	public void ExtrasButtonsShowAchievementsAndLeaderboardsOnceSignedInAndScoresAreSubmitted()
+	{
+		SlotManager.SetSlot(SlotManager.SlotID.SLOT_ID1);
+		GameObject extras = new GameObject("Extras");
+		GameObject achievements = Create<ExtrasMainMenuBtnScript>("AchievementsBtn").gameObject;
+		GameObject leaderboards = Create<ExtrasMainMenuBtnScript>("GamecenterBtn").gameObject;
+		achievements.transform.parent = leaderboards.transform.parent = extras.transform;
+		Press(achievements);
+		Assert.Equal(0, GoogleGamesBinding.m_AchievementsShown);
+
+		DataManager.Initialize();
+		RunUntil(() => GameCenterManager.IsPlayerAuthenticated);
+		Press(achievements);
+		Press(leaderboards);
+		GameCenterManager.ReportScore(1234, ScoreDefs.ID.survive01_v2);
+
+		Assert.Equal(1, GoogleGamesBinding.m_AchievementsShown);
+		Assert.Equal(1, GoogleGamesBinding.m_LeaderboardsShown);
+		Assert.Equal(new KeyValuePair<string, long>(GoogleResources.GetResource("survive01_v2"), 1234), GoogleGamesBinding.m_SubmittedScores.Single());
+		GameData.ReloadData();
+		Assert.True(GameData.ScoreList.Single(s => s.LeaderboardID == ScoreDefs.ID.survive01_v2).IsSentToGC);
+	}
+
+	[Fact]
+	public void FacebookLikeIsRememberedAndHidesTheButtonAndScoreButtonSharesItsScore()
+	{
+		FacebookButtonPostLike like = Create<FacebookButtonPostLike>("LikeBtn");
+		FacebookButtonPostScore score = Create<FacebookButtonPostScore>("FacebookScoreBtn", b => b.Score = 4321);
+		Run(0.1f);
+		Assert.True(like.gameObject.activeSelf);
+		System.IO.StringWriter log = new System.IO.StringWriter();
+		System.IO.TextWriter console = System.Console.Out;
+		System.Console.SetOut(log);
+		try
+		{
+			Press(like.gameObject);
+			Press(score.gameObject);
+		}
+		finally
+		{
+			System.Console.SetOut(console);
+		}
+		Assert.False(like.gameObject.activeSelf);
+		Assert.Contains("OpenURL: " + FaceBookWrapper.DEADEFFECT_FACEBOOK_URL, log.ToString());
+		Assert.Contains("I%20scored%204321%20points", log.ToString());
+
+		FaceBookWrapper.Init();
+		Assert.True(FaceBookWrapper.IsLiked);
+		FacebookButtonPostLike next = Create<FacebookButtonPostLike>("LikeBtn");
+		Run(0.1f);
+		Assert.False(next.gameObject.activeSelf);
+	}
 }
