@@ -36,6 +36,20 @@ public class AchievementTests : Scene
 	}
 
 	[Fact]
+	public void TimeGuardFailsOnceItsTimeIsOverAndIsNotAppliedAtMissionEnd()
+	{
+		Level();
+		AG_TimeGuard_4Minutes guard = Create<AG_TimeGuard_4Minutes>("TimeGuard", a => a.m_AchievementID = AchievementDefs.ID.AW04_03_MF_HT);
+		Run(410f, 1f);
+		Assert.True(guard.IsFulfiled());
+		Run(20f, 1f);
+		Assert.False(guard.IsFulfiled());
+
+		AchievementDatabase.MissionFinished();
+		Assert.False(AchievementDatabase.IsAchievementFulfiled(AchievementDefs.ID.AW04_03_MF_HT));
+	}
+
+	[Fact]
 	public void GlobalKillWatcherCrossesItsThresholdWhenTheMissionIsAddedToTheGlobalStatistic()
 	{
 		Level();

@@ -5,6 +5,14 @@ using Xunit;
 
 public class ObjectiveTests : Scene
 {
+	// The mission's objective database as the inspector fills it.
+	static ObjectiveDatabaseAW00 Database(ObjectiveDefs.ObjectiveHolderAW00 inObjective)
+	{
+		return Create<ObjectiveDatabaseAW00>("ObjectiveDatabase", d => typeof(ObjectiveDatabaseAW00).BaseType
+			.GetField("m_Objectives", BindingFlags.NonPublic | BindingFlags.Instance)
+			.SetValue(d, new List<ObjectiveDefs.ObjectiveHolderAW00> { inObjective }));
+	}
+
 	[Fact]
 	public void UpdateObjectiveShowsItsTextAndStepsTheNavigationArrows()
 	{
@@ -41,9 +49,7 @@ public class ObjectiveTests : Scene
 			m_TextID = "AW00_OBJ1", m_TextIDFinished = "AW00_OBJ1_DONE",
 		};
 		obj1.m_Helpers.m_VisualHelperArray = steps;
-		Create<ObjectiveDatabaseAW00>("ObjectiveDatabase", d => typeof(ObjectiveDatabaseAW00).BaseType
-			.GetField("m_Objectives", BindingFlags.NonPublic | BindingFlags.Instance)
-			.SetValue(d, new List<ObjectiveDefs.ObjectiveHolderAW00> { obj1 }));
+		Database(obj1);
 		Run(0.5f);
 
 		new uScriptAct_UpdateObjective().In(ObjectiveDefs.ObjectivesAll.AW00_P_Obj1, ObjectiveManager.ObjectiveState.InProgress, true);
@@ -63,5 +69,18 @@ public class ObjectiveTests : Scene
 		Run(2f);
 		Assert.Equal("Lab reached", objectiveLabel.text);
 		Assert.Null(ObjectiveManager.GetMostValidObjectiveHelpers());
+	}
+
+	[Fact]
+	public void ObjectivesOfAnUnloadedOrOtherMissionAreRefused()
+	{
+		ObjectiveDefs.ObjectiveHolderAW00 obj1 = new ObjectiveDefs.ObjectiveHolderAW00 { m_ObjectiveID = ObjectiveDefs.ObjectiveAW00.P_Obj1, m_TextID = "", m_TextIDFinished = "" };
+		obj1.m_Helpers.m_VisualHelperArray = new List<ObjectiveManager.VisualHelperArray>();
+		Database(obj1);
+		Assert.False(ObjectiveManager.SetObjectiveState((int)ObjectiveDefs.ObjectivesAll.ZER03_P_Obj3, ObjectiveManager.ObjectiveState.InProgress));
+
+		Application.LoadLevel("MainMenu");
+		EngineLoop.Step(0.1f);
+		Assert.False(ObjectiveManager.SetObjectiveState((int)ObjectiveDefs.ObjectivesAll.AW00_P_Obj1, ObjectiveManager.ObjectiveState.InProgress));
 	}
 }
