@@ -11,6 +11,11 @@ public class MenuTests : Scene
 		GameObject root = new GameObject(inRoot.Split(':')[0]);
 		root.SetActive(false);
 		AddParts(root, inRoot);
+		return Add(root, inPaths);
+	}
+
+	static GameObject Add(GameObject root, params string[] inPaths)
+	{
 		foreach (string path in inPaths)
 		{
 			Transform t = root.transform;
@@ -50,9 +55,7 @@ public class MenuTests : Scene
 
 	static GameObject Menu(string inName, string inScript, params string[] inPaths)
 	{
-		GameObject menu = Tree(inName + ":" + inScript, inPaths);
-		Tree("x", TITLE).transform.Find("TitleObject").parent = menu.transform;
-		return menu;
+		return Add(Tree(inName + ":" + inScript, inPaths), TITLE, "BackBtn");
 	}
 
 	static void Press(GameObject inButton)
@@ -71,6 +74,74 @@ public class MenuTests : Scene
 		return GameObject.Find(inMenu).transform.localPosition == Vector3.zero;
 	}
 
+	static PopupWindowScript Popup()
+	{
+		GameObject popup = Tree("PopupWindow:PopupWindowScript,Animation@PopupWindow", "View/Title:UILabel", "View/InfoPanel/InfoLbl:UILabel",
+			"View/UpgradeInfoPanel/PriceLbl:UILabel", "View/UpgradeInfoPanel/InfoLbl:UILabel", "View/LongInfoPanel/InfoLbl:UILabel",
+			"View/MissionInfoPanel/InfoLbl:UILabel", "View/MissionInfoPanel/DurationValueLbl:UILabel", "View/MissionInfoPanel/RewardValueLbl:UILabel",
+			"View/CloseBtnPanel/CloseBtn:PopupWindowBtnScript", "View/OKBtnPanel/OKBtn:PopupWindowBtnScript",
+			"View/YesNoBtnPanel/YesBtn:PopupWindowBtnScript", "View/YesNoBtnPanel/NoBtn:PopupWindowBtnScript");
+		foreach (string label in new[] { "Status", "Damage", "Magazine", "Reload", "Accuracy" })
+		{
+			Add(popup, "View/WeaponInfoPanel/" + label + "ValueLbl:UILabel");
+		}
+		Add(popup, "View/WeaponInfoPanel/MagazineLbl:UILabel").SetActive(true);
+		return popup.GetComponent<PopupWindowScript>();
+	}
+
+	static GameObject Away(GameObject inMenu)
+	{
+		inMenu.transform.localPosition = new Vector3(2560f, 0f, 0f);
+		inMenu.SetActive(true);
+		return inMenu;
+	}
+
+	[Fact]
+	public void NewGameConfirmsPicksCharacterAndDifficultyResetsAndWarpsToThePrologue()
+	{
+		Create<GameSettings>("GameSettings");
+		SlotManager.SetIntToCloud(PlayerPrefsDefs.KEY_MONEY, 500);
+		DataManager.CurrentCharacter = PlayerStatus.PlayerCharacter.JaneFray;
+		PopupWindowScript popup = Popup();
+		GameObject newGame = Menu("NewGameMenu", "NewGameMenuScript", "ContinueGameBtn:UIButton,NewGameBtnMenuScript", "ContinueGameBtn/Label:UILabel",
+			"NewGameBtn:UIButton,NewGameBtnMenuScript", "NewGamePlusBtn:UIButton");
+		newGame.GetComponent<NewGameMenuScript>().m_NewGamelusButton = newGame.transform.Find("NewGamePlusBtn").GetComponent<UIButton>();
+		newGame.SetActive(true);
+		GameObject character = Away(Menu("CharacterMenu", "CharacterMenuScript", "ContinueBtn:UIButton,CharacterMenuBtnScript", "ContinueBtn/Label:UILabel",
+			"ContinueBtn/Background:UISprite", "CharacterInfo/NameLbl:UILabel", "CharacterInfo/InfoLbl:UILabel", "CharacterInfo/RankLbl:UILabel",
+			"CharacterInfo/PrimaryWeaponLbl:UILabel", "CharacterInfo/SecondaryWeaponLbl:UILabel", "CharacterInfo/SkillLbl:UILabel",
+			"CharacterItem0:CharacterMenuBtnScript", "CharacterItem0/CharacterID:UILabel"));
+		character.transform.Find("CharacterItem0/CharacterID").GetComponent<UILabel>().text = "0";
+		GameObject options = Menu("GameplayOptionsMenu", "GameplayOptionsMenuScript", "DifficultySlider:OptionsSlider", "DifficultySlider/Slider:UISlider",
+			"DifficultySlider/Label:UILabel", "DifficultySlider/RightBtn:UIButtonMessage", "ContinueBtn:GameplayOptionsMenuBtnScript", "AutoHealLbl:UILabel", "SliderDescLbl:UILabel");
+		OptionsSlider slider = options.transform.Find("DifficultySlider").GetComponent<OptionsSlider>();
+		slider.m_SliderValues = new[] { "EASY", "NORMAL", "HARD", "VETERAN" };
+		slider.transform.Find("Slider").GetComponent<UISlider>().eventReceiver = slider.gameObject;
+		UIButtonMessage right = slider.transform.Find("RightBtn").GetComponent<UIButtonMessage>();
+		right.target = slider.gameObject;
+		right.functionName = "OnRightSliderButtonPressed";
+		options.GetComponent<GameplayOptionsMenuScript>().m_DifficultySlider = slider;
+		Away(options);
+		Run(0.5f);
+
+		Press(newGame, "NewGameBtn");
+		Assert.True(popup.transform.Find("View").gameObject.activeSelf);
+		Press(popup.gameObject, "View/YesNoBtnPanel/YesBtn");
+		Run(0.5f);
+		Assert.True(OnScreen("CharacterMenu"));
+		Press(character, "CharacterItem0");
+		Press(character, "ContinueBtn");
+		Run(0.5f);
+		Assert.True(OnScreen("GameplayOptionsMenu"));
+		Press(options, "DifficultySlider/RightBtn");
+		Assert.Equal(DifficultyDefs.Difficulty.HARD, DifficultyManager.DifficultySettings);
+		Press(options, "ContinueBtn");
+		RunUntil(() => !LevelLoader.IsWarping());
+		Assert.Equal(LevelLoaderData.Levels.PROLOGUE, PlayerStatus.CurrentLevel);
+		Assert.Equal(PlayerStatus.PlayerCharacter.GunnarDavis, DataManager.CurrentCharacter);
+		Assert.False(SlotManager.HasKeyInCloud(PlayerPrefsDefs.KEY_MONEY));
+	}
+
 	[Fact]
 	public void MainMenuOpensPlayOptionsExtrasStoreAndProfiles()
 	{
@@ -78,7 +149,7 @@ public class MenuTests : Scene
 		GameObject main = Tree("MainMenu:MainMenuScript", Array.ConvertAll(buttons, b => b + ":UIButton,MainBtnScript"));
 		foreach (string b in buttons)
 		{
-			Tree("x", "LoadComponents:Animation@MainBtnLoadAnim", "LeftRotatingWire:Animation@MainBtnLeftActivity").transform.parent = main.transform.Find(b);
+			Add(main, b + "/LoadComponents:Animation@MainBtnLoadAnim", b + "/LeftRotatingWire:Animation@MainBtnLeftActivity");
 		}
 		foreach (string menu in new[] { "PlayMenu:PlayMenuScript", "OptionsMenu:OptionsMenuScript", "ExtrasMenu:ExtrasMainMenuScript" })
 		{
