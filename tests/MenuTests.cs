@@ -143,6 +143,35 @@ public class MenuTests : Scene
 	}
 
 	[Fact]
+	public void ALockedMissionCantBeStartedAndAnOpenOneWarpsThroughTheShop()
+	{
+		DatabaseWrapper.SetMissionFinished(LevelLoaderData.Levels.LOAD_MISSION_COMMS_HUB, true);
+		Popup().gameObject.SetActive(true);
+		GameObject play = Menu("PlayMenu", "PlayMenuScript", "MissionsBtn:PlayBtnScript");
+		play.SetActive(true);
+		GameObject item = Tree("Item:UISprite", "ItemTitleLbl:UILabel", "BkgSprite:UISprite", "MainSprite:UISprite", "LockedTexture:UITexture", "ItemInfoLbl:UILabel", "ItemScoreLbl:UILabel");
+		item.SetActive(true);
+		GameObject missions = Menu("MissionsMenu", "MissionsMenuScript", "MissionListPanel:UIPanel,UIDraggablePanel", "MissionListPanel/MissionListGrid:UIGrid",
+			"ContinueBtn:UIButton,MissionsMenuBtnScript", "ContinueBtn/Label:UILabel", "ContinueBtn/Background:UISprite", "InfoBtn:UIButton", "InfoBtn/Label:UILabel");
+		missions.GetComponent<MissionsMenuScript>().missionsList = missions.transform.Find("MissionListPanel/MissionListGrid").gameObject;
+		missions.GetComponent<MissionsMenuScript>().missionItemPrefab = item;
+		Away(missions);
+		Run(0.5f);
+
+		Press(play, "MissionsBtn");
+		Run(0.5f);
+		Press(missions, "MissionListPanel/MissionListGrid/MissionItem2");
+		Press(missions, "ContinueBtn");
+		Run(0.5f);
+		Assert.False(LevelLoader.IsWarping());
+		Press(missions, "MissionListPanel/MissionListGrid/MissionItem1");
+		Press(missions, "ContinueBtn");
+		RunUntil(() => !LevelLoader.IsWarping());
+		Assert.Equal(LevelLoaderData.Levels.SHOPMENU, PlayerStatus.CurrentLevel);
+		Assert.Equal(LevelLoaderData.Levels.LOAD_MISSION_COMMS_HUB, DataManager.NextLevel);
+	}
+
+	[Fact]
 	public void MainMenuOpensPlayOptionsExtrasStoreAndProfiles()
 	{
 		string[] buttons = { "PlayBtn", "OptionsBtn", "ExtrasBtn", "MoreGamesBtn", "ProfilesBtn" };
