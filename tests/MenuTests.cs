@@ -96,6 +96,31 @@ public class MenuTests : Scene
 		return inMenu;
 	}
 
+	// An OptionsSlider with its NGUI slider and a right-arrow button that steps it.
+	static OptionsSlider Slider(GameObject inMenu, string inName, params string[] inValues)
+	{
+		Add(inMenu, inName + ":OptionsSlider", inName + "/Slider:UISlider", inName + "/Label:UILabel", inName + "/RightBtn:UIButtonMessage");
+		Transform t = inMenu.transform.Find(inName);
+		t.GetComponent<OptionsSlider>().m_SliderValues = inValues;
+		t.Find("Slider").GetComponent<UISlider>().eventReceiver = t.gameObject;
+		t.Find("RightBtn").GetComponent<UIButtonMessage>().target = t.gameObject;
+		t.Find("RightBtn").GetComponent<UIButtonMessage>().functionName = "OnRightSliderButtonPressed";
+		return t.GetComponent<OptionsSlider>();
+	}
+
+	// A menu holding a mission list (missionsList, missionItemPrefab) with continue and info buttons, placed off screen.
+	static GameObject ListMenu(string inName, string inScript, string inButtonScript)
+	{
+		GameObject item = Tree("Item:UISprite", "ItemTitleLbl:UILabel", "BkgSprite:UISprite", "MainSprite:UISprite", "LockedTexture:UITexture", "ItemInfoLbl:UILabel", "ItemScoreLbl:UILabel");
+		item.SetActive(true);
+		GameObject menu = Menu(inName, inScript, "MissionListPanel:UIPanel,UIDraggablePanel", "MissionListPanel/MissionListGrid:UIGrid",
+			"ContinueBtn:UIButton," + inButtonScript, "ContinueBtn/Label:UILabel", "ContinueBtn/Background:UISprite", "InfoBtn:UIButton", "InfoBtn/Label:UILabel");
+		Component script = menu.GetComponent(inScript);
+		script.GetType().GetField("missionsList").SetValue(script, menu.transform.Find("MissionListPanel/MissionListGrid").gameObject);
+		script.GetType().GetField("missionItemPrefab").SetValue(script, item);
+		return menu;
+	}
+
 	[Fact]
 	public void NewGameConfirmsPicksCharacterAndDifficultyResetsAndWarpsToThePrologue()
 	{
@@ -112,15 +137,8 @@ public class MenuTests : Scene
 			"CharacterInfo/PrimaryWeaponLbl:UILabel", "CharacterInfo/SecondaryWeaponLbl:UILabel", "CharacterInfo/SkillLbl:UILabel",
 			"CharacterItem0:CharacterMenuBtnScript", "CharacterItem0/CharacterID:UILabel"));
 		character.transform.Find("CharacterItem0/CharacterID").GetComponent<UILabel>().text = "0";
-		GameObject options = Menu("GameplayOptionsMenu", "GameplayOptionsMenuScript", "DifficultySlider:OptionsSlider", "DifficultySlider/Slider:UISlider",
-			"DifficultySlider/Label:UILabel", "DifficultySlider/RightBtn:UIButtonMessage", "ContinueBtn:GameplayOptionsMenuBtnScript", "AutoHealLbl:UILabel", "SliderDescLbl:UILabel");
-		OptionsSlider slider = options.transform.Find("DifficultySlider").GetComponent<OptionsSlider>();
-		slider.m_SliderValues = new[] { "EASY", "NORMAL", "HARD", "VETERAN" };
-		slider.transform.Find("Slider").GetComponent<UISlider>().eventReceiver = slider.gameObject;
-		UIButtonMessage right = slider.transform.Find("RightBtn").GetComponent<UIButtonMessage>();
-		right.target = slider.gameObject;
-		right.functionName = "OnRightSliderButtonPressed";
-		options.GetComponent<GameplayOptionsMenuScript>().m_DifficultySlider = slider;
+		GameObject options = Menu("GameplayOptionsMenu", "GameplayOptionsMenuScript", "ContinueBtn:GameplayOptionsMenuBtnScript", "AutoHealLbl:UILabel", "SliderDescLbl:UILabel");
+		options.GetComponent<GameplayOptionsMenuScript>().m_DifficultySlider = Slider(options, "DifficultySlider", "EASY", "NORMAL", "HARD", "VETERAN");
 		Away(options);
 		Run(0.5f);
 
@@ -149,13 +167,7 @@ public class MenuTests : Scene
 		Popup().gameObject.SetActive(true);
 		GameObject play = Menu("PlayMenu", "PlayMenuScript", "MissionsBtn:PlayBtnScript");
 		play.SetActive(true);
-		GameObject item = Tree("Item:UISprite", "ItemTitleLbl:UILabel", "BkgSprite:UISprite", "MainSprite:UISprite", "LockedTexture:UITexture", "ItemInfoLbl:UILabel", "ItemScoreLbl:UILabel");
-		item.SetActive(true);
-		GameObject missions = Menu("MissionsMenu", "MissionsMenuScript", "MissionListPanel:UIPanel,UIDraggablePanel", "MissionListPanel/MissionListGrid:UIGrid",
-			"ContinueBtn:UIButton,MissionsMenuBtnScript", "ContinueBtn/Label:UILabel", "ContinueBtn/Background:UISprite", "InfoBtn:UIButton", "InfoBtn/Label:UILabel");
-		missions.GetComponent<MissionsMenuScript>().missionsList = missions.transform.Find("MissionListPanel/MissionListGrid").gameObject;
-		missions.GetComponent<MissionsMenuScript>().missionItemPrefab = item;
-		Away(missions);
+		GameObject missions = Away(ListMenu("MissionsMenu", "MissionsMenuScript", "MissionsMenuBtnScript"));
 		Run(0.5f);
 
 		Press(play, "MissionsBtn");
@@ -169,6 +181,55 @@ public class MenuTests : Scene
 		RunUntil(() => !LevelLoader.IsWarping());
 		Assert.Equal(LevelLoaderData.Levels.SHOPMENU, PlayerStatus.CurrentLevel);
 		Assert.Equal(LevelLoaderData.Levels.LOAD_MISSION_COMMS_HUB, DataManager.NextLevel);
+	}
+
+	[Fact]
+	public void SurvivalDailyAndBioHazardMenusWarpThroughTheShopToTheirLevel()
+	{
+		var menus = new[]
+		{
+			Tuple.Create("SurvivalMenu", "SurvivalMenuScript", "SurvivalMenuBtnScript", LevelLoaderData.Levels.K_0s),
+			Tuple.Create("DailyMissionsMenu", "DailyMissionsMenuScript", "DailyMissionsMenuBtnScript", LevelLoaderData.Levels.DailyBoardingBay),
+			Tuple.Create("BiohazardMenu", "BioHazardMenuScript", "BioHazardMenuBtnScript", LevelLoaderData.Levels.M13_AlphaComplex),
+		};
+		DatabaseWrapper.SetMissionFinished(LevelLoaderData.Levels.first_mission, true);
+		foreach (var m in menus)
+		{
+			Create<GameSettings>("GameSettings");
+			Popup().gameObject.SetActive(true);
+			GameObject play = Menu("PlayMenu", "PlayMenuScript", m.Item1.Replace("Menu", "Btn") + ":PlayBtnScript");
+			play.SetActive(true);
+			GameObject menu = ListMenu(m.Item1, m.Item2, m.Item3);
+			GameObject second = Menu("BioHazardMenu2", "BioHazardMenu2", "ContinueBtn:UIButtonMessage", "Description:UILabel");
+			BioHazardMenu2 menu2 = second.GetComponent<BioHazardMenu2>();
+			menu2.m_DifficultySlider = Slider(second, "DifficultySlider", "EASY", "NORMAL", "HARD", "VETERAN");
+			menu2.m_DurationSlider = Slider(second, "DurationSlider", "Short", "Medium", "Long");
+			menu2.m_Description = second.transform.Find("Description").GetComponent<UILabel>();
+			second.transform.Find("ContinueBtn").GetComponent<UIButtonMessage>().target = second;
+			second.transform.Find("ContinueBtn").GetComponent<UIButtonMessage>().functionName = "OnContinueClicked";
+			if (menu.GetComponent<BioHazardMenuScript>() != null)
+			{
+				menu.GetComponent<BioHazardMenuScript>().m_BioHazardMenu2 = second;
+				menu2.m_BioHazardMenuScript = menu.GetComponent<BioHazardMenuScript>();
+			}
+			Away(menu);
+			Away(second);
+			Run(0.5f);
+
+			Press(play, play.transform.GetChild(0).name);
+			Run(0.5f);
+			Press(menu, "MissionListPanel/MissionListGrid/MissionItem0");
+			Press(menu, "ContinueBtn");
+			Run(0.5f);
+			if (menu2.m_BioHazardMenuScript != null)
+			{
+				Assert.True(OnScreen("BioHazardMenu2"));
+				Press(second, "ContinueBtn");
+			}
+			RunUntil(() => !LevelLoader.IsWarping());
+			Assert.Equal(LevelLoaderData.Levels.SHOPMENU, PlayerStatus.CurrentLevel);
+			Assert.Equal(m.Item4, DataManager.NextLevel);
+		}
 	}
 
 	[Fact]
