@@ -233,6 +233,34 @@ public class MenuTests : Scene
 	}
 
 	[Fact]
+	public void AnOptionChangedInBasicOptionsIsSavedAndReadBack()
+	{
+		GameObject settings = Create<GameSettings>("GameSettings").gameObject;
+		GameObject options = Menu("OptionsMenu", "OptionsMenuScript", "BasicOptionsBtn:OptionsBtnScript");
+		options.SetActive(true);
+		GameObject basic = Menu("BasicOptionsMenu", "BasicOptionsMenuScript", "InvertVerticalChB:UICheckbox,BasicOptionsMenuBtnScript", "SubtitlesChB:UICheckbox", "LookSensSlider:UISlider");
+		for (int i = 1; i <= 10; i++)
+		{
+			Add(basic, "LookSensSlider/Piece" + i + ":SliderPiece");
+		}
+		UICheckbox invert = basic.transform.Find("InvertVerticalChB").GetComponent<UICheckbox>();
+		invert.eventReceiver = invert.gameObject;
+		invert.functionName = "OnInvertCheckChanged";
+		Away(basic);
+		Run(0.5f);
+
+		Press(options, "BasicOptionsBtn");
+		Run(0.5f);
+		Assert.True(OnScreen("BasicOptionsMenu"));
+		bool inverted = GameSettings.Defaults.m_InvertAim;
+		Press(invert.gameObject);
+		UnityEngine.Object.Destroy(settings);
+		EngineLoop.Step(0.1f);
+		Create<GameSettings>("GameSettings");
+		Assert.Equal(!inverted, GameSettings.Defaults.m_InvertAim);
+	}
+
+	[Fact]
 	public void MainMenuOpensPlayOptionsExtrasStoreAndProfiles()
 	{
 		string[] buttons = { "PlayBtn", "OptionsBtn", "ExtrasBtn", "MoreGamesBtn", "ProfilesBtn" };
