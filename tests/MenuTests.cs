@@ -261,6 +261,46 @@ public class MenuTests : Scene
 	}
 
 	[Fact]
+	public void PickingAProfileSetsItsSlotShowsItsCharacterAndContinues()
+	{
+		SlotManager.SetSlot(SlotManager.SlotID.SLOT_ID2);
+		SlotManager.SetIntToCloud(PlayerPrefsDefs.KEY_CURRENT_CHARACTER, (int)PlayerStatus.PlayerCharacter.JaneFray);
+		GameObject root = Tree("ProfilesMenu:UIStretch", "Selection:SlotSelection", "ContinueBtn:UIButton,UIButtonMessage", "ContinueBtn/Label:UILabel");
+		SlotSelection selection = root.transform.Find("Selection").GetComponent<SlotSelection>();
+		selection.m_ContinueButton = root.transform.Find("ContinueBtn").GetComponent<UIButton>();
+		root.transform.Find("ContinueBtn").GetComponent<UIButtonMessage>().target = selection.gameObject;
+		root.transform.Find("ContinueBtn").GetComponent<UIButtonMessage>().functionName = "ContinuePressed";
+		foreach (SlotManager.SlotID id in new[] { SlotManager.SlotID.SLOT_ID1, SlotManager.SlotID.SLOT_ID2 })
+		{
+			string name = "Slot" + (int)id;
+			Add(root, name + ":Slot,UIButtonMessage", name + "/NewGamePlusLbl:UILabel", name + "/JaneSprite:UISprite");
+			Slot slot = root.transform.Find(name).GetComponent<Slot>();
+			slot.m_SlotButton = slot.gameObject;
+			slot.m_NewGamePlus = slot.transform.Find("NewGamePlusLbl").GetComponent<UILabel>();
+			slot.m_CharacterSprites.Add(new Slot.CharacterSprite { m_Character = PlayerStatus.PlayerCharacter.JaneFray, m_Widget = slot.transform.Find("JaneSprite").GetComponent<UISprite>() });
+			slot.GetComponent<UIButtonMessage>().target = selection.gameObject;
+			slot.GetComponent<UIButtonMessage>().functionName = "OnButtonPressed";
+			selection.m_Slots.Add(new SlotSelection.SlotInfo { m_SlotID = id, m_Slot = slot });
+		}
+		root.SetActive(true);
+		Run(0.5f);
+		Assert.Equal(SlotManager.SlotID.NONE, SlotManager.GetCurrentSlot());
+		Assert.False(selection.m_ContinueButton.isEnabled);
+		Assert.False(root.transform.Find("Slot1/JaneSprite").GetComponent<UISprite>().enabled);
+		Assert.True(root.transform.Find("Slot2/JaneSprite").GetComponent<UISprite>().enabled);
+
+		Press(root, "Slot2");
+		Assert.Equal(SlotManager.SlotID.SLOT_ID2, SlotManager.GetCurrentSlot());
+		Press(root, "Slot2");
+		Assert.Equal(SlotManager.SlotID.NONE, SlotManager.GetCurrentSlot());
+		Press(root, "Slot1");
+		Assert.Equal(SlotManager.SlotID.SLOT_ID1, SlotManager.GetCurrentSlot());
+		Press(root, "ContinueBtn");
+		RunUntil(() => !LevelLoader.IsWarping());
+		Assert.Equal(LevelLoaderData.Levels.Scene_Show_Info, PlayerStatus.CurrentLevel);
+	}
+
+	[Fact]
 	public void MainMenuOpensPlayOptionsExtrasStoreAndProfiles()
 	{
 		string[] buttons = { "PlayBtn", "OptionsBtn", "ExtrasBtn", "MoreGamesBtn", "ProfilesBtn" };
