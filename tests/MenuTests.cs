@@ -121,6 +121,45 @@ public class MenuTests : Scene
 		return menu;
 	}
 
+	// The new game menu on screen and the character menu off screen.
+	static GameObject NewGameMenus()
+	{
+		GameObject newGame = Menu("NewGameMenu", "NewGameMenuScript", "ContinueGameBtn:UIButton,NewGameBtnMenuScript", "ContinueGameBtn/Label:UILabel",
+			"NewGameBtn:UIButton,NewGameBtnMenuScript", "NewGamePlusBtn:UIButton");
+		newGame.GetComponent<NewGameMenuScript>().m_NewGamelusButton = newGame.transform.Find("NewGamePlusBtn").GetComponent<UIButton>();
+		newGame.SetActive(true);
+		Away(Menu("CharacterMenu", "CharacterMenuScript", "ContinueBtn:UIButton,CharacterMenuBtnScript", "ContinueBtn/Label:UILabel",
+			"ContinueBtn/Background:UISprite", "CharacterInfo/NameLbl:UILabel", "CharacterInfo/InfoLbl:UILabel", "CharacterInfo/RankLbl:UILabel",
+			"CharacterInfo/PrimaryWeaponLbl:UILabel", "CharacterInfo/SecondaryWeaponLbl:UILabel", "CharacterInfo/SkillLbl:UILabel",
+			"CharacterItem0:CharacterMenuBtnScript", "CharacterItem0/CharacterID:UILabel"));
+		GameObject.Find("CharacterMenu").transform.Find("CharacterItem0/CharacterID").GetComponent<UILabel>().text = "0";
+		return newGame;
+	}
+
+	[Fact]
+	public void NewGameOnAUsedSlotAsksBeforeOverwritingAndNoKeepsIt()
+	{
+		SlotManager.SetIntToCloud(PlayerPrefsDefs.KEY_CURRENT_CHARACTER, (int)PlayerStatus.PlayerCharacter.JaneFray);
+		DataManager.Initialize();
+		PopupWindowScript popup = Popup();
+		GameObject newGame = NewGameMenus();
+		Run(0.5f);
+		Press(newGame, "NewGameBtn");
+		Assert.True(popup.transform.Find("View").gameObject.activeSelf);
+		Press(popup.gameObject, "View/YesNoBtnPanel/NoBtn");
+		Run(0.5f);
+		Assert.False(OnScreen("CharacterMenu"));
+		Assert.True(OnScreen("NewGameMenu"));
+		DataManager.ReloadData();
+		Assert.Equal(PlayerStatus.PlayerCharacter.JaneFray, DataManager.CurrentCharacter);
+
+		DataManager.CurrentCharacter = PlayerStatus.PlayerCharacter.Unknown;
+		Press(newGame, "NewGameBtn");
+		Assert.False(popup.transform.Find("View").gameObject.activeSelf);
+		Run(0.5f);
+		Assert.True(OnScreen("CharacterMenu"));
+	}
+
 	[Fact]
 	public void NewGameConfirmsPicksCharacterAndDifficultyResetsAndWarpsToThePrologue()
 	{
@@ -128,15 +167,8 @@ public class MenuTests : Scene
 		SlotManager.SetIntToCloud(PlayerPrefsDefs.KEY_MONEY, 500);
 		DataManager.CurrentCharacter = PlayerStatus.PlayerCharacter.JaneFray;
 		PopupWindowScript popup = Popup();
-		GameObject newGame = Menu("NewGameMenu", "NewGameMenuScript", "ContinueGameBtn:UIButton,NewGameBtnMenuScript", "ContinueGameBtn/Label:UILabel",
-			"NewGameBtn:UIButton,NewGameBtnMenuScript", "NewGamePlusBtn:UIButton");
-		newGame.GetComponent<NewGameMenuScript>().m_NewGamelusButton = newGame.transform.Find("NewGamePlusBtn").GetComponent<UIButton>();
-		newGame.SetActive(true);
-		GameObject character = Away(Menu("CharacterMenu", "CharacterMenuScript", "ContinueBtn:UIButton,CharacterMenuBtnScript", "ContinueBtn/Label:UILabel",
-			"ContinueBtn/Background:UISprite", "CharacterInfo/NameLbl:UILabel", "CharacterInfo/InfoLbl:UILabel", "CharacterInfo/RankLbl:UILabel",
-			"CharacterInfo/PrimaryWeaponLbl:UILabel", "CharacterInfo/SecondaryWeaponLbl:UILabel", "CharacterInfo/SkillLbl:UILabel",
-			"CharacterItem0:CharacterMenuBtnScript", "CharacterItem0/CharacterID:UILabel"));
-		character.transform.Find("CharacterItem0/CharacterID").GetComponent<UILabel>().text = "0";
+		GameObject newGame = NewGameMenus();
+		GameObject character = GameObject.Find("CharacterMenu");
 		GameObject options = Menu("GameplayOptionsMenu", "GameplayOptionsMenuScript", "ContinueBtn:GameplayOptionsMenuBtnScript", "AutoHealLbl:UILabel", "SliderDescLbl:UILabel");
 		options.GetComponent<GameplayOptionsMenuScript>().m_DifficultySlider = Slider(options, "DifficultySlider", "EASY", "NORMAL", "HARD", "VETERAN");
 		Away(options);
