@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -330,6 +331,46 @@ public class MenuTests : Scene
 		Press(root, "ContinueBtn");
 		RunUntil(() => !LevelLoader.IsWarping());
 		Assert.Equal(LevelLoaderData.Levels.Scene_Show_Info, PlayerStatus.CurrentLevel);
+	}
+
+	[Fact]
+	public void ExtrasGalleryUnlocksByOrbsAchievementPanelShowsOneAndHelpOpens()
+	{
+		GlobalGameStatistic.GlobalStatistic.m_Other.OrbDestroyed = 5;
+		GlobalGameStatistic.SaveData();
+		GlobalGameStatistic.GlobalStatistic.m_Other.OrbDestroyed = 0;
+		GameObject root = Tree("Gallery:Gallery", "Panel:UIPanel,UIDraggablePanel", "Panel/Grid:UIGrid,UICenterOnChild", "Panel/Grid/Template/TextureButton:UITexture",
+			"Panel/Grid/Template/TextureLocked:UITexture", "Panel/Grid/Template/Label:UILabel", "BigTexture:UITexture", "OrbsLbl:UILabel");
+		Gallery gallery = root.GetComponent<Gallery>();
+		gallery.m_Template = root.transform.Find("Panel/Grid/Template").gameObject;
+		gallery.m_Grid = root.transform.Find("Panel/Grid").GetComponent<UIGrid>();
+		gallery.m_ClippingPanel = root.transform.Find("Panel").GetComponent<UIPanel>();
+		gallery.m_BigTexture = root.transform.Find("BigTexture").GetComponent<UITexture>();
+		gallery.m_OrbsCountLabel = root.transform.Find("OrbsLbl").GetComponent<UILabel>();
+		gallery.m_LockedTexture = new Texture2D(1, 1);
+		Texture2D open = new Texture2D(1, 1), closed = new Texture2D(1, 1);
+		gallery.m_Gallery.Add(new Gallery.TextureHolder { m_OrbsCount = 5, m_Texture = open });
+		gallery.m_Gallery.Add(new Gallery.TextureHolder { m_OrbsCount = 6, m_Texture = closed });
+		root.SetActive(true);
+		Run(0.5f);
+		Assert.Equal("5", gallery.m_OrbsCountLabel.text);
+		Assert.Same(open, root.transform.Find("Panel/Grid/Item_0/TextureButton").GetComponent<UITexture>().mainTexture);
+		Assert.False(root.transform.Find("Panel/Grid/Item_0/TextureLocked").GetComponent<UITexture>().enabled);
+		Assert.Same(gallery.m_LockedTexture, root.transform.Find("Panel/Grid/Item_1/TextureButton").GetComponent<UITexture>().mainTexture);
+		Assert.True(root.transform.Find("Panel/Grid/Item_1/TextureLocked").GetComponent<UITexture>().enabled);
+
+		GameObject panel = Tree("AchievementPanel:AchievementPanelMenuScript,AudioSource", "Name:UILabel", "Value:UILabel");
+		panel.SetActive(true);
+		panel.GetComponent<AchievementPanelMenuScript>().PresentAchievements(new List<AchievementDefs.AchievementHolder> { new AchievementDefs.AchievementHolder { m_ID = AchievementDefs.ID.AW00_01_MF_B } });
+		Run(3f);
+		Assert.Equal("Awakening", panel.transform.Find("Name").GetComponent<UILabel>().text);
+		Assert.Equal("5", panel.transform.Find("Value").GetComponent<UILabel>().text);
+
+		GameObject extras = Menu("ExtrasMenu", "ExtrasMainMenuScript", "HelpBtn:ExtrasMainMenuBtnScript");
+		extras.SetActive(true);
+		Press(extras, "HelpBtn");
+		RunUntil(() => !LevelLoader.IsWarping());
+		Assert.Equal(LevelLoaderData.Levels.HelpScene, PlayerStatus.CurrentLevel);
 	}
 
 	[Fact]
