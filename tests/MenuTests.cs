@@ -162,6 +162,29 @@ public class MenuTests : Scene
 	}
 
 	[Fact]
+	public void ContinueStartsTheFirstUnfinishedMissionTheFirstOneWithoutTheShop()
+	{
+		SlotManager.SetIntToCloud(PlayerPrefsDefs.KEY_CURRENT_CHARACTER, (int)PlayerStatus.PlayerCharacter.JaneFray);
+		foreach (LevelLoaderData.Levels finished in new[] { LevelLoaderData.Levels.NONE, LevelLoaderData.Levels.first_miss_02 })
+		{
+			if (finished != LevelLoaderData.Levels.NONE)
+			{
+				DatabaseWrapper.SetMissionFinished(LevelLoaderData.Levels.first_mission, true);
+				DatabaseWrapper.SetMissionFinished(finished, true);
+			}
+			DataManager.Initialize();
+			Popup().gameObject.SetActive(true);
+			GameObject newGame = NewGameMenus();
+			Run(0.1f);
+			Assert.True(newGame.transform.Find("ContinueGameBtn").GetComponent<UIButton>().isEnabled);
+			Press(newGame, "ContinueGameBtn");
+			RunUntil(() => !LevelLoader.IsWarping());
+			Assert.Equal(finished == LevelLoaderData.Levels.NONE ? LevelLoaderData.Levels.Level1 : LevelLoaderData.Levels.SHOPMENU, PlayerStatus.CurrentLevel);
+		}
+		Assert.Equal(LevelLoaderData.Levels.first_miss_03, DataManager.NextLevel);
+	}
+
+	[Fact]
 	public void NewGameConfirmsPicksCharacterAndDifficultyResetsAndWarpsToThePrologue()
 	{
 		Create<GameSettings>("GameSettings");
@@ -399,6 +422,10 @@ public class MenuTests : Scene
 			GameObject.Find(menu).transform.localPosition = new Vector3(2560f, 0f, 0f);
 			main.transform.localPosition = Vector3.zero;
 		}
+		int requests = 0;
+		PlayHavenManager.Instance.OnErrorContentRequest += (id, error) => requests++;
+		Press(main, "MoreGamesBtn");
+		Assert.Equal(1, requests);
 		Press(main, "ProfilesBtn");
 		RunUntil(() => !LevelLoader.IsWarping());
 		Assert.Equal(LevelLoaderData.Levels.PROFILES_MENU, PlayerStatus.CurrentLevel);
