@@ -397,6 +397,26 @@ public class MenuTests : Scene
 	}
 
 	[Fact]
+	public void AdvancedOptionsStepTheQualityLevelsFromTheSavedOnes()
+	{
+		Create<GameSettings>("GameSettings");
+		GameSettings.Quality.m_VisualLOD = (int)LODDefs.LOD.LOW;
+		GameSettings.Quality.m_ShaderLOD = (int)ShaderDefs.Quality.MEDIUM;
+		GameObject advanced = Menu("AdvancedOptionsMenu", "AdvancedOptionsMenuScript");
+		AdvancedOptionsMenuScript script = advanced.GetComponent<AdvancedOptionsMenuScript>();
+		script.m_VisualDetailsSlider = Slider(advanced, "VisualSlider", "LOW", "MEDIUM", "HIGH");
+		script.m_ShaderDetailsSlider = Slider(advanced, "ShaderSlider", "LOW", "MEDIUM", "HIGH");
+		script.m_EffectDetailsSlider = Slider(advanced, "EffectSlider", "LOW", "MEDIUM", "HIGH");
+		advanced.SetActive(true);
+		Run(0.5f);
+		Assert.Equal("LOW", advanced.transform.Find("VisualSlider/Label").GetComponent<UILabel>().text);
+		Press(advanced, "VisualSlider/RightBtn");
+		Press(advanced, "ShaderSlider/RightBtn");
+		Assert.Equal((int)LODDefs.LOD.MEDIUM, GameSettings.Quality.m_VisualLOD);
+		Assert.Equal((int)ShaderDefs.Quality.HIGH, GameSettings.Quality.m_ShaderLOD);
+	}
+
+	[Fact]
 	public void MainMenuOpensPlayOptionsExtrasStoreAndProfiles()
 	{
 		string[] buttons = { "PlayBtn", "OptionsBtn", "ExtrasBtn", "MoreGamesBtn", "ProfilesBtn" };
