@@ -82,11 +82,11 @@ public class MenuTests : Scene
 			"View/MissionInfoPanel/InfoLbl:UILabel", "View/MissionInfoPanel/DurationValueLbl:UILabel", "View/MissionInfoPanel/RewardValueLbl:UILabel",
 			"View/CloseBtnPanel/CloseBtn:PopupWindowBtnScript", "View/OKBtnPanel/OKBtn:PopupWindowBtnScript",
 			"View/YesNoBtnPanel/YesBtn:PopupWindowBtnScript", "View/YesNoBtnPanel/NoBtn:PopupWindowBtnScript");
-		foreach (string label in new[] { "Status", "Damage", "Magazine", "Reload", "Accuracy" })
+		foreach (string label in new[] { "StatusValueLbl", "DamageValueLbl", "MagazineValueLbl", "MagazineLbl", "ReloadValueLbl", "AccuracyValueLbl" })
 		{
-			Add(popup, "View/WeaponInfoPanel/" + label + "ValueLbl:UILabel");
+			Add(popup, "View/WeaponInfoPanel/" + label + ":UILabel");
 		}
-		Add(popup, "View/WeaponInfoPanel/MagazineLbl:UILabel").SetActive(true);
+		popup.SetActive(true);
 		return popup.GetComponent<PopupWindowScript>();
 	}
 
@@ -173,7 +173,7 @@ public class MenuTests : Scene
 				DatabaseWrapper.SetMissionFinished(finished, true);
 			}
 			DataManager.Initialize();
-			Popup().gameObject.SetActive(true);
+			Popup();
 			GameObject newGame = NewGameMenus();
 			Run(0.1f);
 			Assert.True(newGame.transform.Find("ContinueGameBtn").GetComponent<UIButton>().isEnabled);
@@ -220,7 +220,7 @@ public class MenuTests : Scene
 	public void ALockedMissionCantBeStartedAndAnOpenOneWarpsThroughTheShop()
 	{
 		DatabaseWrapper.SetMissionFinished(LevelLoaderData.Levels.LOAD_MISSION_COMMS_HUB, true);
-		Popup().gameObject.SetActive(true);
+		Popup();
 		GameObject play = Menu("PlayMenu", "PlayMenuScript", "MissionsBtn:PlayBtnScript");
 		play.SetActive(true);
 		GameObject missions = Away(ListMenu("MissionsMenu", "MissionsMenuScript", "MissionsMenuBtnScript"));
@@ -252,7 +252,7 @@ public class MenuTests : Scene
 		foreach (var m in menus)
 		{
 			Create<GameSettings>("GameSettings");
-			Popup().gameObject.SetActive(true);
+			Popup();
 			GameObject play = Menu("PlayMenu", "PlayMenuScript", m.Item1.Replace("Menu", "Btn") + ":PlayBtnScript");
 			play.SetActive(true);
 			GameObject menu = ListMenu(m.Item1, m.Item2, m.Item3);
