@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -145,5 +146,86 @@ public class DataTests : Scene
 		PlayerStatus.ComputeAndSetPlayerDamageMultipliers(0);
 		Assert.Equal(0.8f * 4f / 9f + 0.2f, DamageManager.PlayerDoDamageMultiplier, 4);
 		Assert.Equal(3.92f * Mathf.Log10(3.8f), DamageManager.PlayerTakeDamageFromDeadMultiplier, 4);
+	}
+
+	// A level: the player (layer 30) and the in-game menu holding the end-of-mission summary, named as SummarizationMenuScript finds them.
+	static PlayerStatus Level()
+	{
+		GameObject player = new GameObject("Player");
+		player.tag = "Player";
+		player.layer = 30;
+		player.SetActive(false);
+		player.AddComponent<Destruction>();
+		player.AddComponent<CharacterController>();
+		player.AddComponent<vp_FPSPlayer>();
+		PlayerStatus status = player.AddComponent<PlayerStatus>();
+		player.AddComponent<Inventory>();
+		player.SetActive(true);
+
+		GameObject summary = new GameObject("SummarizationMenu");
+		summary.SetActive(false);
+		List<string> paths = new List<string> { "LeaderboardsBtn/Label", "TitleObject/Label", "TitleObject/LeftComponentLock" };
+		foreach (string panel in new[] { "StoryPanel:Accuracy,Achievements,Credits,Headshots,KilledMonsters,MissionTime,Secrets,Tablets,Status",
+			"DailyPanel:Accuracy,CreditsFound,Headshots,KilledMonsters,MissionTime,MissionBonus",
+			"SurvivalPanel:Accuracy,Credits,Headshots,KilledMonsters,MissionScore,Combos,Status",
+			"BiohazardPanel:Accuracy,BiohazardBonus,CreditsBonus,Headshots,KilledMonsters,MissionScore,MissionTime,WavesSuccess" })
+		{
+			string[] parts = panel.Split(':');
+			paths.AddRange((parts[1] + ",Achievement/Name,Achievement").Split(',').Select(item => parts[0] + "/" + item + "/Value"));
+		}
+		foreach (string path in paths)
+		{
+			Transform parent = summary.transform;
+			foreach (string name in path.Split('/'))
+			{
+				Transform child = parent.FindChild(name);
+				if (child == null)
+				{
+					child = new GameObject(name).transform;
+					child.parent = parent;
+					if (name == "Value" || name == "Label" || name == "Name") child.gameObject.AddComponent<UILabel>();
+					if (name == "Achievement") child.gameObject.AddComponent<AudioSource>();
+				}
+				parent = child;
+			}
+		}
+		foreach (Transform achievement in summary.GetComponentsInChildren<AudioSource>(true).Select(a => a.transform)) achievement.gameObject.AddComponent<AchievementPanelMenuScript>();
+		summary.transform.FindChild("LeaderboardsBtn").gameObject.AddComponent<UIButton>();
+		summary.transform.FindChild("TitleObject/LeftComponentLock").gameObject.AddComponent<Animation>().AddClip(new AnimationClip { length = 1f }, "MenuTitleLeftLock");
+		summary.AddComponent<SummarizationMenuScript>().m_Nightmare = new GameObject("Nightmare");
+		Create<InGameMenu>("InGameMenu", m =>
+		{
+			m.m_PauseMenu = new GameObject("PauseMenu");
+			m.m_AugmentationMenu = new GameObject("AugmentationMenu");
+			m.m_SummarizationMenu = summary;
+		});
+		return status;
+	}
+
+	[Fact]
+	public void MissionChangerFinishesTheMissionSavesProgressAndOpensTheSummary()
+	{
+		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.first_mission;
+		Level();
+		Run(0.2f);
+		PlayerStatus.Inventory.SetMoney(777);
+		PlayerStatus.MissionStatistic.m_Shooting.ZombiesKilled = 7;
+		DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel = 1;
+
+		GameObject exit = new GameObject("Exit");
+		exit.SetActive(false);
+		exit.AddComponent<BoxCollider>().isTrigger = true;
+		exit.AddComponent<MissionChanger>().m_Level = LevelLoaderData.Levels.first_miss_02;
+		exit.SetActive(true);
+		Run(2f);
+
+		Assert.True(UnityEngine.Object.FindObjectOfType(typeof(SummarizationMenuScript)) != null && GameObject.Find("StoryPanel").activeInHierarchy);
+		Assert.Equal(LevelLoaderData.Levels.first_miss_02, DataManager.NextLevel);
+		DataManager.ReloadData();
+		GlobalGameStatistic.ReadGlobalData();
+		Assert.True(DataManager.MissionInfoList.Single(m => m.m_MissionID == LevelLoaderData.Levels.first_mission).m_FinishedStatus);
+		Assert.Equal(777, DataManager.MoneyAmount);
+		Assert.Equal(7, GlobalGameStatistic.GlobalStatistic.m_Shooting.ZombiesKilled);
+		Assert.Equal(1, DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel);
 	}
 }
