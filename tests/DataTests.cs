@@ -21,9 +21,11 @@ public class DataTests : Scene
 		Assert.NotEqual("1250", PlayerPrefs.GetString("SLOT_ID2_" + PlayerPrefsDefs.KEY_MONEY + "_S", null));
 		DataManager.MoneyAmount = 0;
 		DataManager.CurrentCharacter = PlayerStatus.PlayerCharacter.Unknown;
+		DataManager.ActionMenuID = MenuID.MISSIONS_MENU;
 		DataManager.ReloadData();
 		Assert.Equal(1250, DataManager.MoneyAmount);
 		Assert.Equal(PlayerStatus.PlayerCharacter.JaneFray, DataManager.CurrentCharacter);
+		Assert.Equal(MenuID.MISSIONS_MENU, DataManager.ActionMenuID);
 		Assert.True(DataManager.MissionInfoList.Single(m => m.m_MissionID == LevelLoaderData.Levels.first_miss_02).m_FinishedStatus);
 
 		SlotManager.SetSlot(SlotManager.SlotID.SLOT_ID1);
@@ -227,5 +229,66 @@ public class DataTests : Scene
 		Assert.Equal(777, DataManager.MoneyAmount);
 		Assert.Equal(7, GlobalGameStatistic.GlobalStatistic.m_Shooting.ZombiesKilled);
 		Assert.Equal(1, DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel);
+	}
+
+	[Fact]
+	public void SurvivalScoreIsReportedAndPaysCreditsWithTheDailyBonusOncePerDay()
+	{
+		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.SURVIVAL_LEVEL_1;
+		Level();
+		Run(0.2f);
+		InGameMenu.StartStatistics(SummarizationMenuScript.GameMode.SURVIVAL, 2000, 3, 1f);
+		Run(1f);
+		Assert.Equal(2000, GameData.ScoreList.Single().Value);
+		Assert.Equal(100 + 50, DataManager.MoneyAmount);
+
+		InGameMenu.StartStatistics(SummarizationMenuScript.GameMode.SURVIVAL, 2000, 3, 1f);
+		Run(1f);
+		Assert.Equal(150 + 100, DataManager.MoneyAmount);
+		Assert.Equal(250, GlobalGameStatistic.GlobalStatistic.m_Other.MoneyCollected);
+	}
+
+	[Fact]
+	public void SpeechLinePlaysItsVoiceAndShowsItsSubtitleWhileItLasts()
+	{
+		GameObject hud = new GameObject("HUDCamera");
+		hud.AddComponent<Camera>();
+		hud.AddComponent<UICamera>();
+		Create<GameSettings>("GameSettings");
+		MessageManager messages = Create<MessageManager>("MessageManager", m =>
+		{
+			m.m_MessageLabel = new GameObject("Message").AddComponent<UILabel>();
+			m.m_SpeechLabel = new GameObject("Speech").AddComponent<UILabel>();
+			m.m_ObjectiveLabel = new GameObject("Objective").AddComponent<UILabel>();
+			m.m_WidgetLocations = new List<MessageManager.WidgetLocation>();
+		});
+		AudioClip voice = new AudioClip { name = "AW00_01", length = 3f };
+		Create<SpeechTable>("SpeechTable", t => t.m_SpeechTable.Add(new SpeechTable.SpeechDataStorage("AW00_01", "Get to the lab!", voice, PlayerStatus.PlayerCharacter.Unknown, LevelLoaderData.Levels.first_mission)));
+		GameObject speaker = new GameObject("Speaker");
+		string finished = null;
+
+		Assert.Equal(3f, SpeechTable.PlaySpeech("AW00_01", speaker, id => finished = id));
+		Run(1f);
+		Assert.True(speaker.GetComponent<AudioSource>().isPlaying);
+		Assert.Equal("Get to the lab!", messages.m_SpeechLabel.text);
+		Assert.True(messages.m_SpeechLabel.enabled);
+		Run(2.5f);
+		Assert.Equal("AW00_01", finished);
+		Assert.False(messages.m_SpeechLabel.enabled);
+
+		GameSettings.Defaults.m_ShowSubtitles = false;
+		SpeechTable.PlaySpeech("AW00_01", speaker);
+		Run(1f);
+		Assert.False(messages.m_SpeechLabel.enabled);
+	}
+
+	[Fact]
+	public void MusicChangerSwitchesTheAmbientMusic()
+	{
+		Create<MusicManager>("MusicManager");
+		Create<MusicChanger>("Music", m => m.m_MusicType = AudioManager.MusicType.BattleLow).DoOneShot();
+		Assert.False(MusicManager.IsPlayingAmbientMusic());
+		Run(1f);
+		Assert.True(MusicManager.IsPlayingAmbientMusic());
 	}
 }
