@@ -213,6 +213,14 @@ public class DataTests : Scene
 		PlayerStatus.Inventory.SetMoney(777);
 		PlayerStatus.MissionStatistic.m_Shooting.ZombiesKilled = 7;
 		DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel = 1;
+		GameObject moneyLoot = new GameObject("MoneyLoot");
+		moneyLoot.AddComponent<InteractiveLoot>();
+		Create<LootManager>("LootManager", l =>
+		{
+			l.m_AllowMoney = true;
+			l.m_GamePrefabHolder = new List<LootManager.GamePrefabHolder> { new LootManager.GamePrefabHolder { m_ItemType = Item.ItemType.Money, m_Prefab = moneyLoot } };
+		});
+		Assert.True(LootManager.ForceSpawnMoney(23, PlayerStatus.Player.transform));
 
 		GameObject exit = new GameObject("Exit");
 		exit.SetActive(false);
@@ -226,7 +234,7 @@ public class DataTests : Scene
 		DataManager.ReloadData();
 		GlobalGameStatistic.ReadGlobalData();
 		Assert.True(DataManager.MissionInfoList.Single(m => m.m_MissionID == LevelLoaderData.Levels.first_mission).m_FinishedStatus);
-		Assert.Equal(777, DataManager.MoneyAmount);
+		Assert.Equal(777 + 23, DataManager.MoneyAmount);
 		Assert.Equal(7, GlobalGameStatistic.GlobalStatistic.m_Shooting.ZombiesKilled);
 		Assert.Equal(1, DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel);
 	}
