@@ -57,22 +57,39 @@ public class DataTests : Scene
 		Assert.True(DataManager.GetWeaponByID(WeaponDefs.WeaponID.M1912Future).PurchaseState);
 	}
 
-	[Fact]
-	public void NewerCloudCopyReplacesTheLocalOneAtStart()
+	// Another device saved 900 credits to the cloud; this one holds no newer data.
+	static void CloudHoldsNewerMoney()
 	{
 		GoogleGamesBinding.DoSignIn();
 		EngineLoop.Step(0.1f);
 		SlotManager.SetFloatToCloud(PlayerPrefsDefs.KEY_MONEY, 900);
 		SlotManager.ForceSave();
 		PlayerPrefs.DeleteAll();
-		SlotManager.SetFloatLocal(PlayerPrefsDefs.KEY_MONEY, 5);
 		GoogleGamesBinding.DoSignOut();
+	}
 
+	[Fact]
+	public void NewerCloudCopyReplacesTheLocalOneAtStart()
+	{
+		CloudHoldsNewerMoney();
+		SlotManager.SetFloatLocal(PlayerPrefsDefs.KEY_MONEY, 5);
 		Create<Initializer>("Initializer", i => i.m_LevelToLoad = LevelLoaderData.Levels.MainMenu);
 		RunUntil(() => Application.loadedLevelName == "MainMenu" && !LevelLoader.IsWarping());
 		DataManager.Initialize();
 		Assert.Equal(900, DataManager.MoneyAmount);
 		Assert.False(SlotManager.HasCloudNewerData());
+	}
+
+	[Fact]
+	public void CloudWatcherTakesAMissionBackToTheMenuWhenTheCloudHoldsNewerProgress()
+	{
+		CloudHoldsNewerMoney();
+		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.first_mission;
+		CloudWatcher.CreateInstance();
+		Run(0.5f);
+		Assert.NotEqual("MainMenu", Application.loadedLevelName);
+		GoogleGamesBinding.DoSignIn();
+		RunUntil(() => Application.loadedLevelName == "MainMenu" && !LevelLoader.IsWarping());
 	}
 
 	[Fact]
