@@ -125,12 +125,16 @@ public class DataTests : Scene
 		DataManager.SaveXMLToUserPrefsWeapons();
 		DataManager.GetAugmentationByID(AugmentationDefs.Location.Leg).AugmentationLevel = 2;
 		DataManager.SaveAugmentations();
+		WeaponItem upgrade = new WeaponItem(WeaponDefs.WeaponID.M1912Future, "", true);
+		upgrade.Consume();
+		Assert.Equal(DatabaseWrapper.UpgradeType.Damage, upgrade.Upgrade);
 
 		DataManager.ReloadData();
 		ak = DataManager.GetWeaponByID(WeaponDefs.WeaponID.AK48);
 		Assert.True(ak.PurchaseState);
 		Assert.Equal(3, ak.DamageLevel);
 		Assert.Equal(2, DataManager.GetAugmentationByID(AugmentationDefs.Location.Leg).AugmentationLevel);
+		Assert.Equal(1, DataManager.GetWeaponByID(WeaponDefs.WeaponID.M1912Future).DamageLevel);
 		Assert.Equal(0, DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel);
 	}
 
