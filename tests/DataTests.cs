@@ -1,0 +1,323 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class DataTests : Scene
+{
+	[Fact]
+	public void SavedSlotIsReadBackAfterAFreshLoadUnderItsSlotKeys()
+	{
+		SlotManager.SetSlot(SlotManager.SlotID.SLOT_ID2);
+		DataManager.Initialize();
+		DataManager.MoneyAmount = 1250;
+		DataManager.SaveMoney();
+		DataManager.CurrentCharacter = PlayerStatus.PlayerCharacter.JaneFray;
+		DataManager.SaveCharacter();
+		DatabaseWrapper.SetMissionFinished(LevelLoaderData.Levels.first_miss_02, true);
+		SlotManager.ForceSave();
+
+		Assert.NotEqual("1250", PlayerPrefs.GetString("SLOT_ID2_" + PlayerPrefsDefs.KEY_MONEY + "_S", null));
+		DataManager.MoneyAmount = 0;
+		DataManager.CurrentCharacter = PlayerStatus.PlayerCharacter.Unknown;
+		DataManager.ActionMenuID = MenuID.MISSIONS_MENU;
+		DataManager.ReloadData();
+		Assert.Equal(1250, DataManager.MoneyAmount);
+		Assert.Equal(PlayerStatus.PlayerCharacter.JaneFray, DataManager.CurrentCharacter);
+		Assert.Equal(MenuID.MISSIONS_MENU, DataManager.ActionMenuID);
+		Assert.True(DataManager.MissionInfoList.Single(m => m.m_MissionID == LevelLoaderData.Levels.first_miss_02).m_FinishedStatus);
+
+		SlotManager.SetSlot(SlotManager.SlotID.SLOT_ID1);
+		DataManager.ReloadData();
+		Assert.Equal(0, DataManager.MoneyAmount);
+	}
+
+	[Fact]
+	public void NoSlotSetStopsEverySlotAccess()
+	{
+		SlotManager.SetSlot(SlotManager.SlotID.NONE);
+		Assert.Equal("Slot is not SET!", Assert.Throws<Exception>(() => SlotManager.GetIntFromCloud(PlayerPrefsDefs.KEY_MONEY)).Message);
+		Assert.Equal("Slot is not SET!", Assert.Throws<Exception>(() => SlotManager.SetStringLocal(PlayerPrefsDefs.KEY_MONEY, "1")).Message);
+	}
+
+	[Fact]
+	public void BadSavedDataGivesDefaults()
+	{
+		PlayerPrefs.SetString(SlotManager.GetKey(PlayerPrefsDefs.KEY_MONEY) + "_S", "not a saved value");
+		SlotManager.SetStringToCloud(PlayerPrefsDefs.KEY_MISSION_INFO, "<broken");
+		SlotManager.SetStringToCloud(PlayerPrefsDefs.KEY_GLOBALSTATISTIC, "<broken");
+		SlotManager.SetStringToCloud(PlayerPrefsDefs.KEY_WEAPONS_COMPLEX, "<broken");
+		DataManager.Initialize();
+		GlobalGameStatistic.ReadGlobalData();
+		Assert.Equal(0, DataManager.MoneyAmount);
+		Assert.Equal(38, DataManager.MissionInfoList.Count);
+		Assert.DoesNotContain(DataManager.MissionInfoList, m => m.m_FinishedStatus);
+		Assert.NotNull(GlobalGameStatistic.GlobalStatistic);
+		Assert.True(DataManager.GetWeaponByID(WeaponDefs.WeaponID.M1912Future).PurchaseState);
+	}
+
+	// Another device saved 900 credits to the cloud; this one holds no newer data.
+	static void CloudHoldsNewerMoney()
+	{
+		GoogleGamesBinding.DoSignIn();
+		EngineLoop.Step(0.1f);
+		SlotManager.SetFloatToCloud(PlayerPrefsDefs.KEY_MONEY, 900);
+		SlotManager.ForceSave();
+		PlayerPrefs.DeleteAll();
+		GoogleGamesBinding.DoSignOut();
+	}
+
+	[Fact]
+	public void NewerCloudCopyReplacesTheLocalOneAtStart()
+	{
+		CloudHoldsNewerMoney();
+		SlotManager.SetFloatLocal(PlayerPrefsDefs.KEY_MONEY, 5);
+		Create<Initializer>("Initializer", i => i.m_LevelToLoad = LevelLoaderData.Levels.MainMenu);
+		RunUntil(() => Application.loadedLevelName == "MainMenu" && !LevelLoader.IsWarping());
+		DataManager.Initialize();
+		Assert.Equal(900, DataManager.MoneyAmount);
+		Assert.False(SlotManager.HasCloudNewerData());
+	}
+
+	[Fact]
+	public void CloudWatcherTakesAMissionBackToTheMenuWhenTheCloudHoldsNewerProgress()
+	{
+		CloudHoldsNewerMoney();
+		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.first_mission;
+		CloudWatcher.CreateInstance();
+		Run(0.5f);
+		Assert.NotEqual("MainMenu", Application.loadedLevelName);
+		GoogleGamesBinding.DoSignIn();
+		RunUntil(() => Application.loadedLevelName == "MainMenu" && !LevelLoader.IsWarping());
+	}
+
+	[Fact]
+	public void SettingsLayerTheShippedFilesAndAChangeSurvivesAReload()
+	{
+		GameSettings settings = Create<GameSettings>("GameSettings");
+		Assert.Equal(60, GameSettings.Quality.m_Framerate);
+		Assert.Equal(60, Application.targetFrameRate);
+		Assert.Equal(DifficultyDefs.Difficulty.NORMAL, GameSettings.Defaults.m_Difficulty);
+
+		GameSettings.Defaults.m_AimSensitivity = 2.5f;
+		GameSettings.Defaults.m_ShowSubtitles = false;
+		GameSettings.SaveSettings();
+		UnityEngine.Object.DestroyImmediate(settings.gameObject);
+		Create<GameSettings>("GameSettings");
+		Assert.Equal(2.5f, GameSettings.Defaults.m_AimSensitivity);
+		Assert.False(GameSettings.Defaults.m_ShowSubtitles);
+		Assert.Equal(60, GameSettings.Quality.m_Framerate);
+	}
+
+	[Fact]
+	public void WeaponAndAugmentationListsLoadAndOwnedItemsRoundTrip()
+	{
+		DataManager.Initialize();
+		Assert.True(DataManager.WeaponList.Weapons.Length > 10);
+		Assert.True(DataManager.GetWeaponByID(WeaponDefs.WeaponID.M1912Future).PurchaseState);
+		Assert.Equal(4, DataManager.AugmentationList.Augmentations.Length);
+
+		WeaponPrefsSerialization.Weapon ak = DataManager.GetWeaponByID(WeaponDefs.WeaponID.AK48);
+		Assert.False(ak.PurchaseState);
+		ak.PurchaseState = true;
+		ak.DamageLevel = 3;
+		DataManager.SaveXMLToUserPrefsWeapons();
+		DataManager.GetAugmentationByID(AugmentationDefs.Location.Leg).AugmentationLevel = 2;
+		DataManager.SaveAugmentations();
+		WeaponItem upgrade = new WeaponItem(WeaponDefs.WeaponID.M1912Future, "", true);
+		upgrade.Consume();
+		Assert.Equal(DatabaseWrapper.UpgradeType.Damage, upgrade.Upgrade);
+
+		DataManager.ReloadData();
+		ak = DataManager.GetWeaponByID(WeaponDefs.WeaponID.AK48);
+		Assert.True(ak.PurchaseState);
+		Assert.Equal(3, ak.DamageLevel);
+		Assert.Equal(2, DataManager.GetAugmentationByID(AugmentationDefs.Location.Leg).AugmentationLevel);
+		Assert.Equal(1, DataManager.GetWeaponByID(WeaponDefs.WeaponID.M1912Future).DamageLevel);
+		Assert.Equal(0, DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel);
+	}
+
+	[Theory]
+	[InlineData(DifficultyDefs.Difficulty.EASY, 0.3f, 0.5f)]
+	[InlineData(DifficultyDefs.Difficulty.NORMAL, 1f, 1f)]
+	[InlineData(DifficultyDefs.Difficulty.HARD, 2f, 1.5f)]
+	[InlineData(DifficultyDefs.Difficulty.NIGHTMARE, 4f, 2f)]
+	public void EachDifficultyGivesItsMultipliers(DifficultyDefs.Difficulty inDifficulty, float inDamageTaken, float inEnemyHP)
+	{
+		Create<GameSettings>("GameSettings");
+		DifficultyManager.DifficultySettings = inDifficulty;
+		PlayerStatus.ComputeAndSetPlayerDamageMultipliers(0);
+		Assert.Equal(inDamageTaken, DifficultyDefs.CurrentPlayerIncommingDamageMul);
+		Assert.Equal(inEnemyHP, DifficultyDefs.CurrentmEnemiesHPMul);
+		Assert.Equal(1f / inEnemyHP, DamageManager.PlayerDoDamageMultiplier, 4);
+		Assert.Equal(inDifficulty.ToString(), SlotManager.LoadLocal<GameSettings.Settings.Defaults>("KEY_DEFAULTSSETTINGS").m_Difficulty.ToString());
+	}
+
+	[Fact]
+	public void NewGamePlusCountsUpResetsProgressAndWeakensThePlayer()
+	{
+		DatabaseWrapper.SetMissionFinished(LevelLoaderData.Levels.first_mission, true);
+		NewGamePlus.SetAvailable(true);
+		NewGamePlus.CreateNewGamePlus();
+		NewGamePlus.CreateNewGamePlus();
+		Assert.Equal(2, NewGamePlus.Count);
+		Assert.Equal("NG+(2)", NewGamePlus.GetDescription());
+		Assert.False(NewGamePlus.IsAvailable);
+		DataManager.ReloadData();
+		Assert.DoesNotContain(DataManager.MissionInfoList, m => m.m_FinishedStatus);
+		PlayerStatus.ComputeAndSetPlayerDamageMultipliers(0);
+		Assert.Equal(0.8f * 4f / 9f + 0.2f, DamageManager.PlayerDoDamageMultiplier, 4);
+		Assert.Equal(3.92f * Mathf.Log10(3.8f), DamageManager.PlayerTakeDamageFromDeadMultiplier, 4);
+	}
+
+	// A level: the player (layer 30) and the in-game menu holding the end-of-mission summary, named as SummarizationMenuScript finds them.
+	static PlayerStatus Level()
+	{
+		GameObject player = new GameObject("Player");
+		player.tag = "Player";
+		player.layer = 30;
+		player.SetActive(false);
+		player.AddComponent<Destruction>();
+		player.AddComponent<CharacterController>();
+		player.AddComponent<vp_FPSPlayer>();
+		PlayerStatus status = player.AddComponent<PlayerStatus>();
+		player.AddComponent<Inventory>();
+		player.SetActive(true);
+
+		GameObject summary = new GameObject("SummarizationMenu");
+		summary.SetActive(false);
+		List<string> paths = new List<string> { "LeaderboardsBtn/Label", "TitleObject/Label", "TitleObject/LeftComponentLock" };
+		foreach (string panel in new[] { "StoryPanel:Accuracy,Achievements,Credits,Headshots,KilledMonsters,MissionTime,Secrets,Tablets,Status",
+			"DailyPanel:Accuracy,CreditsFound,Headshots,KilledMonsters,MissionTime,MissionBonus",
+			"SurvivalPanel:Accuracy,Credits,Headshots,KilledMonsters,MissionScore,Combos,Status",
+			"BiohazardPanel:Accuracy,BiohazardBonus,CreditsBonus,Headshots,KilledMonsters,MissionScore,MissionTime,WavesSuccess" })
+		{
+			string[] parts = panel.Split(':');
+			paths.AddRange((parts[1] + ",Achievement/Name,Achievement").Split(',').Select(item => parts[0] + "/" + item + "/Value"));
+		}
+		foreach (string path in paths)
+		{
+			Transform parent = summary.transform;
+			foreach (string name in path.Split('/'))
+			{
+				Transform child = parent.FindChild(name);
+				if (child == null)
+				{
+					child = new GameObject(name).transform;
+					child.parent = parent;
+					if (name == "Value" || name == "Label" || name == "Name") child.gameObject.AddComponent<UILabel>();
+					if (name == "Achievement") child.gameObject.AddComponent<AudioSource>();
+				}
+				parent = child;
+			}
+		}
+		foreach (Transform achievement in summary.GetComponentsInChildren<AudioSource>(true).Select(a => a.transform)) achievement.gameObject.AddComponent<AchievementPanelMenuScript>();
+		summary.transform.FindChild("LeaderboardsBtn").gameObject.AddComponent<UIButton>();
+		summary.transform.FindChild("TitleObject/LeftComponentLock").gameObject.AddComponent<Animation>().AddClip(new AnimationClip { length = 1f }, "MenuTitleLeftLock");
+		summary.AddComponent<SummarizationMenuScript>().m_Nightmare = new GameObject("Nightmare");
+		Create<InGameMenu>("InGameMenu", m =>
+		{
+			m.m_PauseMenu = new GameObject("PauseMenu");
+			m.m_AugmentationMenu = new GameObject("AugmentationMenu");
+			m.m_SummarizationMenu = summary;
+		});
+		return status;
+	}
+
+	[Fact]
+	public void MissionChangerFinishesTheMissionSavesProgressAndOpensTheSummary()
+	{
+		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.first_mission;
+		Level();
+		Run(0.2f);
+		PlayerStatus.Inventory.SetMoney(777);
+		PlayerStatus.MissionStatistic.m_Shooting.ZombiesKilled = 7;
+		DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel = 1;
+		GameObject moneyLoot = new GameObject("MoneyLoot");
+		moneyLoot.AddComponent<InteractiveLoot>();
+		Create<LootManager>("LootManager", l =>
+		{
+			l.m_AllowMoney = true;
+			l.m_GamePrefabHolder = new List<LootManager.GamePrefabHolder> { new LootManager.GamePrefabHolder { m_ItemType = Item.ItemType.Money, m_Prefab = moneyLoot } };
+		});
+		Assert.True(LootManager.ForceSpawnMoney(23, PlayerStatus.Player.transform));
+
+		GameObject exit = new GameObject("Exit");
+		exit.SetActive(false);
+		exit.AddComponent<BoxCollider>().isTrigger = true;
+		exit.AddComponent<MissionChanger>().m_Level = LevelLoaderData.Levels.first_miss_02;
+		exit.SetActive(true);
+		Run(2f);
+
+		Assert.True(UnityEngine.Object.FindObjectOfType(typeof(SummarizationMenuScript)) != null && GameObject.Find("StoryPanel").activeInHierarchy);
+		Assert.Equal(LevelLoaderData.Levels.first_miss_02, DataManager.NextLevel);
+		DataManager.ReloadData();
+		GlobalGameStatistic.ReadGlobalData();
+		Assert.True(DataManager.MissionInfoList.Single(m => m.m_MissionID == LevelLoaderData.Levels.first_mission).m_FinishedStatus);
+		Assert.Equal(777 + 23, DataManager.MoneyAmount);
+		Assert.Equal(7, GlobalGameStatistic.GlobalStatistic.m_Shooting.ZombiesKilled);
+		Assert.Equal(1, DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel);
+	}
+
+	[Fact]
+	public void SurvivalScoreIsReportedAndPaysCreditsWithTheDailyBonusOncePerDay()
+	{
+		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.SURVIVAL_LEVEL_1;
+		Level();
+		Run(0.2f);
+		InGameMenu.StartStatistics(SummarizationMenuScript.GameMode.SURVIVAL, 2000, 3, 1f);
+		Run(1f);
+		Assert.Equal(2000, GameData.ScoreList.Single().Value);
+		Assert.Equal(100 + 50, DataManager.MoneyAmount);
+
+		InGameMenu.StartStatistics(SummarizationMenuScript.GameMode.SURVIVAL, 2000, 3, 1f);
+		Run(1f);
+		Assert.Equal(150 + 100, DataManager.MoneyAmount);
+		Assert.Equal(250, GlobalGameStatistic.GlobalStatistic.m_Other.MoneyCollected);
+	}
+
+	[Fact]
+	public void SpeechLinePlaysItsVoiceAndShowsItsSubtitleWhileItLasts()
+	{
+		GameObject hud = new GameObject("HUDCamera");
+		hud.AddComponent<Camera>();
+		hud.AddComponent<UICamera>();
+		Create<GameSettings>("GameSettings");
+		MessageManager messages = Create<MessageManager>("MessageManager", m =>
+		{
+			m.m_MessageLabel = new GameObject("Message").AddComponent<UILabel>();
+			m.m_SpeechLabel = new GameObject("Speech").AddComponent<UILabel>();
+			m.m_ObjectiveLabel = new GameObject("Objective").AddComponent<UILabel>();
+			m.m_WidgetLocations = new List<MessageManager.WidgetLocation>();
+		});
+		AudioClip voice = new AudioClip { name = "AW00_01", length = 3f };
+		Create<SpeechTable>("SpeechTable", t => t.m_SpeechTable.Add(new SpeechTable.SpeechDataStorage("AW00_01", "Get to the lab!", voice, PlayerStatus.PlayerCharacter.Unknown, LevelLoaderData.Levels.first_mission)));
+		GameObject speaker = new GameObject("Speaker");
+		string finished = null;
+
+		Assert.Equal(3f, SpeechTable.PlaySpeech("AW00_01", speaker, id => finished = id));
+		Run(1f);
+		Assert.True(speaker.GetComponent<AudioSource>().isPlaying);
+		Assert.Equal("Get to the lab!", messages.m_SpeechLabel.text);
+		Assert.True(messages.m_SpeechLabel.enabled);
+		Run(2.5f);
+		Assert.Equal("AW00_01", finished);
+		Assert.False(messages.m_SpeechLabel.enabled);
+
+		GameSettings.Defaults.m_ShowSubtitles = false;
+		SpeechTable.PlaySpeech("AW00_01", speaker);
+		Run(1f);
+		Assert.False(messages.m_SpeechLabel.enabled);
+	}
+
+	[Fact]
+	public void MusicChangerSwitchesTheAmbientMusic()
+	{
+		Create<MusicManager>("MusicManager");
+		Create<MusicChanger>("Music", m => m.m_MusicType = AudioManager.MusicType.BattleLow).DoOneShot();
+		Assert.False(MusicManager.IsPlayingAmbientMusic());
+		Run(1f);
+		Assert.True(MusicManager.IsPlayingAmbientMusic());
+	}
+}
