@@ -182,10 +182,6 @@ public static class DataManager
         else
         {
             m_MissionInfoList = SlotManager.LoadFromCloud<List<MissionInfoItem>>(PlayerPrefsDefs.KEY_MISSION_INFO);
-            if (m_MissionInfoList == null)
-            {
-                CreateMissionInfo();
-            }
         }
     }
 
@@ -426,11 +422,9 @@ public static class DataManager
             return;
         }
 
-        m_WeaponPrefsList = SlotManager.LoadFromCloud<WeaponPrefsSerialization.WeaponList>(PlayerPrefsDefs.KEY_WEAPONS_COMPLEX);
-        if (m_WeaponPrefsList == null)
-        {
-            return;
-        }
+        XmlSerializer serializer = new XmlSerializer(typeof(WeaponPrefsSerialization.WeaponList));
+        StringReader reader = new StringReader(weaponListText);
+        m_WeaponPrefsList = (WeaponPrefsSerialization.WeaponList)serializer.Deserialize(reader);
 
         TransferDataFromXMLToPrefs();
     }

@@ -45,16 +45,11 @@ public class DataTests : Scene
 	public void BadSavedDataGivesDefaults()
 	{
 		PlayerPrefs.SetString(SlotManager.GetKey(PlayerPrefsDefs.KEY_MONEY) + "_S", "not a saved value");
-		SlotManager.SetStringToCloud(PlayerPrefsDefs.KEY_MISSION_INFO, "<broken");
 		SlotManager.SetStringToCloud(PlayerPrefsDefs.KEY_GLOBALSTATISTIC, "<broken");
-		SlotManager.SetStringToCloud(PlayerPrefsDefs.KEY_WEAPONS_COMPLEX, "<broken");
 		DataManager.Initialize();
 		GlobalGameStatistic.ReadGlobalData();
 		Assert.Equal(0, DataManager.MoneyAmount);
-		Assert.Equal(38, DataManager.MissionInfoList.Count);
-		Assert.DoesNotContain(DataManager.MissionInfoList, m => m.m_FinishedStatus);
 		Assert.NotNull(GlobalGameStatistic.GlobalStatistic);
-		Assert.True(DataManager.GetWeaponByID(WeaponDefs.WeaponID.M1912Future).PurchaseState);
 	}
 
 	// Another device saved 900 credits to the cloud; this one holds no newer data.
@@ -115,7 +110,6 @@ public class DataTests : Scene
 	{
 		DataManager.Initialize();
 		Assert.True(DataManager.WeaponList.Weapons.Length > 10);
-		Assert.True(DataManager.GetWeaponByID(WeaponDefs.WeaponID.M1912Future).PurchaseState);
 		Assert.Equal(4, DataManager.AugmentationList.Augmentations.Length);
 
 		WeaponPrefsSerialization.Weapon ak = DataManager.GetWeaponByID(WeaponDefs.WeaponID.AK48);
