@@ -37,4 +37,154 @@ public class InteractiveTests : Scene
 		Run(0.1f);
 		Assert.True(portal.m_Opened);
 	}
+	static T Widget<T>(string inName, Transform inParent) where T : UIWidget
+	{
+		GameObject obj = new GameObject(inName);
+		obj.transform.parent = inParent;
+		return obj.AddComponent<T>();
+	}
+
+	static GameObject Button(string inName, Transform inParent, GameObject inTarget, string inFunction)
+	{
+		UIButtonMessage button = Widget<UISprite>(inName, inParent).gameObject.AddComponent<UIButtonMessage>();
+		button.target = inTarget;
+		button.functionName = inFunction;
+		Widget<UISprite>("Icon", button.transform).spriteName = inName;
+		return button.gameObject;
+	}
+
+	static void Click(GameObject inButton)
+	{
+		UICamera.selectedObject = inButton;
+		inButton.SendMessage("OnClick");
+	}
+
+	static void Use()
+	{
+		ControllerManager.SetButtonState(ControllerManager.ButtonType.Use, TouchPhase.Began);
+		ControllerManager.SetButtonState(ControllerManager.ButtonType.Use, TouchPhase.Ended);
+	}
+
+	// The level's in-game menu holding the hacking console screen and the keypad screen, built as the scene lays them out.
+	static void MiniGameMenus(out HackingMiniGame outHacking, out KeyPad outKeyPad, out GameObject outHackButton, out GameObject[] outDigits, out GameObject outExit)
+	{
+		GameObject menu = new GameObject("InGameMenu");
+		menu.SetActive(false);
+		GameObject hackingGO = new GameObject("Hacking");
+		hackingGO.transform.parent = menu.transform;
+		hackingGO.SetActive(false);
+		HackingMiniGame hacking = hackingGO.AddComponent<HackingMiniGame>();
+		hacking.m_ButtonsRoot = new GameObject("Symbols");
+		hacking.m_ButtonsRoot.transform.parent = hackingGO.transform;
+		for (int i = 0; i < 20; i++)
+			Button("S" + i, hacking.m_ButtonsRoot.transform, hackingGO, "ButtonPressed").transform.localPosition = new Vector3(i % 5, -(i / 5), 0f);
+		hacking.m_NumberSprites = new HackingMiniGame.SpriteNumberHolder[6];
+		for (int i = 0; i < 6; i++)
+		{
+			Transform slot = new GameObject("Slot" + i).transform;
+			slot.parent = hackingGO.transform;
+			hacking.m_NumberSprites[i] = new HackingMiniGame.SpriteNumberHolder { m_Number = Widget<UISprite>("Number", slot), m_Symbol = Widget<UISprite>("Symbol", slot) };
+		}
+		outHackButton = Button("Hack", hackingGO.transform, hackingGO, "ButtonHackPressed");
+		hacking.m_HackLabel = Widget<UILabel>("Label", outHackButton.transform);
+		hacking.m_TimerLabels = new UILabel[5];
+		for (int i = 0; i < 5; i++) hacking.m_TimerLabels[i] = Widget<UILabel>("Timer" + i, hackingGO.transform);
+		hacking.m_Pointer = Widget<UISprite>("Pointer", hackingGO.transform);
+		hacking.m_Status = Widget<UILabel>("Status", new GameObject("StatusRoot").transform);
+		hacking.m_Money = Widget<UILabel>("Money", hackingGO.transform);
+
+		GameObject keyPadGO = new GameObject("KeyPad");
+		keyPadGO.transform.parent = menu.transform;
+		keyPadGO.SetActive(false);
+		KeyPad keyPad = keyPadGO.AddComponent<KeyPad>();
+		outExit = Button("Exit", keyPadGO.transform, keyPadGO, "ButtonClosePressed");
+		keyPad.m_Exit = outExit.GetComponent<UISprite>();
+		keyPad.m_Clear = Button("Clear", keyPadGO.transform, keyPadGO, "ButtonClearPressed").GetComponent<UISprite>();
+		keyPad.m_Dial = Widget<UILabel>("Dial", keyPadGO.transform);
+		keyPad.m_HackedNumber = Widget<UILabel>("Hacked", keyPadGO.transform);
+		keyPad.m_SuccesSound = new AudioClip { length = 0.5f };
+		keyPad.m_Numbers = new KeyPad.NumberHolder[10];
+		outDigits = new GameObject[10];
+		for (int i = 0; i < 10; i++)
+		{
+			outDigits[i] = Button("K" + i, keyPadGO.transform, keyPadGO, "ButtonPressed");
+			keyPad.m_Numbers[i] = new KeyPad.NumberHolder { m_Number = outDigits[i], m_Value = i };
+		}
+
+		InGameMenu inGameMenu = menu.AddComponent<InGameMenu>();
+		inGameMenu.m_PauseMenu = new GameObject("Pause");
+		inGameMenu.m_AugmentationMenu = new GameObject("Augmentation");
+		inGameMenu.m_SummarizationMenu = new GameObject("Summary");
+		menu.SetActive(true);
+		outHacking = hacking;
+		outKeyPad = keyPad;
+	}
+
+	static T Usable<T>(string inName, Vector3 inAt, System.Action<T> inSetFields) where T : InteractiveMiniGameBase
+	{
+		return Create<T>(inName, u =>
+		{
+			u.transform.position = inAt;
+			u.gameObject.AddComponent<BoxCollider>().isTrigger = true;
+			u.m_SendOneShotOnSuccess = new GameObject[0];
+			inSetFields(u);
+		});
+	}
+
+	[Fact]
+	public void HackingRevealsTheKeyPadCodeAWrongCodeFailsAndTheRightOneOpens()
+	{
+		MissionTests.Level();
+		MiniGameMenus(out HackingMiniGame hacking, out KeyPad keyPad, out GameObject hackButton, out GameObject[] digits, out GameObject exit);
+		GameObject player = new GameObject("Player");
+		player.SetActive(false);
+		player.layer = 30;
+		player.transform.position = new Vector3(0f, 0f, 20f);
+		player.AddComponent<BoxCollider>();
+		player.AddComponent<Inventory>();
+		player.AddComponent<PlayerStatus>();
+		player.SetActive(true);
+		GameObject helper = new GameObject("Helper");
+		helper.SetActive(false);
+		var codeStep = Create<Script_ZER00_02_Code_Component>("Code", g => g.ExposedVariables.TurnOnHelpers = new[] { helper });
+		var pad = Usable<InteractiveMiniGameKeyPad>("Pad", new Vector3(10f, 0f, 0f), k =>
+		{
+			k.m_Type = MiniGameBase.MiniGameType.KeyPad;
+			k.m_SendOneShotOnSuccess = new[] { codeStep.gameObject };
+		});
+		Usable<InteractiveMiniGameHacking>("Console", Vector3.zero, h => { h.m_Type = MiniGameBase.MiniGameType.Hacking; h.m_KeyPad = pad; });
+		Run(0.2f);
+
+		player.transform.position = Vector3.zero;
+		Run(0.3f);
+		Use();
+		RunUntil(() => hacking.gameObject.activeSelf, 2f);
+		int money = PlayerStatus.Inventory.GetMoney();
+		Click(hackButton);
+		for (int i = 0; i < pad.TheNumber.Length; i++)
+		{
+			Click(hacking.m_NumberSprites[i].SpriteHolder.m_Button);
+			EngineLoop.Step(1f / 30f);
+		}
+		RunUntil(() => !hacking.gameObject.activeSelf, 5f);
+		Assert.True(pad.IsHacked);
+		Assert.Equal(hacking.m_Money.text, "$ " + (PlayerStatus.Inventory.GetMoney() - money));
+
+		player.transform.position = new Vector3(10f, 0f, 0f);
+		Run(0.5f);
+		Use();
+		RunUntil(() => keyPad.gameObject.activeSelf, 2f);
+		Assert.True(keyPad.m_HackedNumber.enabled);
+		Assert.EndsWith(pad.TheNumber, keyPad.m_HackedNumber.text);
+		string wrong = pad.TheNumber[0] == '1' ? "2222" : "1111";
+		foreach (char c in wrong) Click(digits[c - '0']);
+		Click(exit);
+		RunUntil(() => !keyPad.gameObject.activeSelf, 2f);
+		Assert.False(helper.activeSelf);
+		Use();
+		RunUntil(() => keyPad.gameObject.activeSelf, 2f);
+		foreach (char c in pad.TheNumber) Click(digits[c - '0']);
+		RunUntil(() => !keyPad.gameObject.activeSelf, 2f);
+		Assert.True(helper.activeSelf);
+	}
 }
