@@ -187,4 +187,65 @@ public class InteractiveTests : Scene
 		RunUntil(() => !keyPad.gameObject.activeSelf, 2f);
 		Assert.True(helper.activeSelf);
 	}
+
+	// Records the lift's door signals as the lift doors of a scene receive them.
+	class DoorSignals : MonoBehaviour
+	{
+		public List<string> m_Received = new List<string>();
+
+		void CustomEvent(uScriptCustomEvent.CustomEventData inData)
+		{
+			m_Received.Add(inData.EventName + "@" + GameObject.Find("Lift").transform.position.y);
+		}
+	}
+
+	static GameObject Box(string inName, Vector3 inAt, bool inTrigger)
+	{
+		GameObject obj = new GameObject(inName);
+		obj.transform.position = inAt;
+		BoxCollider box = obj.AddComponent<BoxCollider>();
+		box.isTrigger = inTrigger;
+		box.size = 3f * Vector3.one;
+		return obj;
+	}
+
+	[Fact]
+	public void LiftButtonAndUseCloseTheDoorsMoveThePlatformToTheStationAndOpenTheDoors()
+	{
+		MissionTests.Level();
+		DoorSignals doors = new GameObject("LiftDoors").AddComponent<DoorSignals>();
+		GameObject station = new GameObject("Station2");
+		station.transform.position = new Vector3(0f, 10f, 0f);
+		var lift = Create<Lift_Platform_Component>("Lift", l =>
+		{
+			l.ExposedVariables.TransitionDuration = 2f;
+			l.ExposedVariables.Door_Close_Delay = 0.5f;
+			l.ExposedVariables.SetParentTrigger = Box("LiftFloor", Vector3.zero, true);
+		});
+		GameObject button = new GameObject("Button");
+		button.transform.position = new Vector3(5f, 1f, 0f);
+		Create<Lift_Button_Outside_Component>("CallButton", b =>
+		{
+			b.ExposedVariables.Button = button;
+			b.ExposedVariables.Lift = lift.gameObject;
+			b.ExposedVariables.LiftTarget = station;
+			b.ExposedVariables.TriggerArea = Box("ButtonArea", new Vector3(5f, 0f, 0f), true);
+		});
+		GameObject player = Box("Player", new Vector3(5f, 0f, -20f), false);
+		player.layer = 30;
+		Run(0.2f);
+		Use();
+		Run(0.5f);
+		Assert.Empty(doors.m_Received);
+
+		player.transform.position = new Vector3(5f, 0f, -1f);
+		Run(0.5f);
+		Use();
+		Run(0.3f);
+		Assert.Equal(new[] { "CLOSE_DOOR@0" }, doors.m_Received);
+		Run(1f);
+		Assert.InRange(lift.transform.position.y, 0.1f, 9.9f);
+		RunUntil(() => doors.m_Received.Count == 2, 5f);
+		Assert.Equal("OPEN_DOOR@10", doors.m_Received[1]);
+	}
 }

@@ -5,10 +5,12 @@ using State = ObjectiveManager.ObjectiveState;
 
 public class MissionTests : Scene
 {
-	// A mission level: the uScript master, HUD messages and the speech table with the given lines (no subtitles: "&").
+	// A mission level: the uScript master (with the uScript coroutine runner), HUD messages and the speech table with the given lines (no subtitles: "&").
 	internal static void Level(params string[] inSpeechIDs)
 	{
-		new GameObject("uScript").AddComponent<uScript_MasterComponent>();
+		GameObject master = new GameObject("uScript");
+		master.AddComponent<uScript_MasterComponent>();
+		master.AddComponent<UScriptUtilityBehavior>();
 		Create<MessageManager>("MessageManager", m =>
 		{
 			m.m_MessageLabel = new GameObject("Message").AddComponent<UILabel>();
