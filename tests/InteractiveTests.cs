@@ -4,7 +4,6 @@ using Xunit;
 
 public class InteractiveTests : Scene
 {
-	public InteractiveTests() { System.Console.SetOut(new System.IO.StreamWriter("/tmp/tg-out.txt", true) { AutoFlush = true }); }
 
 	[Fact]
 	public void ToggledDoorOpensClosesAndRefusesWhileDisabled()
@@ -136,14 +135,7 @@ public class InteractiveTests : Scene
 	{
 		MissionTests.Level();
 		MiniGameMenus(out HackingMiniGame hacking, out KeyPad keyPad, out GameObject hackButton, out GameObject[] digits, out GameObject exit);
-		GameObject player = new GameObject("Player");
-		player.SetActive(false);
-		player.layer = 30;
-		player.transform.position = new Vector3(0f, 0f, 20f);
-		player.AddComponent<BoxCollider>();
-		player.AddComponent<Inventory>();
-		player.AddComponent<PlayerStatus>();
-		player.SetActive(true);
+		Transform player = Player(new Vector3(0f, 0f, 20f)).transform;
 		GameObject helper = new GameObject("Helper");
 		helper.SetActive(false);
 		var codeStep = Create<Script_ZER00_02_Code_Component>("Code", g => g.ExposedVariables.TurnOnHelpers = new[] { helper });
@@ -155,7 +147,7 @@ public class InteractiveTests : Scene
 		Usable<InteractiveMiniGameHacking>("Console", Vector3.zero, h => { h.m_Type = MiniGameBase.MiniGameType.Hacking; h.m_KeyPad = pad; });
 		Run(0.2f);
 
-		player.transform.position = Vector3.zero;
+		player.position = Vector3.zero;
 		Run(0.3f);
 		Use();
 		RunUntil(() => hacking.gameObject.activeSelf, 2f);
@@ -170,7 +162,7 @@ public class InteractiveTests : Scene
 		Assert.True(pad.IsHacked);
 		Assert.Equal(hacking.m_Money.text, "$ " + (PlayerStatus.Inventory.GetMoney() - money));
 
-		player.transform.position = new Vector3(10f, 0f, 0f);
+		player.position = new Vector3(10f, 0f, 0f);
 		Run(0.5f);
 		Use();
 		RunUntil(() => keyPad.gameObject.activeSelf, 2f);
@@ -231,14 +223,13 @@ public class InteractiveTests : Scene
 			b.ExposedVariables.LiftTarget = station;
 			b.ExposedVariables.TriggerArea = Box("ButtonArea", new Vector3(5f, 0f, 0f), true);
 		});
-		GameObject player = Box("Player", new Vector3(5f, 0f, -20f), false);
-		player.layer = 30;
+		Transform player = Player(new Vector3(5f, 0f, -20f)).transform;
 		Run(0.2f);
 		Use();
 		Run(0.5f);
 		Assert.Empty(doors.m_Received);
 
-		player.transform.position = new Vector3(5f, 0f, -1f);
+		player.position = new Vector3(5f, 0f, -1f);
 		Run(0.5f);
 		Use();
 		Run(0.3f);
@@ -247,5 +238,88 @@ public class InteractiveTests : Scene
 		Assert.InRange(lift.transform.position.y, 0.1f, 9.9f);
 		RunUntil(() => doors.m_Received.Count == 2, 5f);
 		Assert.Equal("OPEN_DOOR@10", doors.m_Received[1]);
+	}
+
+	// The player rig a level holds, on the level's floor: "Player" (controller, status, inventory) > "MainCamera" > the hands.
+	static vp_FPSPlayer Player(Vector3 inAt)
+	{
+		Create<GameSettings>("GameSettings");
+		Box("Floor", new Vector3(0f, -3f, 0f), false).GetComponent<BoxCollider>().size = new Vector3(100f, 2f, 100f);
+		GameObject player = new GameObject("Player");
+		player.tag = "Player";
+		player.layer = 30;
+		player.SetActive(false);
+		player.transform.position = inAt;
+		player.AddComponent<CharacterController>();
+		player.AddComponent<vp_FPSController>();
+		player.AddComponent<PlayerStatus>();
+		player.AddComponent<Inventory>();
+		player.AddComponent<Destruction>();
+		GameObject cam = new GameObject("MainCamera");
+		cam.tag = "MainCamera";
+		cam.transform.parent = player.transform;
+		cam.AddComponent<Camera>();
+		cam.AddComponent<vp_FPSCamera>();
+		GameObject hands = new GameObject("1Hands");
+		hands.transform.parent = cam.transform;
+		hands.AddComponent<vp_FPSWeapon>().m_WeaponID = WeaponDefs.WeaponID.Hands;
+		vp_FPSPlayer result = player.AddComponent<vp_FPSPlayer>();
+		player.SetActive(true);
+		return result;
+	}
+
+	static void HudButton<T>(ControllerManager.ButtonType inType) where T : Button
+	{
+		GameObject anchor = new GameObject(inType + "Anchor");
+		Create<T>(inType.ToString(), b =>
+		{
+			b.m_ButtonType = inType;
+			b.m_UISprite = Widget<UISprite>("Sprite", anchor.transform);
+			if (b is PulseButton pulse) pulse.m_GameAnchor = anchor.AddComponent<UIAnchor>();
+		}).enabled = false;
+	}
+
+	static void Kick(int inTimes, float inEvery)
+	{
+		for (int i = 0; i < inTimes; i++)
+		{
+			ControllerManager.SetButtonState(ControllerManager.ButtonType.Interaction, TouchPhase.Began);
+			ControllerManager.SetButtonState(ControllerManager.ButtonType.Interaction, TouchPhase.Ended);
+			Run(inEvery);
+		}
+	}
+
+	[Fact]
+	public void KickingTheDoorOpensItOnlyWithFastEnoughPresses()
+	{
+		MissionTests.Level();
+		HudButton<PulseButton>(ControllerManager.ButtonType.Interaction);
+		HudButton<Button>(ControllerManager.ButtonType.Exit);
+		vp_FPSPlayer player = Player(new Vector3(0f, 0f, -20f));
+		GameObject leaf = new GameObject("DoorLeaf");
+		leaf.AddComponent<Animation>().clip = new AnimationClip { name = "Kicked", length = 1f };
+		leaf.animation.AddClip(leaf.animation.clip, "Kicked");
+		GameObject blocker = new GameObject("Blocker");
+		var door = Create<InteractiveMiniGameKickDoor>("KickDoor", k =>
+		{
+			k.gameObject.AddComponent<BoxCollider>().isTrigger = true;
+			k.m_Door = leaf;
+			k.m_ViewPoint = new GameObject("ViewPoint").transform;
+			k.m_KickSounds = new[] { new AudioClip { length = 0.2f } };
+			k.m_SuccessSound = new AudioClip { length = 0.5f };
+			k.m_DeactivateAfterSuccess = new List<GameObject> { blocker };
+		});
+		Run(0.5f);
+		player.transform.position = Vector3.zero;
+		Run(0.5f);
+		Use();
+		Run(1.5f);
+		Kick(20, 1f);
+		Assert.False(leaf.animation.isPlaying);
+		Assert.True(blocker.activeSelf);
+		Kick(20, 1f / 30f);
+		Assert.True(leaf.animation.IsPlaying("Kicked"));
+		Assert.False(blocker.activeSelf);
+		Assert.False(door.enabled);
 	}
 }
