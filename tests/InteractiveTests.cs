@@ -322,4 +322,23 @@ public class InteractiveTests : Scene
 		Assert.False(blocker.activeSelf);
 		Assert.False(door.enabled);
 	}
+
+	[Fact]
+	public void ConsoleRefusesUseWhileABattleRuns()
+	{
+		MissionTests.Level("AWA00_000.S");
+		MiniGameMenus(out HackingMiniGame hacking, out KeyPad keyPad, out GameObject hackButton, out GameObject[] digits, out GameObject exit);
+		Transform player = Player(new Vector3(0f, 0f, 20f)).transform;
+		var pad = Usable<InteractiveMiniGameKeyPad>("Pad", new Vector3(10f, 0f, 0f), k => k.m_Type = MiniGameBase.MiniGameType.KeyPad);
+		Usable<InteractiveMiniGameHacking>("Console", Vector3.zero, h => { h.m_Type = MiniGameBase.MiniGameType.Hacking; h.m_KeyPad = pad; });
+		BattleManager.RegisterSpawner(pad);
+		player.position = Vector3.zero;
+		Run(0.3f);
+		Use();
+		Run(1f);
+		Assert.False(hacking.gameObject.activeSelf);
+		BattleManager.UnregisterSpawner(pad);
+		Use();
+		RunUntil(() => hacking.gameObject.activeSelf, 2f);
+	}
 }
