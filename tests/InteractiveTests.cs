@@ -341,4 +341,30 @@ public class InteractiveTests : Scene
 		Use();
 		RunUntil(() => hacking.gameObject.activeSelf, 2f);
 	}
+
+	[Fact]
+	public void UseButtonTogglesTheMovingDoorOpenAndShut()
+	{
+		MissionTests.Level();
+		MovingDoor door = MissionTests.Door("Door", true);
+		GameObject button = new GameObject("Button");
+		button.transform.position = new Vector3(0f, 1f, 2f);
+		Create<Trigger_Button_Component>("DoorButton", b =>
+		{
+			b.ExposedVariables.Button = button;
+			b.ExposedVariables.TriggerArea = Box("ButtonArea", Vector3.zero, true);
+			b.ExposedVariables.TargetToToggle = new[] { door.gameObject };
+		});
+		Player(Vector3.zero);
+		Run(0.5f);
+		Use();
+		Run(0.1f);
+		Assert.True(door.m_Portal.m_Opened);
+		Run(1.5f);
+		Use();
+		Run(0.5f);
+		Assert.True(door.m_Portal.m_Opened);
+		Run(1f);
+		Assert.False(door.m_Portal.m_Opened);
+	}
 }
