@@ -327,7 +327,7 @@ public class InteractiveTests : Scene
 	public void ConsoleRefusesUseWhileABattleRuns()
 	{
 		MissionTests.Level("AWA00_000.S");
-		MiniGameMenus(out HackingMiniGame hacking, out KeyPad keyPad, out GameObject hackButton, out GameObject[] digits, out GameObject exit);
+		MiniGameMenus(out HackingMiniGame hacking, out _, out _, out _, out _);
 		Transform player = Player(new Vector3(0f, 0f, 20f)).transform;
 		var pad = Usable<InteractiveMiniGameKeyPad>("Pad", new Vector3(10f, 0f, 0f), k => k.m_Type = MiniGameBase.MiniGameType.KeyPad);
 		Usable<InteractiveMiniGameHacking>("Console", Vector3.zero, h => { h.m_Type = MiniGameBase.MiniGameType.Hacking; h.m_KeyPad = pad; });
