@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+public class AiTests : Scene
+{
+	// The player a level holds, on a floor: tagged, on the layer zombies strike (30), HP in its Destruction.
+	static vp_FPSPlayer Player(Vector3 inPosition)
+	{
+		GameObject floor = new GameObject("Floor");
+		floor.transform.position = new Vector3(0f, -0.5f, 0f);
+		floor.AddComponent<BoxCollider>().size = new Vector3(200f, 1f, 200f);
+		GameObject go = new GameObject("Player");
+		go.SetActive(false);
+		go.tag = "Player";
+		go.layer = 30;
+		go.transform.position = inPosition;
+		go.AddComponent<Destruction>().MaxHP = 100f;
+		go.AddComponent<vp_FPSController>();
+		vp_FPSPlayer player = go.AddComponent<vp_FPSPlayer>();
+		go.AddComponent<PlayerStatus>();
+		go.SetActive(true);
+		return player;
+	}
+
+	// The zombie rig a scene holds: animation states, path agent, controller, behaviours, brain, Destruction.
+	static GameObject Zombie(string inName, Vector3 inPosition, bool inActive = true)
+	{
+		GameObject go = new GameObject(inName);
+		go.SetActive(false);
+		go.transform.position = inPosition;
+		Animation anim = go.AddComponent<Animation>();
+		foreach (string clip in new[] { "idle", "walk", "attack", "death" })
+		{
+			anim.AddClip(new AnimationClip { length = 1f }, clip);
+		}
+		go.AddComponent<SkinnedMeshRenderer>().sharedMaterial = new Material(Shader.Find("Diffuse"));
+		go.AddComponent<BoxCollider>();
+		go.AddComponent<Destruction>().MaxHP = 50f;
+		go.AddComponent<Seeker>();
+		go.AddComponent<FunnelModifier>();
+		go.AddComponent<AIAgentPath>();
+		go.AddComponent<ZombieController>().m_MovementStyle = AIController.EMovementStyle.Run;
+		HumanDefs.AttackClipInfo attack = new HumanDefs.AttackClipInfo { m_Clip = "attack" };
+		attack.m_AttackInfos.Add(new HumanDefs.AttackClipInfo.AttackInfo { m_Time = 0.5f, m_Damage = 10f });
+		go.AddComponent<ZombieHuman>().m_States = new[]
+		{
+			new HumanDefs.StateInfo { m_State = HumanDefs.HumanState.Stand, m_IdleClip = "idle", m_MoveClip = "walk", m_Attacks = new[] { attack } },
+			new HumanDefs.StateInfo { m_State = HumanDefs.HumanState.Dead, m_EnterClip = "death" },
+		};
+		go.AddComponent<BehaviorScript>();
+		go.AddComponent<BehaviorMove>();
+		go.AddComponent<BehaviorAttack>();
+		go.AddComponent<ZombieBrain>();
+		GameObject particles = new GameObject("DisposeParticles");
+		particles.SetActive(false);
+		DisposeDeadBody2_Component dispose = go.AddComponent<DisposeDeadBody2_Component>();
+		dispose.DeadDisposePrefab = dispose.DeadDisposePrefabQuick = particles;
+		dispose.SpawnPrefabAtThis = go;
+		dispose.DisposeShaderHolders = Shader.Find("Dissolve");
+		dispose.DissolveTexture = new Texture2D(1, 1);
+		go.SetActive(inActive);
+		return go;
+	}
+
+	[Fact]
+	public void ZombieSeesThePlayerChasesAlongThePathAndAttacksInRange()
+	{
+		vp_FPSPlayer player = Player(new Vector3(0f, 1f, 12f));
+		GameObject zombie = Zombie("Zombie", Vector3.up);
+		RunUntil(() => (zombie.transform.position - player.transform.position).magnitude < 2f, 20f);
+		RunUntil(() => player.GetHP() < 100f, 10f);
+		Assert.True(zombie.GetComponent<AIController>().IsAttacking || zombie.GetComponent<AIController>().Attack);
+	}
+
+	[Fact]
+	public void ZombieOutOfSightStaysPut()
+	{
+		Player(new Vector3(0f, 1f, 40f));
+		GameObject zombie = Zombie("Zombie", Vector3.up);
+		Run(5f);
+		Assert.Equal(Vector3.up, zombie.transform.position);
+	}
+
+	[Fact]
+	public void ZombieWhoseHpReachesZeroDiesCountsAndIsDisposed()
+	{
+		vp_FPSPlayer player = Player(new Vector3(0f, 1f, 40f));
+		GameObject zombie = Zombie("Zombie", Vector3.up);
+		Run(0.5f);
+		zombie.GetComponent<Destruction>().DoDamage(60f, Destruction.DamageType.Bullet, new Destruction.HitInfo(player.gameObject, zombie, Vector3.zero, Vector3.forward, Vector3.back));
+		Assert.True(zombie.GetComponent<Human>().IsDead);
+		Run(0.2f);
+		Assert.Equal(1, PlayerStatus.MissionStatistic.m_Shooting.ZombiesKilled);
+		RunUntil(() => zombie == null, 30f);
+	}
+}
