@@ -88,10 +88,42 @@ public class AiTests : Scene
 		vp_FPSPlayer player = Player(new Vector3(0f, 1f, 40f));
 		GameObject zombie = Zombie("Zombie", Vector3.up);
 		Run(0.5f);
-		zombie.GetComponent<Destruction>().DoDamage(60f, Destruction.DamageType.Bullet, new Destruction.HitInfo(player.gameObject, zombie, Vector3.zero, Vector3.forward, Vector3.back));
+		Kill(zombie);
 		Assert.True(zombie.GetComponent<Human>().IsDead);
 		Run(0.2f);
 		Assert.Equal(1, PlayerStatus.MissionStatistic.m_Shooting.ZombiesKilled);
 		RunUntil(() => zombie == null, 30f);
+	}
+
+	static void Kill(GameObject inZombie)
+	{
+		inZombie.GetComponent<Destruction>().DoDamage(1000f, Destruction.DamageType.Bullet, new Destruction.HitInfo(PlayerStatus.Player.gameObject, inZombie, Vector3.zero, Vector3.forward, Vector3.back));
+	}
+
+	[Fact]
+	public void EmitterSpawnsItsWaveAndBattleStartsAndEndsWhenTheWaveIsDead()
+	{
+		Player(new Vector3(0f, 1f, 30f));
+		Create<BattleManager>("BattleManager");
+		int started = 0, ended = 0;
+		BattleManager.OnBattleStart += n => started++;
+		BattleManager.OnBattleEnd += () => ended++;
+		GameObject prefab = Zombie("ZombiePrefab", Vector3.zero, false);
+		ZombieEmitter emitter = Create<ZombieEmitter>("Emitter", e =>
+		{
+			e.transform.position = Vector3.up;
+			e.m_ObjectsToEmit = new[] { prefab };
+			e.m_MaxEmitted = 2;
+			e.m_EmitDelay = 0.5f;
+			e.m_AttackAfterSpawn = true;
+		});
+		RunUntil(() => started == 1, 2f);
+		RunUntil(() => emitter.GetEmittedObjects().Count == 2, 3f);
+		Assert.False(emitter.enabled);
+		Run(1f);
+		Assert.Equal(0, ended);
+		emitter.GetEmittedObjects().ForEach(Kill);
+		RunUntil(() => ended == 1, 2f);
+		Assert.False(BattleManager.IsBattleRunning);
 	}
 }
