@@ -19,6 +19,7 @@ public class AiTests : Scene
 		go.AddComponent<vp_FPSController>();
 		vp_FPSPlayer player = go.AddComponent<vp_FPSPlayer>();
 		go.AddComponent<PlayerStatus>();
+		go.AddComponent<Inventory>();
 		go.SetActive(true);
 		return player;
 	}
@@ -125,5 +126,58 @@ public class AiTests : Scene
 		emitter.GetEmittedObjects().ForEach(Kill);
 		RunUntil(() => ended == 1, 2f);
 		Assert.False(BattleManager.IsBattleRunning);
+	}
+
+	static UILabel Label(Component inHud, string inName)
+	{
+		GameObject parent = new GameObject(inName);
+		parent.transform.parent = inHud.transform;
+		GameObject label = new GameObject(inName + "Label");
+		label.transform.parent = parent.transform;
+		return label.AddComponent<UILabel>();
+	}
+
+	[Fact]
+	public void SurvivalWavesSpawnAdvanceScoreKillsAndEndTheRun()
+	{
+		Player(new Vector3(0f, 1f, 30f));
+		Create<BattleManager>("BattleManager");
+		GameObject prefab = Zombie("ZombiePrefab", Vector3.zero, false);
+		ZombieEmitterRespawner emitter = Create<ZombieEmitterRespawner>("SpawnPoint", e => e.transform.position = Vector3.up);
+		GameObject survive = new GameObject("Survive");
+		survive.SetActive(false);
+		RespawnerSurvive respawner = survive.AddComponent<RespawnerSurvive>();
+		respawner.enabled = false;
+		respawner.m_Emitters = new EmitterRespawnerBase[] { emitter };
+		respawner.m_ObjectsToSpawn = new[] { prefab };
+		respawner.m_MaxAtOnce = 1;
+		respawner.m_DelayBetweenSpawns = 0.5f;
+		respawner.m_AdditionalPresets = new[] { new RespawnerSurvive.EmitterHolderSurvive { m_ObjectsToSpawn = new[] { prefab }, m_ObjectsToSpawnProneOnly = new GameObject[0], m_MaxEmitted = 2 } };
+		Create<TimeUpdater>("TimeUpdater", t =>
+		{
+			t.m_TimerLabels = new[] { Label(t, "Time") };
+			t.m_Score = Label(t, "Score");
+			t.m_Combo = Label(t, "Combo");
+			t.m_ZombieCounter = Label(t, "Counter");
+		});
+		SurviveStatistics statistics = survive.AddComponent<SurviveStatistics>();
+		statistics.m_DefaultTime = 20f;
+		SurviveManager manager = survive.AddComponent<SurviveManager>();
+		manager.m_CountDown = 1;
+		manager.m_SwitchProgileAfter = 5f;
+		survive.SetActive(true);
+
+		RunUntil(() => manager.IsSpawning && emitter.GetActiveEmittedObjectCount() == 1, 10f);
+		Run(2f);
+		Assert.Equal(1, emitter.GetActiveEmittedObjectCount());
+		RunUntil(() => emitter.GetActiveEmittedObjectCount() == 2, 10f);
+		foreach (ZombieBrain brain in Object.FindObjectsOfType<ZombieBrain>())
+		{
+			Kill(brain.gameObject);
+		}
+		Assert.True(statistics.Score > 0);
+		RunUntil(() => !manager.IsSpawning, 20f);
+		Assert.False(respawner.enabled);
+		RunUntil(() => PlayHaven.PlayHavenContentRequesterMissionSuccess.MissionSuccessful, 10f);
 	}
 }
