@@ -29,6 +29,7 @@ public class AiTests : Scene
 	{
 		GameObject go = new GameObject(inName);
 		go.SetActive(false);
+		go.layer = (int)Layers.NPC;
 		go.transform.position = inPosition;
 		Animation anim = go.AddComponent<Animation>();
 		foreach (string clip in new[] { "idle", "walk", "attack", "death" })
@@ -179,5 +180,45 @@ public class AiTests : Scene
 		RunUntil(() => !manager.IsSpawning, 20f);
 		Assert.False(respawner.enabled);
 		RunUntil(() => PlayHaven.PlayHavenContentRequesterMissionSuccess.MissionSuccessful, 10f);
+	}
+
+	static T Child<T>(Component inParent, string inName) where T : Component
+	{
+		GameObject go = new GameObject(inName);
+		go.transform.parent = inParent.transform;
+		go.transform.localPosition = Vector3.zero;
+		return go.AddComponent<T>();
+	}
+
+	[Fact]
+	public void TurretPicksTheNearestEnemyInRangeAndShootsIt()
+	{
+		Player(new Vector3(0f, 1f, -40f));
+		GameObject near = Zombie("Near", new Vector3(6f, 1f, 2f));
+		GameObject far = Zombie("Far", new Vector3(0f, 1f, 12f));
+		GameObject bullet = new GameObject("Bullet");
+		bullet.SetActive(false);
+		bullet.AddComponent<vp_Bullet>().Damage = 10f;
+		TurretTargeting turret = Create<TurretTargeting>("Turret", t =>
+		{
+			t.gameObject.AddComponent<Destruction>();
+			t.gameObject.AddComponent<TurretBrain>();
+			t.m_ShootFrom = Child<RotateToAngleSimple>(t, "Gun").gameObject;
+			t.m_ShootFrom.transform.localPosition = new Vector3(0f, 1.2f, 0f);
+			t.m_GunMuzzle = Child<Transform>(t.m_ShootFrom.transform, "Muzzle").gameObject;
+			t.m_ProjectileMedium = bullet;
+			t.m_BigProjectileProbability = 0f;
+			t.m_ProjectileSpread = 0f;
+			t.m_StartSound = Child<AudioSource>(t, "Start");
+			t.m_StartSound.clip = new AudioClip { length = 0.5f };
+			t.m_LoopSound = Child<AudioSource>(t, "Loop");
+			t.m_EndSound = Child<AudioSource>(t, "End");
+			t.m_ParticleSmall = Child<ParticleSystem>(t, "Small");
+			t.m_ParticleBig = Child<ParticleSystem>(t, "Big");
+			t.m_SideToShoot = TurretTargeting.Side.Enemy;
+		});
+		turret.StartShooting();
+		RunUntil(() => near.GetComponent<Destruction>().ActualHP < 50f, 10f);
+		Assert.Equal(50f, far.GetComponent<Destruction>().ActualHP);
 	}
 }
