@@ -25,7 +25,7 @@ public class AiTests : Scene
 	}
 
 	// The zombie rig a scene holds: animation states, path agent, controller, behaviours, brain, Destruction.
-	static GameObject Zombie(string inName, Vector3 inPosition, bool inActive = true)
+	static GameObject Zombie(string inName, Vector3 inPosition, bool inActive = true, System.Action<GameObject> inBrain = null)
 	{
 		GameObject go = new GameObject(inName);
 		go.SetActive(false);
@@ -51,6 +51,12 @@ public class AiTests : Scene
 			new HumanDefs.StateInfo { m_State = HumanDefs.HumanState.Dead, m_EnterClip = "death" },
 		};
 		go.AddComponent<BehaviorScript>();
+		if (inBrain != null)
+		{
+			inBrain(go);
+			go.SetActive(inActive);
+			return go;
+		}
 		go.AddComponent<BehaviorMove>();
 		go.AddComponent<BehaviorAttack>();
 		go.AddComponent<ZombieBrain>();
@@ -220,5 +226,31 @@ public class AiTests : Scene
 		turret.StartShooting();
 		RunUntil(() => near.GetComponent<Destruction>().ActualHP < 50f, 10f);
 		Assert.Equal(50f, far.GetComponent<Destruction>().ActualHP);
+	}
+
+	[Fact]
+	public void BossPrioritySelectorAttacksAndThenRunsDeathWhenDefeated()
+	{
+		Player(new Vector3(0f, 1f, 10f));
+		Create<BattleManager>("BattleManager");
+		int deaths = 0;
+		BattleManager.OnDeath += (n, brain) => deaths++;
+		GameObject missile = new GameObject("Missile");
+		GameObject boss = Zombie("Zenlalio", Vector3.up, true, go =>
+		{
+			go.AddComponent<ZenlalioTheBossBrain>();
+			go.AddComponent<BehaviorDeath>().m_SendOneShotOnDeath = new GameObject[0];
+			BehaviorAttackSmall attack = go.AddComponent<BehaviorAttackSmall>();
+			attack.m_Projectile = missile;
+			attack.m_ProjectileCount = 3;
+			attack.m_AttackPoints = new[] { go.transform };
+		});
+		BehaviorAttackSmall small = boss.GetComponent<BehaviorAttackSmall>();
+		RunUntil(() => small.IsRunning(), 2f);
+		boss.GetComponent<Destruction>().DoDamage(49f, Destruction.DamageType.Bullet, null);
+		RunUntil(() => boss.GetComponent<BehaviorDeath>().IsRunning(), 5f);
+		Assert.False(small.IsRunning());
+		Assert.Equal(3, System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == "Missile(Clone)").Length);
+		Assert.Equal(1, deaths);
 	}
 }
