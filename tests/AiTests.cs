@@ -233,6 +233,13 @@ public class AiTests : Scene
 	{
 		Player(new Vector3(0f, 1f, 10f));
 		Create<BattleManager>("BattleManager");
+		Create<MessageManager>("MessageManager", m =>
+		{
+			m.m_MessageLabel = Label(m, "Message");
+			m.m_SpeechLabel = Label(m, "Speech");
+			m.m_ObjectiveLabel = Label(m, "Objective");
+			m.m_WidgetLocations = new List<MessageManager.WidgetLocation>();
+		});
 		int deaths = 0;
 		BattleManager.OnDeath += (n, brain) => deaths++;
 		GameObject missile = new GameObject("Missile");
