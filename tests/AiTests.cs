@@ -4,9 +4,10 @@ using Xunit;
 
 public class AiTests : Scene
 {
-	// The player a level holds, on a floor: tagged, on the layer zombies strike (30), HP in its Destruction.
+	// The player a level holds (a profile slot in use), on a floor: tagged, on the layer zombies strike (30), HP in its Destruction.
 	static vp_FPSPlayer Player(Vector3 inPosition)
 	{
+		SlotManager.SetSlot(SlotManager.SlotID.SLOT_ID1);
 		GameObject floor = new GameObject("Floor");
 		floor.transform.position = new Vector3(0f, -0.5f, 0f);
 		floor.AddComponent<BoxCollider>().size = new Vector3(200f, 1f, 200f);
@@ -259,5 +260,27 @@ public class AiTests : Scene
 		Assert.False(small.IsRunning());
 		Assert.Equal(3, System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == "Missile(Clone)").Length);
 		Assert.Equal(1, deaths);
+	}
+
+	[Fact]
+	public void RewardEmitterDropsLootOnlyAsOftenAsItsSavedCounterAllows()
+	{
+		Player(new Vector3(0f, 1f, 30f));
+		GameObject loot = new GameObject("GoldLoot");
+		loot.SetActive(false);
+		loot.AddComponent<InteractiveLoot>();
+		Create<LootManager>("LootManager", l => l.m_GamePrefabHolder = new List<LootManager.GamePrefabHolder> { new LootManager.GamePrefabHolder { m_ItemType = Item.ItemType.Gold, m_Prefab = loot } });
+		ZombieEmitterWithRewardLimitedCounter emitter = Create<ZombieEmitterWithRewardLimitedCounter>("Emitter", e =>
+		{
+			e.m_ObjectsToEmit = new[] { Zombie("ZombiePrefab", Vector3.zero, false) };
+			e.m_MaxEmitted = 2;
+			e.m_EmitDelay = 0.1f;
+			e.m_PlayerPrefsID = "GOLD_ZOMBIE";
+		});
+		RunUntil(() => emitter.GetEmittedObjects().Count == 2, 2f);
+		emitter.GetEmittedObjects().ForEach(Kill);
+		Run(0.5f);
+		Assert.Single(Resources.FindObjectsOfTypeAll(typeof(InteractiveLoot)), o => o.name == "GoldLoot(Clone)");
+		Assert.Equal(1, SlotManager.GetIntLocal("GOLD_ZOMBIE"));
 	}
 }
