@@ -83,12 +83,14 @@ public class AiTests : Scene
 	}
 
 	[Fact]
-	public void ZombieOutOfSightStaysPut()
+	public void ZombieOutOfSightStaysPutUntilThePlayerHitsIt()
 	{
-		Player(new Vector3(0f, 1f, 40f));
+		vp_FPSPlayer player = Player(new Vector3(0f, 1f, 40f));
 		GameObject zombie = Zombie("Zombie", Vector3.up);
 		Run(5f);
 		Assert.Equal(Vector3.up, zombie.transform.position);
+		zombie.GetComponent<Destruction>().DoDamage(10f, Destruction.DamageType.Bullet, new Destruction.HitInfo(player.gameObject, zombie, Vector3.zero, Vector3.forward, Vector3.back));
+		RunUntil(() => zombie.transform.position.z > 5f, 10f);
 	}
 
 	[Fact]
@@ -102,6 +104,20 @@ public class AiTests : Scene
 		Run(0.2f);
 		Assert.Equal(1, PlayerStatus.MissionStatistic.m_Shooting.ZombiesKilled);
 		RunUntil(() => zombie == null, 30f);
+	}
+
+	[Fact]
+	public void DestroyedHeadKillsTheZombieAndCountsAHeadShot()
+	{
+		Player(new Vector3(0f, 1f, 40f));
+		GameObject zombie = Zombie("Zombie", Vector3.up, false);
+		Destruction head = Child<Destruction>(Child<Transform>(zombie.transform, "Neck"), "Head");
+		head.MaxHP = 5f;
+		zombie.SetActive(true);
+		head.DoDamage(10f, Destruction.DamageType.Bullet, new Destruction.HitInfo(PlayerStatus.Player.gameObject, head.gameObject, Vector3.zero, Vector3.forward, Vector3.back));
+		Assert.True(zombie.GetComponent<Human>().IsDead);
+		Run(0.2f);
+		Assert.Equal(1, PlayerStatus.MissionStatistic.m_Shooting.HeadShots);
 	}
 
 	static void Kill(GameObject inZombie)
