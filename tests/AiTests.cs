@@ -79,7 +79,22 @@ public class AiTests : Scene
 		GameObject zombie = Zombie("Zombie", Vector3.up);
 		RunUntil(() => (zombie.transform.position - player.transform.position).magnitude < 2f, 20f);
 		RunUntil(() => player.GetHP() < 100f, 10f);
-		Assert.True(zombie.GetComponent<AIController>().IsAttacking || zombie.GetComponent<AIController>().Attack);
+		player.transform.position = new Vector3(0f, 1f, 20f);
+		RunUntil(() => zombie.transform.position.z > 15f, 10f);
+		Assert.False(zombie.GetComponent<AIController>().Attack);
+	}
+
+	[Fact]
+	public void ElectricHitParalyzesAChasingZombieForItsDuration()
+	{
+		vp_FPSPlayer player = Player(new Vector3(0f, 1f, 15f));
+		GameObject zombie = Zombie("Zombie", Vector3.up);
+		RunUntil(() => zombie.transform.position.z > 2f, 5f);
+		zombie.GetComponent<Destruction>().DoDamage(1f, Destruction.DamageType.Electric, null);
+		Vector3 held = zombie.transform.position;
+		Run(2.9f);
+		Assert.Equal(held, zombie.transform.position);
+		RunUntil(() => zombie.transform.position.z > held.z + 1f, 3f);
 	}
 
 	[Fact]
