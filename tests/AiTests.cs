@@ -141,13 +141,25 @@ public class AiTests : Scene
 	}
 
 	[Fact]
-	public void EmitterSpawnsItsWaveAndBattleStartsAndEndsWhenTheWaveIsDead()
+	public void EmitterSpawnsItsWaveAndBattleStartsAndEndsWhenTheWaveIsDeadFreeingTheWatchedDoor()
 	{
 		Player(new Vector3(0f, 1f, 30f));
 		Create<BattleManager>("BattleManager");
 		int started = 0, ended = 0;
 		BattleManager.OnBattleStart += n => started++;
 		BattleManager.OnBattleEnd += () => ended++;
+		MovingDoor door = Create<MovingDoor>("Door", d =>
+		{
+			d.m_TargetDoor = Child<Animation>(d, "DoorMesh").gameObject;
+			d.m_DoorAnimation = new AnimationClip { name = "open", length = 1f };
+			d.m_TargetDoor.animation.AddClip(d.m_DoorAnimation, "open");
+			d.m_Particles = new MovingDoor.ParticleHolder[0];
+			d.m_ColoredDoorRenderers = new List<Renderer>();
+			d.m_EnabledDoorIcons = new List<Renderer>();
+			d.m_DisabledDoorIcons = new List<Renderer>();
+		});
+		Create<BattleWatcher>("BattleWatcher", w => w.m_DisableObjects = new[] { door.gameObject }).DoOneShot();
+		Assert.False(door.m_DoorEnabled);
 		GameObject prefab = Zombie("ZombiePrefab", Vector3.zero, false);
 		ZombieEmitter emitter = Create<ZombieEmitter>("Emitter", e =>
 		{
@@ -165,6 +177,7 @@ public class AiTests : Scene
 		emitter.GetEmittedObjects().ForEach(Kill);
 		RunUntil(() => ended == 1, 2f);
 		Assert.False(BattleManager.IsBattleRunning);
+		Assert.True(door.m_DoorEnabled);
 	}
 
 	static UILabel Label(Component inHud, string inName)
