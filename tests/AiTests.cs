@@ -98,14 +98,14 @@ public class AiTests : Scene
 	}
 
 	[Fact]
-	public void ZombieOutOfSightStaysPutUntilThePlayerHitsIt()
+	public void ZombieDoesNotSeeAPlayerBehindItUntilThePlayerHitsIt()
 	{
-		vp_FPSPlayer player = Player(new Vector3(0f, 1f, 40f));
+		vp_FPSPlayer player = Player(new Vector3(0f, 1f, -8f));
 		GameObject zombie = Zombie("Zombie", Vector3.up);
 		Run(5f);
 		Assert.Equal(Vector3.up, zombie.transform.position);
 		zombie.GetComponent<Destruction>().DoDamage(10f, Destruction.DamageType.Bullet, new Destruction.HitInfo(player.gameObject, zombie, Vector3.zero, Vector3.forward, Vector3.back));
-		RunUntil(() => zombie.transform.position.z > 5f, 10f);
+		RunUntil(() => zombie.transform.position.z < -5f, 10f);
 	}
 
 	[Fact]
@@ -290,6 +290,7 @@ public class AiTests : Scene
 		GameObject missile = new GameObject("Missile");
 		GameObject boss = Zombie("Zenlalio", Vector3.up, true, go =>
 		{
+			Child<Destruction>(go.transform, "Head");
 			go.AddComponent<ZenlalioTheBossBrain>();
 			go.AddComponent<BehaviorDeath>().m_SendOneShotOnDeath = new GameObject[0];
 			BehaviorAttackSmall attack = go.AddComponent<BehaviorAttackSmall>();
