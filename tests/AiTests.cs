@@ -241,16 +241,12 @@ public class AiTests : Scene
 		return go.AddComponent<T>();
 	}
 
-	[Fact]
-	public void TurretPicksTheNearestEnemyInRangeAndShootsIt()
+	static void Turret()
 	{
-		Player(new Vector3(0f, 1f, -40f));
-		GameObject near = Zombie("Near", new Vector3(6f, 1f, 2f));
-		GameObject far = Zombie("Far", new Vector3(0f, 1f, 12f));
 		GameObject bullet = new GameObject("Bullet");
 		bullet.SetActive(false);
 		bullet.AddComponent<vp_Bullet>().Damage = 10f;
-		TurretTargeting turret = Create<TurretTargeting>("Turret", t =>
+		Create<TurretTargeting>("Turret", t =>
 		{
 			t.gameObject.AddComponent<Destruction>();
 			t.gameObject.AddComponent<TurretBrain>();
@@ -267,10 +263,33 @@ public class AiTests : Scene
 			t.m_ParticleSmall = Child<ParticleSystem>(t, "Small");
 			t.m_ParticleBig = Child<ParticleSystem>(t, "Big");
 			t.m_SideToShoot = TurretTargeting.Side.Enemy;
-		});
-		turret.StartShooting();
+		}).StartShooting();
+	}
+
+	[Fact]
+	public void TurretPicksTheNearestEnemyInRangeAndShootsIt()
+	{
+		Player(new Vector3(0f, 1f, -40f));
+		GameObject near = Zombie("Near", new Vector3(6f, 1f, 2f));
+		GameObject far = Zombie("Far", new Vector3(0f, 1f, 12f));
+		Turret();
 		RunUntil(() => near.GetComponent<Destruction>().ActualHP < 50f, 10f);
 		Assert.Equal(50f, far.GetComponent<Destruction>().ActualHP);
+	}
+
+	[Fact]
+	public void TurretPassesOverANearerEnemyBehindAWall()
+	{
+		Player(new Vector3(0f, 1f, -40f));
+		GameObject hidden = Zombie("Hidden", new Vector3(6f, 1f, 2f));
+		GameObject seen = Zombie("Seen", new Vector3(0f, 1f, 12f));
+		GameObject wall = new GameObject("Wall");
+		wall.layer = (int)Layers.Level;
+		wall.transform.position = new Vector3(4f, 1f, 1.3f);
+		wall.AddComponent<BoxCollider>().size = new Vector3(0.2f, 4f, 3f);
+		Turret();
+		RunUntil(() => seen.GetComponent<Destruction>().ActualHP < 50f, 10f);
+		Assert.Equal(50f, hidden.GetComponent<Destruction>().ActualHP);
 	}
 
 	[Fact]
