@@ -87,7 +87,7 @@ public class AiTests : Scene
 	[Fact]
 	public void ElectricHitParalyzesAChasingZombieForItsDuration()
 	{
-		vp_FPSPlayer player = Player(new Vector3(0f, 1f, 15f));
+		Player(new Vector3(0f, 1f, 15f));
 		GameObject zombie = Zombie("Zombie", Vector3.up);
 		RunUntil(() => zombie.transform.position.z > 2f, 5f);
 		zombie.GetComponent<Destruction>().DoDamage(1f, Destruction.DamageType.Electric, null);
@@ -111,7 +111,7 @@ public class AiTests : Scene
 	[Fact]
 	public void ZombieWhoseHpReachesZeroDiesCountsAndIsDisposed()
 	{
-		vp_FPSPlayer player = Player(new Vector3(0f, 1f, 40f));
+		Player(new Vector3(0f, 1f, 40f));
 		GameObject zombie = Zombie("Zombie", Vector3.up);
 		Run(0.5f);
 		Kill(zombie);
@@ -126,7 +126,7 @@ public class AiTests : Scene
 	{
 		Player(new Vector3(0f, 1f, 40f));
 		GameObject zombie = Zombie("Zombie", Vector3.up, false);
-		Destruction head = Child<Destruction>(Child<Transform>(zombie.transform, "Neck"), "Head");
+		Destruction head = Child<Destruction>(Node(zombie.transform, "Neck"), "Head");
 		head.MaxHP = 5f;
 		zombie.SetActive(true);
 		head.DoDamage(10f, Destruction.DamageType.Bullet, new Destruction.HitInfo(PlayerStatus.Player.gameObject, head.gameObject, Vector3.zero, Vector3.forward, Vector3.back));
@@ -233,12 +233,17 @@ public class AiTests : Scene
 		RunUntil(() => PlayHaven.PlayHavenContentRequesterMissionSuccess.MissionSuccessful, 10f);
 	}
 
+	static Transform Node(Component inParent, string inName)
+	{
+		Transform node = new GameObject(inName).transform;
+		node.parent = inParent.transform;
+		node.localPosition = Vector3.zero;
+		return node;
+	}
+
 	static T Child<T>(Component inParent, string inName) where T : Component
 	{
-		GameObject go = new GameObject(inName);
-		go.transform.parent = inParent.transform;
-		go.transform.localPosition = Vector3.zero;
-		return go.AddComponent<T>();
+		return Node(inParent, inName).gameObject.AddComponent<T>();
 	}
 
 	static void Turret()
@@ -252,7 +257,7 @@ public class AiTests : Scene
 			t.gameObject.AddComponent<TurretBrain>();
 			t.m_ShootFrom = Child<RotateToAngleSimple>(t, "Gun").gameObject;
 			t.m_ShootFrom.transform.localPosition = new Vector3(0f, 1.2f, 0f);
-			t.m_GunMuzzle = Child<Transform>(t.m_ShootFrom.transform, "Muzzle").gameObject;
+			t.m_GunMuzzle = Node(t.m_ShootFrom.transform, "Muzzle").gameObject;
 			t.m_ProjectileMedium = bullet;
 			t.m_BigProjectileProbability = 0f;
 			t.m_ProjectileSpread = 0f;
