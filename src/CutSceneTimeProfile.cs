@@ -50,8 +50,8 @@ public class CutSceneTimeProfile : TimeBaseProfile
 			yield return new WaitForEndOfFrame();
 
 			//Force speed
-			if (m_WorldTimeShift != m_RequestedWorldTimeShift ||
-				m_PlayerTimeShift != m_RequestedPlayerTimeShift)
+			if (m_CoroutineTimeID == in_CoroutineID && (m_WorldTimeShift != m_RequestedWorldTimeShift ||
+				m_PlayerTimeShift != m_RequestedPlayerTimeShift))
 			{
 				// Awake fixes the profile's own shifts at 1, so any requested value other than 1
 				// is re-applied every frame.

@@ -44,4 +44,64 @@ public class MiscTests : Scene
 		reset.SendMessage("OnClick");
 		Assert.Equal(new Vector2(0.2f, 0.3f), joystickAnchor.relativeOffset);
 	}
+
+	[Fact]
+	public void ACutSceneTakesTheCameraAndTimeAndGivesThemBack()
+	{
+		Create<DefaultTimeProfile>("DefaultTime");
+		Camera game = new GameObject("MainCamera").AddComponent<Camera>();
+		Camera cut = new GameObject("CutSceneCamera").AddComponent<Camera>();
+		cut.enabled = false;
+		CutSceneTimeProfile time = Create<CutSceneTimeProfile>("CutSceneTime", t => t.m_RequestedWorldTimeShift = 0.5f);
+		Create<CameraBehavior>("CutScene", c =>
+		{
+			c.enabled = false;
+			c.m_CameraProfile = new CameraCutScene { m_Camera = cut };
+			c.m_TimeProfile = time;
+		});
+		bool finished = false;
+		uScriptAct_Cutscene node = new uScriptAct_Cutscene();
+		node.FinishedPlaying += (o, e) => finished = true;
+
+		node.Activate(new AnimationClip { name = "Intro", length = 2f });
+		Run(0.1f);
+		Assert.True(cut.enabled);
+		Assert.False(game.enabled);
+		Assert.Equal(0.5f, TimeManager.WorldTimeScale);
+		RunUntil(() => finished, 5f);
+		Run(0.1f);
+		Assert.False(cut.enabled);
+		Assert.True(game.enabled);
+		Assert.Equal(1f, TimeManager.WorldTimeScale);
+	}
+
+	[Fact]
+	public void AnEarthQuakeShakesThePlayerForItsDurationAndThenStops()
+	{
+		Create<GameSettings>("GameSettings", s => s.m_ShowErrors = false);
+		BoxCollider floor = new GameObject("Floor").AddComponent<BoxCollider>();
+		floor.center = Vector3.down * 0.5f;
+		floor.size = new Vector3(100f, 1f, 100f);
+		GameObject player = new GameObject("Player");
+		player.tag = "Player";
+		player.SetActive(false);
+		player.AddComponent<PlayerStatus>();
+		player.AddComponent<Inventory>();
+		player.AddComponent<CharacterController>().center = Vector3.up;
+		player.AddComponent<vp_FPSController>();
+		player.AddComponent<Destruction>();
+		GameObject cam = Child(player.transform, "MainCamera");
+		cam.tag = "MainCamera";
+		cam.AddComponent<Camera>();
+		cam.AddComponent<vp_FPSCamera>();
+		player.AddComponent<vp_FPSPlayer>();
+		player.SetActive(true);
+		Run(0.5f);
+		Vector3 rest = cam.transform.localPosition;
+		Create<EarthQuake>("EarthQuake", q => q.enabled = false).DoOneShot();
+		Run(0.5f);
+		Assert.NotEqual(rest, cam.transform.localPosition);
+		Run(3f);
+		Assert.True(Vector3.Distance(rest, cam.transform.localPosition) < 0.001f);
+	}
 }
