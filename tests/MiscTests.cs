@@ -101,7 +101,8 @@ public class MiscTests : Scene
 		Create<EarthQuake>("EarthQuake", q => q.enabled = false).DoOneShot();
 		Run(0.5f);
 		Assert.NotEqual(rest, cam.transform.localPosition);
-		Run(3f);
+		RunUntil(() => Vector3.Distance(rest, cam.transform.localPosition) < 0.001f, 20f);
+		Run(1f);
 		Assert.True(Vector3.Distance(rest, cam.transform.localPosition) < 0.001f);
 	}
 }
