@@ -1,3 +1,4 @@
+using Holoville.HOTween;
 using UnityEngine;
 using Xunit;
 
@@ -104,5 +105,37 @@ public class MiscTests : Scene
 		RunUntil(() => Vector3.Distance(rest, cam.transform.localPosition) < 0.001f, 20f);
 		Run(1f);
 		Assert.True(Vector3.Distance(rest, cam.transform.localPosition) < 0.001f);
+	}
+
+	[Fact]
+	public void AHOTweenDoorTweensOpenAndBackOnToggle()
+	{
+		MissionTests.Level();
+		GameObject leaf = new GameObject("Leaf");
+		HOTweenComponent tweens = leaf.AddComponent<HOTweenComponent>();
+		foreach (string id in new[] { "ON", "OFF" })
+		{
+			Tweener tween = HOTween.To(leaf.transform, 1f, new TweenParms().Prop("localPosition", id == "ON" ? Vector3.up * 3f : Vector3.zero));
+			tween.Kill();
+			tween.id = id;
+			tweens.generatedTweeners.Add(tween);
+		}
+		Portal portal = new GameObject("Portal").AddComponent<Portal>();
+		var door = Create<Toggle_HOTWeen_Component>("Door", d =>
+		{
+			d.ExposedVariables.OnOffHOTWeen = tweens;
+			d.ExposedVariables.Portals = new[] { portal };
+		});
+		Run(0.1f);
+		MissionTests.Send(door.gameObject, "MESSAGE_TOGGLE");
+		Run(0.5f);
+		Assert.True(portal.m_Opened);
+		Assert.InRange(leaf.transform.localPosition.y, 0.5f, 2.9f);
+		Run(1f);
+		Assert.Equal(Vector3.up * 3f, leaf.transform.localPosition);
+		MissionTests.Send(door.gameObject, "MESSAGE_TOGGLE");
+		Run(1.5f);
+		Assert.Equal(Vector3.zero, leaf.transform.localPosition);
+		Assert.False(portal.m_Opened);
 	}
 }
