@@ -86,11 +86,8 @@ public class MiscTests : Scene
 		GameObject player = new GameObject("Player");
 		player.tag = "Player";
 		player.SetActive(false);
-		player.AddComponent<PlayerStatus>();
-		player.AddComponent<Inventory>();
 		player.AddComponent<CharacterController>().center = Vector3.up;
 		player.AddComponent<vp_FPSController>();
-		player.AddComponent<Destruction>();
 		GameObject cam = Child(player.transform, "MainCamera");
 		cam.tag = "MainCamera";
 		cam.AddComponent<Camera>();
