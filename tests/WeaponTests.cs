@@ -1,0 +1,120 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+public class WeaponTests : Scene
+{
+	// The player rig of PlayerTests with one special weapon under the camera, built by inSetup on its inactive object.
+	static vp_FPSShooter BuildPlayer(WeaponDefs.WeaponID inID, Func<GameObject, vp_FPSShooter> inSetup)
+	{
+		Create<GameSettings>("GameSettings");
+		BoxCollider floor = new GameObject("Floor").AddComponent<BoxCollider>();
+		floor.center = Vector3.down * 0.5f;
+		floor.size = new Vector3(100f, 1f, 100f);
+		GameObject player = new GameObject("Player");
+		player.tag = "Player";
+		player.SetActive(false);
+		player.AddComponent<PlayerStatus>();
+		player.AddComponent<Inventory>();
+		player.AddComponent<CharacterController>().center = Vector3.up;
+		player.AddComponent<vp_FPSController>();
+		player.AddComponent<Destruction>();
+		GameObject cam = new GameObject("MainCamera");
+		cam.tag = "MainCamera";
+		cam.transform.parent = player.transform;
+		cam.AddComponent<Camera>();
+		cam.AddComponent<Animation>().AddClip(new AnimationClip { length = 1f }, "PlayerDeath");
+		cam.AddComponent<vp_FPSCamera>();
+		GameObject pistol = new GameObject("1M1912Future");
+		pistol.transform.parent = cam.transform;
+		pistol.AddComponent<vp_FPSWeapon>().m_WeaponID = WeaponDefs.WeaponID.M1912Future;
+		pistol.AddComponent<vp_FPSShooter>().ProjectilePrefab = Prefab<vp_Bullet>("Bullet");
+		GameObject weapon = new GameObject("2" + inID);
+		weapon.transform.parent = cam.transform;
+		weapon.AddComponent<vp_FPSWeapon>().m_WeaponID = inID;
+		vp_FPSShooter shooter = inSetup(weapon);
+		vp_FPSPlayer result = player.AddComponent<vp_FPSPlayer>();
+		player.SetActive(true);
+		Run(0.2f);
+		PlayerStatus.Inventory.GetWeapon(inID).m_AmmoCount = 5;
+		PlayerStatus.Inventory.ActivateWeapon(inID);
+		Run(1f);
+		return shooter;
+	}
+
+	static GameObject Prefab<T>(string inName, Action<T> inSetFields = null) where T : Component
+	{
+		GameObject prefab = new GameObject(inName);
+		prefab.SetActive(false);
+		prefab.AddComponent<AudioSource>();
+		T component = prefab.AddComponent<T>();
+		if (inSetFields != null) inSetFields(component);
+		return prefab;
+	}
+
+	static GameObject Child(GameObject inParent, string inName, params Type[] inComponents)
+	{
+		GameObject child = new GameObject(inName, inComponents);
+		child.transform.parent = inParent.transform;
+		return child;
+	}
+
+	static Destruction BuildZombie(Vector3 inPosition, float inHP = 100f)
+	{
+		GameObject zombie = new GameObject("Zombie");
+		zombie.SetActive(false);
+		zombie.transform.position = inPosition;
+		zombie.AddComponent<Animation>();
+		zombie.AddComponent<SkinnedMeshRenderer>().sharedMaterial = new Material(Shader.Find("Diffuse"));
+		Destruction body = zombie.AddComponent<Destruction>();
+		body.MaxHP = inHP;
+		BoxCollider box = zombie.AddComponent<BoxCollider>();
+		box.center = Vector3.up;
+		box.size = new Vector3(1f, 2f, 1f);
+		zombie.AddComponent<Seeker>();
+		zombie.AddComponent<AIAgentPath>();
+		zombie.AddComponent<ZombieController>();
+		zombie.AddComponent<ZombieHuman>();
+		zombie.AddComponent<ZombieBrain>();
+		zombie.SetActive(true);
+		return body;
+	}
+
+	static void Hold(bool inDown)
+	{
+		ControllerManager.SetButtonState(ControllerManager.ButtonType.Fire, inDown ? TouchPhase.Began : TouchPhase.Ended);
+	}
+
+	[Fact]
+	public void TheChainSawCutsOnlyWhileTheTriggerIsHeld()
+	{
+		BuildPlayer(WeaponDefs.WeaponID.ChainSaw, w =>
+		{
+			w.AddComponent<Animation>();
+			w.animation.AddClip(new AnimationClip { length = 0.5f }, "FireIn");
+			w.animation.AddClip(new AnimationClip { length = 0.5f }, "FireOut");
+			w.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("4.BRDF"));
+			foreach (string sound in new[] { "AS_ChainSawStart", "AS_ChainSawStop", "AS_ChainSawIdleLoop", "AS_ChainSawFullSpeedLoop", "AS_BloodHitLoop", "AS_WallHitLoop" })
+				Child(w, sound, typeof(AudioSource));
+			vp_FPSShooter saw = w.AddComponent<ChainSawShooter>();
+			saw.ProjectileFiringRate = 0.1f;
+			saw.ProjectilePrefab = Prefab<ChainSawBullet>("SawBullet", b =>
+			{
+				b.Range = 1.5f;
+				b.m_BloodParticle = b.m_WallParticle = Prefab<ParticleSystem>("Sparks");
+			});
+			return saw;
+		});
+		Destruction zombie = BuildZombie(new Vector3(0f, 0f, 1f), 10000f);
+		Run(1f);
+		Assert.Equal(10000f, zombie.ActualHP);
+		Hold(true);
+		Run(1f);
+		Hold(false);
+		Run(1f);
+		float hp = zombie.ActualHP;
+		Assert.InRange(hp, 1f, 9999f);
+		Run(1f);
+		Assert.Equal(hp, zombie.ActualHP);
+	}
+}
