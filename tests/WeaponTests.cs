@@ -25,9 +25,9 @@ public class WeaponTests : Scene
 		cam.AddComponent<Camera>();
 		cam.AddComponent<Animation>().AddClip(new AnimationClip { length = 1f }, "PlayerDeath");
 		cam.AddComponent<vp_FPSCamera>();
-		GameObject pistol = new GameObject("1M1912Future");
+		GameObject pistol = new GameObject("1SmashWeston");
 		pistol.transform.parent = cam.transform;
-		pistol.AddComponent<vp_FPSWeapon>().m_WeaponID = WeaponDefs.WeaponID.M1912Future;
+		pistol.AddComponent<vp_FPSWeapon>().m_WeaponID = WeaponDefs.WeaponID.SmashWeston;
 		pistol.AddComponent<vp_FPSShooter>().ProjectilePrefab = Prefab<vp_Bullet>("Bullet");
 		GameObject weapon = new GameObject("2" + inID);
 		weapon.transform.parent = cam.transform;
@@ -116,5 +116,28 @@ public class WeaponTests : Scene
 		Assert.InRange(hp, 1f, 9999f);
 		Run(1f);
 		Assert.Equal(hp, zombie.ActualHP);
+	}
+
+	[Fact]
+	public void TheMiniGunFiresOnlyOnceItsBarrelHasSpunUp()
+	{
+		BuildPlayer(WeaponDefs.WeaponID.MiniGun, w =>
+		{
+			foreach (string part in new[] { "minigun_barell", "AS_ChargedGunStart", "AS_ChargedGunStop", "AS_ChargedGunFullSpeedLoop" })
+				Child(w, part, typeof(AudioSource));
+			vp_FPSShooter minigun = w.AddComponent<MiniGunShooter>();
+			minigun.ProjectilePrefab = Prefab<vp_Bullet>("Bullet");
+			minigun.ProjectileFiringRate = 0.1f;
+			return minigun;
+		});
+		Destruction zombie = BuildZombie(new Vector3(0f, 0f, 5f), 10000f);
+		Hold(true);
+		Run(0.3f);
+		Assert.Equal(0, PlayerStatus.MissionStatistic.m_Shooting.ShotsFired);
+		Run(0.7f);
+		Hold(false);
+		Run(0.5f);
+		Assert.True(PlayerStatus.MissionStatistic.m_Shooting.ShotsFired > 0);
+		Assert.True(zombie.ActualHP < 10000f);
 	}
 }
