@@ -3,7 +3,7 @@ namespace UnityEngine
 {
 	public class LineRenderer : Renderer
 	{
-		Vector3[] m_Positions = new Vector3[0];
+		Vector3[] m_Positions = new Vector3[2];
 		float m_StartWidth = 1f, m_EndWidth = 1f;
 
 		public bool useWorldSpace { get; set; } = true;
