@@ -140,4 +140,43 @@ public class WeaponTests : Scene
 		Assert.True(PlayerStatus.MissionStatistic.m_Shooting.ShotsFired > 0);
 		Assert.True(zombie.ActualHP < 10000f);
 	}
+
+	[Fact]
+	public void APlacedTripMineExplodesWhenAnEnemyCrossesItsLaser()
+	{
+		TripMineBullet mine = null;
+		BuildPlayer(WeaponDefs.WeaponID.TripMine, w =>
+		{
+			w.AddComponent<Animation>().AddClip(new AnimationClip { length = 0.5f }, "Reload");
+			vp_FPSShooter shooter = w.AddComponent<TripMineShooter>();
+			shooter.ProjectilePrefab = Prefab<TripMineBullet>("TripMine", b =>
+			{
+				b.gameObject.AddComponent<Destruction>();
+				b.m_Renderer = b.gameObject.AddComponent<MeshRenderer>();
+				b.m_Renderer.sharedMaterial = new Material(Shader.Find("Diffuse"));
+				b.m_LaserRenderer = Child(b.gameObject, "Laser", typeof(LineRenderer)).GetComponent<LineRenderer>();
+				b.m_Explosion = Child(b.gameObject, "Explosion");
+				b.m_Explosion.SetActive(false);
+			});
+			return shooter;
+		});
+		BoxCollider wall = new GameObject("Wall").AddComponent<BoxCollider>();
+		wall.center = new Vector3(0f, 1f, 1.5f);
+		wall.size = new Vector3(10f, 4f, 1f);
+		Run(0.5f);
+		Hold(true);
+		Run(0.2f);
+		Hold(false);
+		PlayerStatus.Player.transform.position = new Vector3(5f, 0f, 0f);
+		mine = UnityEngine.Object.FindObjectOfType<TripMineBullet>();
+		Assert.NotNull(mine);
+		Run(3.5f);
+		Assert.True(mine.m_LaserRenderer.enabled && mine.m_Renderer.enabled);
+
+		Destruction zombie = BuildZombie(new Vector3(0f, 0f, -1f));
+		zombie.gameObject.layer = 9;
+		Run(0.5f);
+		Assert.False(mine.m_Renderer.enabled);
+		Assert.InRange(zombie.ActualHP, 0f, 99f);
+	}
 }
