@@ -64,6 +64,7 @@ public class WeaponTests : Scene
 		GameObject zombie = new GameObject("Zombie");
 		zombie.SetActive(false);
 		zombie.transform.position = inPosition;
+		zombie.layer = (int)Layers.NPC;
 		zombie.AddComponent<Animation>();
 		zombie.AddComponent<SkinnedMeshRenderer>().sharedMaterial = new Material(Shader.Find("Diffuse"));
 		Destruction body = zombie.AddComponent<Destruction>();
@@ -178,5 +179,38 @@ public class WeaponTests : Scene
 		Run(0.5f);
 		Assert.False(mine.m_Renderer.enabled);
 		Assert.InRange(zombie.ActualHP, 0f, 99f);
+	}
+
+	[Fact]
+	public void ACrossbowBoltSticksInTheZombieItHitsAndExplodesASecondLaterHurtingThoseNear()
+	{
+		BuildPlayer(WeaponDefs.WeaponID.Crossbow, w =>
+		{
+			w.AddComponent<Animation>().AddClip(new AnimationClip { length = 0.5f }, "Reload");
+			w.animation.AddClip(new AnimationClip { length = 0.5f }, "Shoot");
+			vp_FPSShooter shooter = w.AddComponent<CrossbowShooter>();
+			shooter.ProjectilePrefab = Prefab<CrossbowBolt>("Bolt", b =>
+			{
+				b.m_BoltRenderer = b.gameObject.AddComponent<MeshRenderer>();
+				b.m_BoltRenderer.sharedMaterial = new Material(Shader.Find("Diffuse"));
+				b.m_Explosion = Child(b.gameObject, "Explosion");
+				b.m_Explosion.SetActive(false);
+			});
+			return shooter;
+		});
+		Destruction hit = BuildZombie(new Vector3(0f, 0f, 5f), 1000f);
+		Destruction near = BuildZombie(new Vector3(1.5f, 0f, 5f));
+		Destruction far = BuildZombie(new Vector3(6f, 0f, 5f));
+		Hold(true);
+		Run(0.2f);
+		Hold(false);
+		Run(0.3f);
+		CrossbowBolt bolt = UnityEngine.Object.FindObjectOfType<CrossbowBolt>();
+		Assert.True(bolt.transform.parent == hit.transform);
+		Assert.InRange(hit.ActualHP, 1f, 999f);
+		Assert.Equal(100f, near.ActualHP);
+		Run(1f);
+		Assert.InRange(near.ActualHP, 0f, 99f);
+		Assert.Equal(100f, far.ActualHP);
 	}
 }
