@@ -213,4 +213,36 @@ public class WeaponTests : Scene
 		Assert.InRange(near.ActualHP, 0f, 99f);
 		Assert.Equal(100f, far.ActualHP);
 	}
+
+	[Fact]
+	public void TheBowLoosesItsArrowOnReleaseHittingHarderTheLongerItWasDrawn()
+	{
+		BuildPlayer(WeaponDefs.WeaponID.Bow, w =>
+		{
+			w.AddComponent<Animation>();
+			foreach (string clip in new[] { "ReloadIn", "ReloadOut", "Shoot" })
+				w.animation.AddClip(new AnimationClip { length = 0.5f }, clip);
+			Child(w, "bow_body", typeof(SkinnedMeshRenderer)).renderer.sharedMaterial = new Material(Shader.Find("Diffuse")) { name = "bow_string" };
+			vp_FPSShooter bow = w.AddComponent<BowShooter>();
+			bow.ProjectilePrefab = Prefab<BowArrow>("Arrow", a =>
+			{
+				a.m_DissolveRenderer = a.gameObject.AddComponent<MeshRenderer>();
+				a.m_DissolveRenderer.sharedMaterial = new Material(Shader.Find("Diffuse"));
+			});
+			return bow;
+		});
+		Destruction zombie = BuildZombie(new Vector3(0f, 0f, 5f), 10000f);
+		Run(1f);
+		Hold(true);
+		Run(0.1f);
+		Hold(false);
+		Run(2f);
+		float weak = 10000f - zombie.ActualHP;
+		Hold(true);
+		Run(2f);
+		Assert.Equal(10000f - weak, zombie.ActualHP);
+		Hold(false);
+		Run(0.5f);
+		Assert.InRange(weak, 1f, 10000f - weak - zombie.ActualHP - 1f);
+	}
 }
