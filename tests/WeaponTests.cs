@@ -145,7 +145,6 @@ public class WeaponTests : Scene
 	[Fact]
 	public void APlacedTripMineExplodesWhenAnEnemyCrossesItsLaser()
 	{
-		TripMineBullet mine = null;
 		BuildPlayer(WeaponDefs.WeaponID.TripMine, w =>
 		{
 			w.AddComponent<Animation>().AddClip(new AnimationClip { length = 0.5f }, "Reload");
@@ -168,14 +167,14 @@ public class WeaponTests : Scene
 		Hold(true);
 		Run(0.2f);
 		Hold(false);
-		PlayerStatus.Player.transform.position = new Vector3(5f, 0f, 0f);
-		mine = UnityEngine.Object.FindObjectOfType<TripMineBullet>();
+		PlayerStatus.Player.transform.position = new Vector3(5f, 0f, 0f); // out of the laser
+		TripMineBullet mine = UnityEngine.Object.FindObjectOfType<TripMineBullet>();
 		Assert.NotNull(mine);
 		Run(3.5f);
 		Assert.True(mine.m_LaserRenderer.enabled && mine.m_Renderer.enabled);
 
 		Destruction zombie = BuildZombie(new Vector3(0f, 0f, -1f));
-		zombie.gameObject.layer = 9;
+		zombie.gameObject.layer = 9; // a layer the laser senses
 		Run(0.5f);
 		Assert.False(mine.m_Renderer.enabled);
 		Assert.InRange(zombie.ActualHP, 0f, 99f);
