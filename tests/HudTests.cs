@@ -4,22 +4,92 @@ using Xunit;
 
 public class HudTests : Scene
 {
-	static GameObject Player()
+	static GameObject Path(GameObject inRoot, string inPath)
 	{
-		GameObject player = new GameObject("Player");
-		player.tag = "Player";
-		player.SetActive(false);
-		player.AddComponent<vp_FPSPlayer>();
-		player.AddComponent<PlayerStatus>();
-		player.AddComponent<Inventory>();
-		player.SetActive(true);
-		return player;
+		GameObject obj = inRoot;
+		foreach (string name in inPath.Split('/'))
+		{
+			Transform child = obj.transform.Find(name);
+			obj = child != null ? child.gameObject : StoreTests.Node(obj, name);
+		}
+		return obj;
+	}
+
+	// The end-of-mission summary as the level's in-game menu holds it.
+	static GameObject Summary()
+	{
+		GameObject root = StoreTests.Node(null, "InGameMenu");
+		root.SetActive(false);
+		GameObject summary = StoreTests.Node(root, "SummarizationMenu");
+		Path(summary, "LeaderboardsBtn").AddComponent<UIButton>();
+		Path(summary, "LeaderboardsBtn/Label").AddComponent<UILabel>();
+		Path(summary, "TitleObject/Label").AddComponent<UILabel>();
+		Path(summary, "TitleObject/LeftComponentLock").AddComponent<Animation>().AddClip(new AnimationClip { length = 1f }, "MenuTitleLeftLock");
+		string[] panels = {
+			"StoryPanel:Accuracy,Achievements,Credits,Headshots,KilledMonsters,MissionTime,Secrets,Tablets,Status",
+			"DailyPanel:Accuracy,CreditsFound,Headshots,KilledMonsters,MissionTime,MissionBonus",
+			"SurvivalPanel:Accuracy,Credits,Headshots,KilledMonsters,MissionScore,Combos,StatusLbl",
+			"BiohazardPanel:Accuracy,BiohazardBonus,CreditsBonus,Headshots,KilledMonsters,MissionScore,MissionTime,WavesSuccess" };
+		foreach (string panel in panels)
+		{
+			string name = panel.Split(':')[0];
+			foreach (string item in panel.Split(':')[1].Split(','))
+			{
+				Path(summary, name + "/" + item + (item == "StatusLbl" ? "" : "/Value")).AddComponent<UILabel>();
+			}
+			Path(summary, name + "/Achievement/Name").AddComponent<UILabel>();
+			Path(summary, name + "/Achievement/Value").AddComponent<UILabel>();
+			Path(summary, name + "/Achievement").AddComponent<AchievementPanelMenuScript>();
+		}
+		summary.AddComponent<SummarizationMenuScript>().m_Nightmare = StoreTests.Node(summary, "Nightmare");
+		InGameMenu menu = root.AddComponent<InGameMenu>();
+		menu.m_PauseMenu = StoreTests.Node(root, "PauseMenu");
+		menu.m_AugmentationMenu = StoreTests.Node(root, "AugmentationMenu");
+		menu.m_SummarizationMenu = summary;
+		root.SetActive(true);
+		return summary;
+	}
+
+	static string Value(GameObject inSummary, string inPath)
+	{
+		return inSummary.transform.Find(inPath + "/Value").GetComponent<UILabel>().text;
+	}
+
+	[Fact]
+	public void SummaryShowsTheMissionStatistics()
+	{
+		StoreTests.Player();
+		GameObject summary = Summary();
+		Run(0.2f);
+		MissionStatistic stats = PlayerStatus.MissionStatistic;
+		stats.m_Shooting.ZombiesKilled = 12;
+		stats.m_Shooting.HeadShots = 5;
+		stats.m_Shooting.ShotsFired = 40;
+		stats.m_Shooting.ShotsHit = 30;
+		stats.m_Other.MoneyCollected = 200;
+		stats.m_Other.MoneyCollectedTotal = 400;
+		stats.m_Other.TabletsCollected = 1;
+		stats.m_Other.TabletsTotal = 2;
+		stats.m_Other.OrbDestroyed = 2;
+		stats.m_Other.OrbTotal = 4;
+
+		InGameMenu.StartStatistics(SummarizationMenuScript.GameMode.STORY);
+		Run(5f);
+
+		Assert.True(summary.activeSelf);
+		Assert.Equal("12", Value(summary, "StoryPanel/KilledMonsters"));
+		Assert.Equal("5", Value(summary, "StoryPanel/Headshots"));
+		Assert.Equal("75%", Value(summary, "StoryPanel/Accuracy"));
+		Assert.Equal("2/4", Value(summary, "StoryPanel/Secrets"));
+		Assert.Equal("1/2", Value(summary, "StoryPanel/Tablets"));
+		Assert.Equal("200/400", Value(summary, "StoryPanel/Credits"));
+		Assert.Equal("38%", Value(summary, "StoryPanel/Status"));
 	}
 
 	[Fact]
 	public void HudShowsAmmoHpAndMoneyChanges()
 	{
-		Player();
+		StoreTests.Player();
 		Run(0.2f);
 		GameObject gui = new GameObject("PlayerGUI");
 		gui.SetActive(false);

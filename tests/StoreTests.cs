@@ -4,25 +4,25 @@ using Xunit;
 
 public class StoreTests : Scene
 {
-	static GameObject Node(GameObject inParent, string inName)
+	internal static GameObject Node(GameObject inParent, string inName)
 	{
 		GameObject obj = new GameObject(inName);
 		if (inParent != null) obj.transform.parent = inParent.transform;
 		return obj;
 	}
 
-	static T Node<T>(GameObject inParent, string inName) where T : Component
+	internal static T Node<T>(GameObject inParent, string inName) where T : Component
 	{
 		return Node(inParent, inName).AddComponent<T>();
 	}
 
-	static void Press(GameObject inButton)
+	internal static void Press(GameObject inButton)
 	{
 		UICamera.selectedObject = inButton;
 		inButton.SendMessage("OnClick");
 	}
 
-	static GameObject Player()
+	internal static GameObject Player()
 	{
 		Node<GameSettings>(null, "GameSettings");
 		GameObject player = new GameObject("Player");
