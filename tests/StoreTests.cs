@@ -22,6 +22,79 @@ public class StoreTests : Scene
 		inButton.SendMessage("OnClick");
 	}
 
+
+	static GameObject Path(GameObject inRoot, string inPath)
+	{
+		GameObject obj = inRoot;
+		foreach (string name in inPath.Split('/'))
+		{
+			Transform child = obj.transform.Find(name);
+			obj = child != null ? child.gameObject : Node(obj, name);
+		}
+		return obj;
+	}
+
+	// Each spec is "path:Component,Component" under inRoot.
+	static void Build(GameObject inRoot, params string[] inSpecs)
+	{
+		foreach (string spec in inSpecs)
+		{
+			string[] parts = spec.Split(':');
+			GameObject obj = Path(inRoot, parts[0]);
+			if (parts.Length < 2) continue;
+			foreach (string type in parts[1].Split(','))
+			{
+				obj.AddComponent(Type.GetType(type + ", UnityEngine") ?? Type.GetType(type + ", Program"));
+			}
+		}
+	}
+
+	static readonly string[] Panels = { "EquipmentsMenu", "WeaponsMenu", "UpgradesMenu", "PurchaseMenu", "PurchaseBonusMenu" };
+
+	// The store scene: the ExtrasMenu with its weapon grids, popup, balance labels and the weapons and store panels.
+	static ExtrasMenuScript Store()
+	{
+		GameObject scene = Node(null, "Scene");
+		scene.SetActive(false);
+		Build(scene, "WeaponsHolder/Atlas:UIAtlas", "CreditsValueLbl:UILabel", "GoldsValueLbl:UILabel", "BuySound:UnityEngine.AudioSource", "ClickSound:UnityEngine.AudioSource");
+		GameObject item = Node(scene, "WeaponItem");
+		Build(item, "TLComponentSprite:UISprite", "TRComponentSprite:UISprite", "DLComponentSprite:UISprite", "DRComponentSprite:UISprite", "Light:UnityEngine.Light", "MainSprite:UISprite",
+			"TopComponent/ItemNameLbl:UILabel", "TopComponent/Background:UISprite", "MiddleComponentSprite:UISprite", "ItemStatusLbl:UILabel", "ItemPriceLbl:UILabel");
+		item.AddComponent<BoxCollider>();
+		item.AddComponent<WeaponItemScript>();
+		GameObject menu = Node(scene, "ExtrasMenu");
+		Build(menu, "Plane", "CharacterSprite:UISlicedSprite", "PopupWindow/View/Title:UILabel", "PopupWindow/View/InfoPanel/InfoLbl:UILabel",
+			"PopupWindow/View/UpgradeInfoPanel/PriceLbl:UILabel", "PopupWindow/View/UpgradeInfoPanel/InfoLbl:UILabel", "PopupWindow/View/LongInfoPanel/InfoLbl:UILabel",
+			"PopupWindow/View/WeaponInfoPanel/StatusValueLbl:UILabel", "PopupWindow/View/WeaponInfoPanel/DamageValueLbl:UILabel", "PopupWindow/View/WeaponInfoPanel/MagazineValueLbl:UILabel",
+			"PopupWindow/View/WeaponInfoPanel/MagazineLbl:UILabel", "PopupWindow/View/WeaponInfoPanel/ReloadValueLbl:UILabel", "PopupWindow/View/WeaponInfoPanel/AccuracyValueLbl:UILabel",
+			"PopupWindow/View/MissionInfoPanel/InfoLbl:UILabel", "PopupWindow/View/MissionInfoPanel/DurationValueLbl:UILabel", "PopupWindow/View/MissionInfoPanel/RewardValueLbl:UILabel",
+			"PopupWindow/View/CloseBtnPanel", "PopupWindow/View/OKBtnPanel", "PopupWindow/View/YesNoBtnPanel/YesBtn:PopupWindowBtnScript",
+			"PopupWindow:UnityEngine.Animation,PopupWindowScript",
+			"WeaponsPurchasedListPanel/WeaponsPurchasedListGrid:UIGrid", "WeaponsPurchasedListPanel:UIPanel,UIDraggablePanel,DragPanelScript",
+			"WeaponsNonPurchasedListPanel/WeaponsNonPurchasedListGrid:UIGrid", "WeaponsNonPurchasedListPanel:UIPanel,UIDraggablePanel,DragPanelScript");
+		Path(menu, "PopupWindow").GetComponent<Animation>().AddClip(new AnimationClip { length = 0.3f }, "PopupWindow");
+		foreach (string panel in Panels)
+		{
+			Build(scene, panel + "FolderTitleBtn/TopComponent:UISprite", panel + "FolderTitleBtn/Light:UnityEngine.Light", panel + "FolderTitleBtn/ParticleSide:UnityEngine.ParticleSystem");
+			foreach (string btn in new[] { "ContinueGameBtn", "FirstBtn", "SecondBtn" })
+			{
+				Build(menu, panel + "/" + btn + ":UIButton,ExtrasMenuBtnScript", panel + "/" + btn + "/Label:UILabel");
+			}
+		}
+		Build(Path(menu, "WeaponsMenu"), "AccuracyValueLbl:UILabel", "AccuracySecValueLbl:UILabel", "DamageValueLbl:UILabel", "DamageSecValueLbl:UILabel",
+			"MagazineTitleLbl:UILabel", "MagazineValueLbl:UILabel", "MagazineSecValueLbl:UILabel", "ReloadValueLbl:UILabel", "ReloadSecValueLbl:UILabel",
+			"WeaponNameLbl:UILabel", "WeaponInfoLbl:UILabel", "WeaponPricePnl/PriceValueLbl:UILabel", "WeaponUpgradePnl/UpgradesValueLbl:UILabel", "WeaponSprite:UISlicedSprite");
+		Build(Path(menu, "PurchaseMenu"), "PurchaseDescLbl:UILabel", "PurchaseCreditsInfoLbl:UILabel");
+		ExtrasMenuScript store = menu.AddComponent<ExtrasMenuScript>();
+		store.m_WeaponPurchasedGrid = Path(menu, "WeaponsPurchasedListPanel/WeaponsPurchasedListGrid").transform;
+		store.m_WeaponNonPurchasedGrid = Path(menu, "WeaponsNonPurchasedListPanel/WeaponsNonPurchasedListGrid").transform;
+		store.weaponItemPrefab = item;
+		ExtrasMenuPanelScript weapons = Path(menu, "WeaponsMenu").AddComponent<WeaponsMenuPanelScript>();
+		foreach (ExtrasMenuBtnScript btn in Path(menu, "WeaponsMenu").GetComponentsInChildren<ExtrasMenuBtnScript>(true)) btn.m_ParentMenu = weapons;
+		scene.SetActive(true);
+		return store;
+	}
+
 	internal static GameObject Player()
 	{
 		Node<GameSettings>(null, "GameSettings");
@@ -129,5 +202,32 @@ public class StoreTests : Scene
 		Assert.Equal(0, GoldWrapper.GetGoldAmount());
 		Assert.Equal(0f, PlayerStatus.Player.GetHP());
 		Assert.True(pause.transform.Find("ContinueGameBtn").GetComponent<UIButton>().isEnabled);
+	}
+
+	static void Money(float inAmount)
+	{
+		SlotManager.SetSlot(SlotManager.SlotID.SLOT_ID1);
+		DataManager.Initialize();
+		DataManager.MoneyAmount = inAmount;
+		DataManager.SaveMoney();
+	}
+
+	[Fact]
+	public void BuyingAWeaponForCreditsDeductsThePriceAndOwnsIt()
+	{
+		Money(100000f);
+		ExtrasMenuScript store = Store();
+		Run(0.5f);
+		GameObject.Find("WeaponsMenu").GetComponent<WeaponsMenuPanelScript>().SetPanelActive(true);
+		WeaponPrefsSerialization.Weapon weapon = store.ActualChosenWeaponsNonPurchased.Find(w => w.Price > w.PriceGold);
+		store.SetSelectedWeapon(store.ActualChosenWeaponsNonPurchased.IndexOf(weapon));
+		Press(GameObject.Find("ExtrasMenu").transform.Find("WeaponsMenu/SecondBtn").gameObject);
+		Press(GameObject.Find("YesBtn"));
+		Run(0.5f);
+
+		Assert.True(weapon.PurchaseState);
+		Assert.Equal(100000f - weapon.Price, DataManager.MoneyAmount);
+		Assert.Contains(store.ActualChosenWeaponsPurchased, w => w.WeaponID == weapon.WeaponID);
+		Assert.Equal(weapon.WeaponSlotPossible, weapon.WeaponSlot);
 	}
 }
