@@ -1056,13 +1056,12 @@ public class ExtrasMenuScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Marks the weapon owned, then pays with credits when Price is above PriceGold and with gold
-    /// otherwise, the same rule used for the price shown on the item. For example, buying for 300
+    /// Pays with credits when Price is above PriceGold and with gold otherwise, then marks the
+    /// weapon owned; the same rule used for the price shown on the item. For example, buying for 300
     /// credits out of 1000 leaves 700, which is saved at once.
     /// </summary>
     public void PurchaseWeapon()
     {
-        m_SelectedWeapon.PurchaseState = true;
         if (m_SelectedWeapon.Price > m_SelectedWeapon.PriceGold)
         {
             m_MoneyAmount -= m_SelectedWeapon.Price;
@@ -1076,6 +1075,7 @@ public class ExtrasMenuScript : MonoBehaviour
             if (!GoldWrapper.TakeGold((int)m_SelectedWeapon.PriceGold))
                 return;
         }
+        m_SelectedWeapon.PurchaseState = true;
         UpdateCreditsAndGold();      
 
         // Starting ammo for the bought weapon; this is the same table as in

@@ -212,16 +212,28 @@ public class StoreTests : Scene
 		DataManager.SaveMoney();
 	}
 
+	// Opens the weapons tab and swipes to the first weapon for sale that matches.
+	static WeaponPrefsSerialization.Weapon SelectForSale(ExtrasMenuScript inStore, Predicate<WeaponPrefsSerialization.Weapon> inMatch)
+	{
+		GameObject.Find("WeaponsMenu").GetComponent<WeaponsMenuPanelScript>().SetPanelActive(true);
+		WeaponPrefsSerialization.Weapon weapon = inStore.ActualChosenWeaponsNonPurchased.Find(inMatch);
+		inStore.SetSelectedWeapon(inStore.ActualChosenWeaponsNonPurchased.IndexOf(weapon));
+		return weapon;
+	}
+
+	static UIButton BuyButton()
+	{
+		return GameObject.Find("ExtrasMenu").transform.Find("WeaponsMenu/SecondBtn").GetComponent<UIButton>();
+	}
+
 	[Fact]
 	public void BuyingAWeaponForCreditsDeductsThePriceAndOwnsIt()
 	{
 		Money(100000f);
 		ExtrasMenuScript store = Store();
 		Run(0.5f);
-		GameObject.Find("WeaponsMenu").GetComponent<WeaponsMenuPanelScript>().SetPanelActive(true);
-		WeaponPrefsSerialization.Weapon weapon = store.ActualChosenWeaponsNonPurchased.Find(w => w.Price > w.PriceGold);
-		store.SetSelectedWeapon(store.ActualChosenWeaponsNonPurchased.IndexOf(weapon));
-		Press(GameObject.Find("ExtrasMenu").transform.Find("WeaponsMenu/SecondBtn").gameObject);
+		WeaponPrefsSerialization.Weapon weapon = SelectForSale(store, w => w.Price > w.PriceGold);
+		Press(BuyButton().gameObject);
 		Press(GameObject.Find("YesBtn"));
 		Run(0.5f);
 
@@ -229,5 +241,24 @@ public class StoreTests : Scene
 		Assert.Equal(100000f - weapon.Price, DataManager.MoneyAmount);
 		Assert.Contains(store.ActualChosenWeaponsPurchased, w => w.WeaponID == weapon.WeaponID);
 		Assert.Equal(weapon.WeaponSlotPossible, weapon.WeaponSlot);
+	}
+
+	[Fact]
+	public void WeaponBuyIsRefusedWithoutEnoughCreditsOrWithoutBilling()
+	{
+		Money(10f);
+		SlotManager.SetIntToCloudGlobal(PlayerPrefsDefs.KEY_GOLD, 100000);
+		ExtrasMenuScript store = Store();
+		Run(0.5f);
+		SelectForSale(store, w => w.Price > w.PriceGold);
+		Assert.False(BuyButton().isEnabled);
+
+		WeaponPrefsSerialization.Weapon goldWeapon = SelectForSale(store, w => w.Price <= w.PriceGold);
+		Assert.True(BuyButton().isEnabled);
+		Press(BuyButton().gameObject);
+		Press(GameObject.Find("YesBtn"));
+		Run(0.5f);
+		Assert.False(goldWeapon.PurchaseState);
+		Assert.Equal(100000, GoldWrapper.GetGoldAmount());
 	}
 }
