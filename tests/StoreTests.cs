@@ -40,7 +40,7 @@ public class StoreTests : Scene
 		foreach (string spec in inSpecs)
 		{
 			string[] parts = spec.Split(':');
-			GameObject obj = Path(inRoot, parts[0]);
+			GameObject obj = parts[0] == "" ? inRoot : Path(inRoot, parts[0]);
 			if (parts.Length < 2) continue;
 			foreach (string type in parts[1].Split(','))
 			{
@@ -60,6 +60,10 @@ public class StoreTests : Scene
 		GameObject item = Node(scene, "WeaponItem");
 		Build(item, "TLComponentSprite:UISprite", "TRComponentSprite:UISprite", "DLComponentSprite:UISprite", "DRComponentSprite:UISprite", "Light:UnityEngine.Light", "MainSprite:UISprite",
 			"TopComponent/ItemNameLbl:UILabel", "TopComponent/Background:UISprite", "MiddleComponentSprite:UISprite", "ItemStatusLbl:UILabel", "ItemPriceLbl:UILabel");
+		GameObject offer = UnityEngine.Object.Instantiate(item);
+		offer.name = "PurchaseItem";
+		offer.transform.parent = scene.transform;
+		Build(offer, "ItemInfoLbl:UILabel", ":UnityEngine.BoxCollider,UIPanel,PurchaseItemScript");
 		item.AddComponent<BoxCollider>();
 		item.AddComponent<WeaponItemScript>();
 		GameObject menu = Node(scene, "ExtrasMenu");
@@ -84,13 +88,17 @@ public class StoreTests : Scene
 		Build(Path(menu, "WeaponsMenu"), "AccuracyValueLbl:UILabel", "AccuracySecValueLbl:UILabel", "DamageValueLbl:UILabel", "DamageSecValueLbl:UILabel",
 			"MagazineTitleLbl:UILabel", "MagazineValueLbl:UILabel", "MagazineSecValueLbl:UILabel", "ReloadValueLbl:UILabel", "ReloadSecValueLbl:UILabel",
 			"WeaponNameLbl:UILabel", "WeaponInfoLbl:UILabel", "WeaponPricePnl/PriceValueLbl:UILabel", "WeaponUpgradePnl/UpgradesValueLbl:UILabel", "WeaponSprite:UISlicedSprite");
-		Build(Path(menu, "PurchaseMenu"), "PurchaseDescLbl:UILabel", "PurchaseCreditsInfoLbl:UILabel");
+		Build(Path(menu, "PurchaseMenu"), "PurchaseDescLbl:UILabel", "PurchaseCreditsInfoLbl:UILabel", "PurchasesPanel:UIPanel,UIDraggablePanel", "PurchasesPanel/PurchasesList:UIGrid,UICenterOnChild");
 		ExtrasMenuScript store = menu.AddComponent<ExtrasMenuScript>();
 		store.m_WeaponPurchasedGrid = Path(menu, "WeaponsPurchasedListPanel/WeaponsPurchasedListGrid").transform;
 		store.m_WeaponNonPurchasedGrid = Path(menu, "WeaponsNonPurchasedListPanel/WeaponsNonPurchasedListGrid").transform;
 		store.weaponItemPrefab = item;
 		ExtrasMenuPanelScript weapons = Path(menu, "WeaponsMenu").AddComponent<WeaponsMenuPanelScript>();
 		foreach (ExtrasMenuBtnScript btn in Path(menu, "WeaponsMenu").GetComponentsInChildren<ExtrasMenuBtnScript>(true)) btn.m_ParentMenu = weapons;
+		PurchaseMenuPanelScript purchases = Path(menu, "PurchaseMenu").AddComponent<PurchaseMenuPanelScript>();
+		purchases.purchasesList = Path(menu, "PurchaseMenu/PurchasesPanel/PurchasesList");
+		purchases.purchaseItemPrefab = offer;
+		foreach (ExtrasMenuBtnScript btn in Path(menu, "PurchaseMenu").GetComponentsInChildren<ExtrasMenuBtnScript>(true)) btn.m_ParentMenu = purchases;
 		scene.SetActive(true);
 		return store;
 	}
@@ -260,5 +268,26 @@ public class StoreTests : Scene
 		Run(0.5f);
 		Assert.False(goldWeapon.PurchaseState);
 		Assert.Equal(100000, GoldWrapper.GetGoldAmount());
+	}
+
+	[Fact]
+	public void BuyingCreditsInTheStoreComesBackUnpaidAndGrantsNothing()
+	{
+		Money(500f);
+		ExtrasMenuScript store = Store();
+		Run(0.5f);
+		GameObject buy = GameObject.Find("PurchaseMenu").transform.Find("SecondBtn").gameObject;
+		Press(buy);
+		Assert.True(buy.GetComponent<UIButton>().isEnabled);
+
+		BillingReady();
+		bool? paid = null;
+		InAppWrapper.OnPurchaseSuccess += (item, success) => paid = success;
+		Press(buy);
+		Run(0.5f);
+		Assert.False(paid);
+		Assert.True(buy.GetComponent<UIButton>().isEnabled);
+		Assert.Equal(500f, DataManager.MoneyAmount);
+		Assert.Equal(500f, store.MoneyAmount);
 	}
 }
