@@ -89,12 +89,32 @@ public class StoreTests : Scene
 			"MagazineTitleLbl:UILabel", "MagazineValueLbl:UILabel", "MagazineSecValueLbl:UILabel", "ReloadValueLbl:UILabel", "ReloadSecValueLbl:UILabel",
 			"WeaponNameLbl:UILabel", "WeaponInfoLbl:UILabel", "WeaponPricePnl/PriceValueLbl:UILabel", "WeaponUpgradePnl/UpgradesValueLbl:UILabel", "WeaponSprite:UISlicedSprite");
 		Build(Path(menu, "PurchaseMenu"), "PurchaseDescLbl:UILabel", "PurchaseCreditsInfoLbl:UILabel", "PurchasesPanel:UIPanel,UIDraggablePanel", "PurchasesPanel/PurchasesList:UIGrid,UICenterOnChild");
+		for (int i = 1; i <= 3; i++)
+		{
+			string pnl = "Weapon" + i + "MagazineUpgradePnl/";
+			Build(Path(menu, "EquipmentsMenu"), "Weapon" + i + "NameLbl:UILabel", "Weapon" + i + "Sprite:UISlicedSprite", pnl + "CountLbl:UILabel", pnl + "PriceLbl:UILabel", pnl + "AmountLbl:UILabel",
+				pnl + "Weapon" + i + "MagazineBuyBtn:UIButton,ExtrasMenuBtnScript", pnl + "Weapon" + i + "MagazineSellBtn:UIButton,ExtrasMenuBtnScript");
+		}
+		GameObject upgrades = Path(menu, "UpgradesMenu");
+		Build(upgrades, "WeaponNameLbl:UILabel", "WeaponSprite:UISlicedSprite", "UpgradeInfoPnl/UpgradePriceLbl:UILabel", "UpgradeInfoPnl/UpgradeInfoLbl:UILabel",
+			"UpgradeCountPnl/UpgradeCountLbl:UILabel", "MagazineTitleLbl:UILabel");
+		foreach (string kind in new[] { "Reload", "Accuracy", "Magazine", "Damage" })
+		{
+			for (int i = 1; i <= 5; i++)
+			{
+				Build(upgrades, kind + "ValueBtns/ValueBtn" + i + ":UIButton,UpgradesBtnScript", kind + "ValueBtns/ValueBtn" + i + "/Background:UISlicedSprite", kind + "ValueBtns/ValueBtn" + i + "/Foreground:UISlicedSprite");
+				Path(upgrades, kind + "ValueBtns/ValueBtn" + i).tag = i.ToString();
+			}
+			Path(upgrades, kind + "ValueBtns").tag = kind + "Btns";
+		}
 		ExtrasMenuScript store = menu.AddComponent<ExtrasMenuScript>();
 		store.m_WeaponPurchasedGrid = Path(menu, "WeaponsPurchasedListPanel/WeaponsPurchasedListGrid").transform;
 		store.m_WeaponNonPurchasedGrid = Path(menu, "WeaponsNonPurchasedListPanel/WeaponsNonPurchasedListGrid").transform;
 		store.weaponItemPrefab = item;
 		ExtrasMenuPanelScript weapons = Path(menu, "WeaponsMenu").AddComponent<WeaponsMenuPanelScript>();
 		foreach (ExtrasMenuBtnScript btn in Path(menu, "WeaponsMenu").GetComponentsInChildren<ExtrasMenuBtnScript>(true)) btn.m_ParentMenu = weapons;
+		Path(menu, "EquipmentsMenu").AddComponent<EquipmentsMenuPanelScript>();
+		upgrades.AddComponent<UpgradesMenuPanelScript>();
 		PurchaseMenuPanelScript purchases = Path(menu, "PurchaseMenu").AddComponent<PurchaseMenuPanelScript>();
 		purchases.purchasesList = Path(menu, "PurchaseMenu/PurchasesPanel/PurchasesList");
 		purchases.purchaseItemPrefab = offer;
@@ -289,5 +309,29 @@ public class StoreTests : Scene
 		Assert.True(buy.GetComponent<UIButton>().isEnabled);
 		Assert.Equal(500f, DataManager.MoneyAmount);
 		Assert.Equal(500f, store.MoneyAmount);
+	}
+
+	[Fact]
+	public void BuyingAnUpgradeLevelAndAmmoChargesCredits()
+	{
+		Money(100000f);
+		ExtrasMenuScript store = Store();
+		Run(0.5f);
+		WeaponPrefsSerialization.Weapon weapon = store.SelectedWeapon;
+		int level = weapon.DamageLevel;
+		Press(GameObject.Find("UpgradesMenu").transform.Find("DamageValueBtns/ValueBtn" + (level + 1)).gameObject);
+		Press(GameObject.Find("YesBtn"));
+		Assert.Equal(level + 1, weapon.DamageLevel);
+		float afterUpgrade = 100000f - weapon.Damages[level + 1].PriceBuy;
+		Assert.Equal(afterUpgrade, DataManager.MoneyAmount);
+
+		WeaponPrefsSerialization.Weapon primary = store.PrimaryWeapon;
+		int bullets = primary.BulletCount;
+		Press(GameObject.Find("Weapon1MagazineBuyBtn"));
+		Assert.Equal(bullets + primary.CartridgeBuyAmount, primary.BulletCount);
+		Assert.Equal(afterUpgrade - primary.CartridgePrice, DataManager.MoneyAmount);
+		Press(GameObject.Find("Weapon1MagazineSellBtn"));
+		Assert.Equal(bullets, primary.BulletCount);
+		Assert.Equal(afterUpgrade, DataManager.MoneyAmount);
 	}
 }
