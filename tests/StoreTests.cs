@@ -63,7 +63,7 @@ public class StoreTests : Scene
 		GameObject offer = UnityEngine.Object.Instantiate(item);
 		offer.name = "PurchaseItem";
 		offer.transform.parent = scene.transform;
-		Build(offer, "ItemInfoLbl:UILabel", ":UnityEngine.BoxCollider,UIPanel,PurchaseItemScript");
+		Build(offer, "ItemInfoLbl:UILabel", "MainWeaponSprite:UISprite", ":UnityEngine.BoxCollider,UIPanel,PurchaseItemScript");
 		item.AddComponent<BoxCollider>();
 		item.AddComponent<WeaponItemScript>();
 		GameObject menu = Node(scene, "ExtrasMenu");
@@ -88,7 +88,10 @@ public class StoreTests : Scene
 		Build(Path(menu, "WeaponsMenu"), "AccuracyValueLbl:UILabel", "AccuracySecValueLbl:UILabel", "DamageValueLbl:UILabel", "DamageSecValueLbl:UILabel",
 			"MagazineTitleLbl:UILabel", "MagazineValueLbl:UILabel", "MagazineSecValueLbl:UILabel", "ReloadValueLbl:UILabel", "ReloadSecValueLbl:UILabel",
 			"WeaponNameLbl:UILabel", "WeaponInfoLbl:UILabel", "WeaponPricePnl/PriceValueLbl:UILabel", "WeaponUpgradePnl/UpgradesValueLbl:UILabel", "WeaponSprite:UISlicedSprite");
-		Build(Path(menu, "PurchaseMenu"), "PurchaseDescLbl:UILabel", "PurchaseCreditsInfoLbl:UILabel", "PurchasesPanel:UIPanel,UIDraggablePanel", "PurchasesPanel/PurchasesList:UIGrid,UICenterOnChild");
+		foreach (string shop in new[] { "PurchaseMenu", "PurchaseBonusMenu" })
+		{
+			Build(Path(menu, shop), "PurchaseDescLbl:UILabel", "PurchaseCreditsInfoLbl:UILabel", "PurchasesPanel:UIPanel,UIDraggablePanel", "PurchasesPanel/PurchasesList:UIGrid,UICenterOnChild");
+		}
 		for (int i = 1; i <= 3; i++)
 		{
 			string pnl = "Weapon" + i + "MagazineUpgradePnl/";
@@ -119,6 +122,10 @@ public class StoreTests : Scene
 		purchases.purchasesList = Path(menu, "PurchaseMenu/PurchasesPanel/PurchasesList");
 		purchases.purchaseItemPrefab = offer;
 		foreach (ExtrasMenuBtnScript btn in Path(menu, "PurchaseMenu").GetComponentsInChildren<ExtrasMenuBtnScript>(true)) btn.m_ParentMenu = purchases;
+		PurchaseBonusMenuPanelScript bonus = Path(menu, "PurchaseBonusMenu").AddComponent<PurchaseBonusMenuPanelScript>();
+		bonus.purchasesList = Path(menu, "PurchaseBonusMenu/PurchasesPanel/PurchasesList");
+		bonus.purchaseItemPrefab = offer;
+		foreach (ExtrasMenuBtnScript btn in Path(menu, "PurchaseBonusMenu").GetComponentsInChildren<ExtrasMenuBtnScript>(true)) btn.m_ParentMenu = bonus;
 		scene.SetActive(true);
 		return store;
 	}
@@ -333,5 +340,39 @@ public class StoreTests : Scene
 		Press(GameObject.Find("Weapon1MagazineSellBtn"));
 		Assert.Equal(bullets, primary.BulletCount);
 		Assert.Equal(afterUpgrade, DataManager.MoneyAmount);
+	}
+
+	[Fact]
+	public void BonusItemsCostGoldAndGrenadesNeedTheExplosiveSlot()
+	{
+		BillingReady();
+		GoldWrapper.DepositGold(300);
+		Money(100000f);
+		ExtrasMenuScript store = Store();
+		Run(0.5f);
+		WeaponPrefsSerialization.Weapon grenade = SelectForSale(store, w => w.WeaponID == WeaponDefs.WeaponID.FragGrenade);
+		Press(BuyButton().gameObject);
+		Press(GameObject.Find("YesBtn"));
+		Run(0.5f);
+		Assert.True(grenade.PurchaseState);
+		Assert.Equal(0, grenade.WeaponSlot);
+		Assert.Contains("EXPLOSIVE SLOT", GameObject.Find("PopupWindow").transform.Find("View/InfoPanel/InfoLbl").GetComponent<UILabel>().text);
+
+		PurchaseBonusMenuPanelScript bonus = GameObject.Find("PurchaseBonusMenu").GetComponent<PurchaseBonusMenuPanelScript>();
+		Transform list = bonus.purchasesList.transform;
+		GameObject buy = bonus.transform.Find("SecondBtn").gameObject;
+		bonus.SetActiveItem(list.Find("PurchaseItem 1").GetComponent<PurchaseItemScript>());
+		Press(buy);
+		Run(0.5f);
+		Assert.True(ExplosiveSlot.IsEnabled);
+		Assert.Equal(50, GoldWrapper.GetGoldAmount());
+		Assert.Equal(grenade.WeaponSlotPossible, grenade.WeaponSlot);
+		bonus.SetActiveItem(list.Find("PurchaseItem 1").GetComponent<PurchaseItemScript>());
+		Assert.False(buy.GetComponent<UIButton>().isEnabled);
+
+		bonus.SetActiveItem(list.Find("PurchaseItem 0").GetComponent<PurchaseItemScript>());
+		Press(buy);
+		Assert.False(AutoRegeneration.IsEnabled);
+		Assert.Equal(50, GoldWrapper.GetGoldAmount());
 	}
 }
