@@ -375,4 +375,58 @@ public class StoreTests : Scene
 		Assert.False(AutoRegeneration.IsEnabled);
 		Assert.Equal(50, GoldWrapper.GetGoldAmount());
 	}
+
+	[Fact]
+	public void AugmentationStationOpensTheMenuWhichAppliesOneLevel()
+	{
+		Money(0f);
+		GameObject root = Node(null, "InGameMenu");
+		root.SetActive(false);
+		GameObject menu = Node(root, "AugmentationMenu");
+		Build(menu, "TitleObject/LeftComponentLock:UnityEngine.Animation", "ApplyBtn:UIButton,AugmentationMenuBtnScript", "ApplyBtn/Background:UISprite",
+			"ContinueAugBtn:UIButton,AugmentationMenuBtnScript", "DescriptionPnl/AugmentationValueLbl:UILabel");
+		Path(menu, "TitleObject/LeftComponentLock").GetComponent<Animation>().AddClip(new AnimationClip { length = 1f }, "MenuTitleLeftLock");
+		foreach (string part in new[] { "Armor", "Hand", "Head", "Leg" })
+		{
+			Build(menu, part + "AugUpgradeBtn:UIButton,AugmentationMenuBtnScript", part + "AugUpgradeBtn/CountLbl:UILabel", part + "AugUpgradeBtn/Background:UISprite",
+				(part == "Head" ? "HeadTime" : part) + "DescPnl/Value1Lbl:UILabel", (part == "Head" ? "HeadTime" : part) + "DescPnl/Value2Lbl:UILabel");
+		}
+		menu.AddComponent<AugmentationMenuScript>();
+		InGameMenu inGame = root.AddComponent<InGameMenu>();
+		inGame.m_PauseMenu = Node(root, "PauseMenu");
+		inGame.m_AugmentationMenu = menu;
+		inGame.m_SummarizationMenu = Node(root, "SummarizationMenu");
+		root.SetActive(true);
+
+		GameObject station = Node(null, "Station");
+		station.SetActive(false);
+		station.AddComponent<BoxCollider>().isTrigger = true;
+		InteractiveAugmentationStation chamber = station.AddComponent<InteractiveAugmentationStation>();
+		chamber.m_ID = InteractiveAugmentationStation.AugmentationChamberID.Chamber01;
+		chamber.m_FXRenderer = Node<MeshRenderer>(station, "FX");
+		chamber.m_FXRenderer.sharedMaterial = new Material(Shader.Find("Diffuse"));
+		chamber.m_Particles = Node<ParticleSystem>(station, "Particles");
+		station.SetActive(true);
+		GameObject player = Node(null, "Player");
+		player.layer = 30;
+		player.transform.position = new Vector3(0f, 0f, 10f);
+		player.AddComponent<BoxCollider>();
+		Run(0.2f);
+		Assert.False(menu.activeSelf);
+
+		int level = DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel;
+		player.transform.position = Vector3.zero;
+		RunUntil(() => menu.activeSelf);
+		Run(0.1f);
+		Press(menu.transform.Find("HandAugUpgradeBtn").gameObject);
+		Press(menu.transform.Find("ApplyBtn").gameObject);
+		Press(menu.transform.Find("ContinueAugBtn").gameObject);
+		Run(1f);
+
+		Assert.False(menu.activeSelf);
+		Assert.Equal(level + 1, DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel);
+		Assert.StartsWith((level + 1) + "/", menu.transform.Find("HandAugUpgradeBtn/CountLbl").GetComponent<UILabel>().text);
+		Assert.False(chamber.enabled);
+		Assert.False(station.GetComponent<BoxCollider>().enabled);
+	}
 }
