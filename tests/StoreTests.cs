@@ -49,6 +49,19 @@ public class StoreTests : Scene
 		}
 	}
 
+	static PopupWindowScript Popup(GameObject inParent)
+	{
+		Build(inParent, "PopupWindow/View/Title:UILabel", "PopupWindow/View/InfoPanel/InfoLbl:UILabel",
+			"PopupWindow/View/UpgradeInfoPanel/PriceLbl:UILabel", "PopupWindow/View/UpgradeInfoPanel/InfoLbl:UILabel", "PopupWindow/View/LongInfoPanel/InfoLbl:UILabel",
+			"PopupWindow/View/WeaponInfoPanel/StatusValueLbl:UILabel", "PopupWindow/View/WeaponInfoPanel/DamageValueLbl:UILabel", "PopupWindow/View/WeaponInfoPanel/MagazineValueLbl:UILabel",
+			"PopupWindow/View/WeaponInfoPanel/MagazineLbl:UILabel", "PopupWindow/View/WeaponInfoPanel/ReloadValueLbl:UILabel", "PopupWindow/View/WeaponInfoPanel/AccuracyValueLbl:UILabel",
+			"PopupWindow/View/MissionInfoPanel/InfoLbl:UILabel", "PopupWindow/View/MissionInfoPanel/DurationValueLbl:UILabel", "PopupWindow/View/MissionInfoPanel/RewardValueLbl:UILabel",
+			"PopupWindow/View/CloseBtnPanel", "PopupWindow/View/OKBtnPanel", "PopupWindow/View/YesNoBtnPanel/YesBtn:PopupWindowBtnScript",
+			"PopupWindow:UnityEngine.Animation,PopupWindowScript");
+		Path(inParent, "PopupWindow").GetComponent<Animation>().AddClip(new AnimationClip { length = 0.3f }, "PopupWindow");
+		return Path(inParent, "PopupWindow").GetComponent<PopupWindowScript>();
+	}
+
 	static readonly string[] Panels = { "EquipmentsMenu", "WeaponsMenu", "UpgradesMenu", "PurchaseMenu", "PurchaseBonusMenu" };
 
 	// The store scene: the ExtrasMenu with its weapon grids, popup, balance labels and the weapons and store panels.
@@ -67,16 +80,10 @@ public class StoreTests : Scene
 		item.AddComponent<BoxCollider>();
 		item.AddComponent<WeaponItemScript>();
 		GameObject menu = Node(scene, "ExtrasMenu");
-		Build(menu, "Plane", "CharacterSprite:UISlicedSprite", "PopupWindow/View/Title:UILabel", "PopupWindow/View/InfoPanel/InfoLbl:UILabel",
-			"PopupWindow/View/UpgradeInfoPanel/PriceLbl:UILabel", "PopupWindow/View/UpgradeInfoPanel/InfoLbl:UILabel", "PopupWindow/View/LongInfoPanel/InfoLbl:UILabel",
-			"PopupWindow/View/WeaponInfoPanel/StatusValueLbl:UILabel", "PopupWindow/View/WeaponInfoPanel/DamageValueLbl:UILabel", "PopupWindow/View/WeaponInfoPanel/MagazineValueLbl:UILabel",
-			"PopupWindow/View/WeaponInfoPanel/MagazineLbl:UILabel", "PopupWindow/View/WeaponInfoPanel/ReloadValueLbl:UILabel", "PopupWindow/View/WeaponInfoPanel/AccuracyValueLbl:UILabel",
-			"PopupWindow/View/MissionInfoPanel/InfoLbl:UILabel", "PopupWindow/View/MissionInfoPanel/DurationValueLbl:UILabel", "PopupWindow/View/MissionInfoPanel/RewardValueLbl:UILabel",
-			"PopupWindow/View/CloseBtnPanel", "PopupWindow/View/OKBtnPanel", "PopupWindow/View/YesNoBtnPanel/YesBtn:PopupWindowBtnScript",
-			"PopupWindow:UnityEngine.Animation,PopupWindowScript",
+		Popup(menu);
+		Build(menu, "Plane", "CharacterSprite:UISlicedSprite",
 			"WeaponsPurchasedListPanel/WeaponsPurchasedListGrid:UIGrid", "WeaponsPurchasedListPanel:UIPanel,UIDraggablePanel,DragPanelScript",
 			"WeaponsNonPurchasedListPanel/WeaponsNonPurchasedListGrid:UIGrid", "WeaponsNonPurchasedListPanel:UIPanel,UIDraggablePanel,DragPanelScript");
-		Path(menu, "PopupWindow").GetComponent<Animation>().AddClip(new AnimationClip { length = 0.3f }, "PopupWindow");
 		foreach (string panel in Panels)
 		{
 			Build(scene, panel + "FolderTitleBtn/TopComponent:UISprite", panel + "FolderTitleBtn/Light:UnityEngine.Light", panel + "FolderTitleBtn/ParticleSide:UnityEngine.ParticleSystem");
@@ -164,8 +171,10 @@ public class StoreTests : Scene
 			if (name == "ContinueGameBtn") continueBtn = button;
 			if (name == "BuyAutohealBtn") autohealBtn = button;
 		}
+		PopupWindowScript popup = Popup(root);
 		foreach (PauseMenuBtnScript script in pause.GetComponentsInChildren<PauseMenuBtnScript>(true))
 		{
+			script.m_PopUp = popup;
 			script.m_ContinueButton = continueBtn;
 			script.m_BuyAutoHealButton = autohealBtn;
 		}
@@ -428,5 +437,29 @@ public class StoreTests : Scene
 		Assert.StartsWith((level + 1) + "/", menu.transform.Find("HandAugUpgradeBtn/CountLbl").GetComponent<UILabel>().text);
 		Assert.False(chamber.enabled);
 		Assert.False(station.GetComponent<BoxCollider>().enabled);
+	}
+
+	[Fact]
+	public void PauseMenuBuysAutoHealForGoldAndExitWarpsToTheShop()
+	{
+		BillingReady();
+		GoldWrapper.DepositGold(300);
+		Node<GameSettings>(null, "GameSettings");
+		InGameMenu[] menu = new InGameMenu[1];
+		GameObject pause = PauseMenu(menu);
+		Run(0.2f);
+		menu[0].ShowPauseMenu();
+		Run(0.5f);
+		Press(pause.transform.Find("BuyAutohealBtn").gameObject);
+		Press(GameObject.Find("YesBtn"));
+		Assert.True(AutoRegeneration.IsEnabled);
+		Assert.True(GameSettings.Defaults.m_AutoHealing);
+		Assert.Equal(50, GoldWrapper.GetGoldAmount());
+		Assert.False(pause.transform.Find("BuyAutohealBtn").gameObject.activeSelf);
+
+		Press(pause.transform.Find("ExitGameBtn").gameObject);
+		Assert.False(pause.activeSelf);
+		RunUntil(() => !LevelLoader.IsWarping());
+		Assert.Equal(LevelLoaderData.Levels.ShopMenu, PlayerStatus.CurrentLevel);
 	}
 }
