@@ -119,4 +119,28 @@ public class HudTests : Scene
 		Assert.Equal(3, bars.Count(b => b.enabled));
 		Assert.Equal("12/" + PlayerStatus.Inventory.GetWeapon(WeaponDefs.WeaponID.AK48).m_AmmoCount, weapon.m_AmmoCounter.text);
 	}
+
+	[Fact]
+	public void MessagesShowOneAfterAnotherThenTheLabelHides()
+	{
+		GameObject hud = StoreTests.Node(null, "HUDCamera");
+		hud.AddComponent<Camera>();
+		hud.AddComponent<UICamera>();
+		MessageManager manager = Create<MessageManager>("MessageManager", m =>
+		{
+			m.m_MessageLabel = StoreTests.Node<UILabel>(m.gameObject, "Message");
+			m.m_SpeechLabel = StoreTests.Node<UILabel>(m.gameObject, "Speech");
+			m.m_ObjectiveLabel = StoreTests.Node<UILabel>(m.gameObject, "Objective");
+			m.m_WidgetLocations = new System.Collections.Generic.List<MessageManager.WidgetLocation>();
+		});
+		MessageManager.AddMessage("FIRST", 2f);
+		MessageManager.AddMessage("SECOND", 2f);
+		Run(1f);
+		Assert.Equal("FIRST", manager.m_MessageLabel.text);
+		Assert.True(manager.m_MessageLabel.enabled);
+		Run(2f);
+		Assert.Equal("SECOND", manager.m_MessageLabel.text);
+		Run(2f);
+		Assert.False(manager.m_MessageLabel.enabled);
+	}
 }
