@@ -143,4 +143,18 @@ public class HudTests : Scene
 		Run(2f);
 		Assert.False(manager.m_MessageLabel.enabled);
 	}
+
+	[Fact]
+	public void UseButtonShowsOnlyWhenSomethingIsUsableAndControlsAreOn()
+	{
+		Button button = Create<Button>("UseBtn", b => b.m_UISprite = StoreTests.Node<UISprite>(b.gameObject, "Sprite"));
+		Create<UseButtonUpdater>("UseButtonUpdater", u => u.m_UseButton = button);
+		UseButtonUpdater.Visible = UseButtonUpdater.UseButtonState.EnabledGreen;
+		Assert.True(button.enabled);
+		UseButtonUpdater.Controllable = false;
+		Assert.False(button.enabled);
+		UseButtonUpdater.Controllable = true;
+		UseButtonUpdater.Visible = UseButtonUpdater.UseButtonState.Disabled;
+		Assert.False(button.enabled);
+	}
 }
