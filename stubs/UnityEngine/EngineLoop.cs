@@ -40,6 +40,7 @@ namespace UnityEngine
 			ResumeCoroutines(null);
 			RunInvokes();
 			foreach (MonoBehaviour mb in s_Behaviours.ToArray()) if (Updatable(mb)) Call(mb, "LateUpdate", null, false);
+			foreach (MonoBehaviour mb in s_Behaviours.ToArray()) if (Updatable(mb)) Call(mb, "OnGUI", null, false);
 			Application.FinishLevelLoad();
 			ResumeCoroutines(typeof(WaitForEndOfFrame));
 			ProcessDestroys();
