@@ -157,4 +157,17 @@ public class HudTests : Scene
 		UseButtonUpdater.Visible = UseButtonUpdater.UseButtonState.Disabled;
 		Assert.False(button.enabled);
 	}
+
+	[Fact]
+	public void ScreenFadesToBlackOverTheGivenTimeAndBackIn()
+	{
+		ScreenFader.FadeToBlack(1f);
+		Run(0.5f);
+		Assert.InRange(ScreenFader.GetActualColor().a, 0.3f, 0.7f);
+		Run(0.6f);
+		Assert.Equal(Color.black, ScreenFader.GetActualColor());
+		ScreenFader.FadeIn(0.5f);
+		Run(0.6f);
+		Assert.Equal(0f, ScreenFader.GetActualColor().a, 3);
+	}
 }
