@@ -170,4 +170,22 @@ public class HudTests : Scene
 		Run(0.6f);
 		Assert.Equal(0f, ScreenFader.GetActualColor().a, 3);
 	}
+
+	[Fact]
+	public void TimerShowsMinutesAndSecondsOneDigitALabel()
+	{
+		GameObject timer = StoreTests.Node(null, "Timer");
+		UILabel[] digits = Enumerable.Range(0, 5).Select(i => StoreTests.Node<UILabel>(timer, "Digit" + i)).ToArray();
+		Create<TimeUpdater>("TimeUpdater", t =>
+		{
+			t.m_TimerLabels = digits;
+			t.m_Score = StoreTests.Node<UILabel>(StoreTests.Node(t.gameObject, "Score"), "Label");
+			t.m_Combo = StoreTests.Node<UILabel>(StoreTests.Node(t.gameObject, "Combo"), "Label");
+			t.m_ZombieCounter = StoreTests.Node<UILabel>(t.gameObject, "Zombies");
+		});
+		TimeUpdater.ShowTime(true);
+		TimeUpdater.SetTime(125.7f, "");
+		Assert.Equal("02:05", string.Concat(digits.Select(d => d.text)));
+		Assert.True(digits.All(d => d.enabled));
+	}
 }
