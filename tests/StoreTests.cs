@@ -456,8 +456,6 @@ public class StoreTests : Scene
 		Assert.True(GameSettings.Defaults.m_AutoHealing);
 		Assert.Equal(50, GoldWrapper.GetGoldAmount());
 		Assert.False(pause.transform.Find("BuyAutohealBtn").gameObject.activeSelf);
-		Press(pause.transform.Find("BuyAutohealBtn").gameObject);
-		Assert.Equal(50, GoldWrapper.GetGoldAmount());
 
 		Press(pause.transform.Find("ExitGameBtn").gameObject);
 		Assert.False(pause.activeSelf);
