@@ -462,4 +462,20 @@ public class StoreTests : Scene
 		RunUntil(() => !LevelLoader.IsWarping());
 		Assert.Equal(LevelLoaderData.Levels.ShopMenu, PlayerStatus.CurrentLevel);
 	}
+
+	[Fact]
+	public void PaidCreditsGoToTheCurrentSlotOrWithoutASlotToEverySlot()
+	{
+		BillingReady();
+		Money(500f);
+		Unibiller.onPurchaseComplete(new PurchasableItem(InAppWrapper.ID_100K_CREDITS));
+		Assert.Equal(100500f, SlotManager.GetFloatFromCloud(PlayerPrefsDefs.KEY_MONEY, 0));
+
+		SlotManager.SetSlot(SlotManager.SlotID.NONE);
+		Unibiller.onPurchaseComplete(new PurchasableItem(InAppWrapper.ID_100K_CREDITS));
+		SlotManager.SetSlot(SlotManager.SlotID.SLOT_ID1);
+		Assert.Equal(200500f, SlotManager.GetFloatFromCloud(PlayerPrefsDefs.KEY_MONEY, 0));
+		SlotManager.SetSlot(SlotManager.SlotID.SLOT_ID2);
+		Assert.Equal(100000f, SlotManager.GetFloatFromCloud(PlayerPrefsDefs.KEY_MONEY, 0));
+	}
 }
