@@ -18,11 +18,6 @@ public class Perlin
 			m_Perm[i] = p[i & 255];
 	}
 
-	public float Noise(float x)
-	{
-		return Noise(x, 0.0f, 0.0f);
-	}
-
 	public float Noise(float x, float y)
 	{
 		return Noise(x, y, 0.0f);

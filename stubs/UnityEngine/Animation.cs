@@ -7,7 +7,6 @@ namespace UnityEngine
 	public class Animation : Behaviour, IEnumerable
 	{
 		List<AnimationState> m_Own = new List<AnimationState>();
-		WrapMode m_WrapMode;
 
 		// A clone made by Instantiate shares the original's states; it takes copies of its own on first use.
 		List<AnimationState> m_States
@@ -22,12 +21,6 @@ namespace UnityEngine
 		public AnimationClip clip { get; set; }
 		public bool playAutomatically { get; set; } = true;
 
-		public WrapMode wrapMode
-		{
-			get { return m_WrapMode; }
-			set { m_WrapMode = value; foreach (AnimationState s in m_States) s.wrapMode = value; }
-		}
-
 		public AnimationState this[string name] => m_States.Find(s => s.name == name);
 
 		public bool isPlaying => m_States.Exists(s => s.enabled);
@@ -38,14 +31,12 @@ namespace UnityEngine
 			return s != null && s.enabled;
 		}
 
-		public AnimationClip GetClip(string name) => this[name]?.clip;
-
 		public int GetClipCount() => m_States.FindAll(s => !s.m_Clone).Count;
 
 		public void AddClip(AnimationClip clip, string newName)
 		{
 			m_States.RemoveAll(s => s.name == newName);
-			m_States.Add(new AnimationState(this, clip, newName, clip.wrapMode != WrapMode.Default ? clip.wrapMode : m_WrapMode));
+			m_States.Add(new AnimationState(this, clip, newName, clip.wrapMode));
 		}
 
 		public void RemoveClip(AnimationClip clip)

@@ -28,7 +28,6 @@ namespace UnityEngine
 		public static int targetFrameRate { get; set; } = -1;
 		public static string loadedLevelName { get; private set; } = "";
 		public static int loadedLevel { get; private set; }
-		public static bool isLoadingLevel => s_PendingLevel != null;
 
 		public static NetworkReachability internetReachability =>
 			NetworkInterface.GetIsNetworkAvailable() ? NetworkReachability.ReachableViaLocalAreaNetwork : NetworkReachability.NotReachable;

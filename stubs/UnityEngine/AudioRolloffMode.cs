@@ -1,5 +1,5 @@
 // Stand-in for Unity's AudioRolloffMode enum.
 namespace UnityEngine
 {
-	public enum AudioRolloffMode { Logarithmic = 0, Linear = 1, Custom = 2 }
+	public enum AudioRolloffMode { Linear = 1 }
 }

@@ -5,7 +5,6 @@ namespace UnityEngine
 	{
 		public Vector3 center, extents;
 		public Bounds(Vector3 center, Vector3 size) { this.center = center; extents = size * 0.5f; }
-		public Vector3 size { get { return extents * 2f; } set { extents = value * 0.5f; } }
 		public Vector3 min => center - extents;
 		public Vector3 max => center + extents;
 
@@ -29,14 +28,6 @@ namespace UnityEngine
 		}
 
 		public void Encapsulate(Bounds b) { Encapsulate(b.min); Encapsulate(b.max); }
-
-		public Vector3 ClosestPoint(Vector3 p)
-		{
-			Vector3 lo = min, hi = max;
-			return new Vector3(Mathf.Clamp(p.x, lo.x, hi.x), Mathf.Clamp(p.y, lo.y, hi.y), Mathf.Clamp(p.z, lo.z, hi.z));
-		}
-
-		public bool IntersectRay(Ray ray) { float d; return IntersectRay(ray, out d); }
 
 		public bool IntersectRay(Ray ray, out float distance)
 		{

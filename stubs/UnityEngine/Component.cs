@@ -24,8 +24,6 @@ namespace UnityEngine
 			set { m_GameObject.tag = value; }
 		}
 
-		public bool CompareTag(string tag) => m_GameObject.tag == tag;
-
 		public Animation animation => GetComponent<Animation>();
 		public AudioSource audio => GetComponent<AudioSource>();
 		public Camera camera => GetComponent<Camera>();
@@ -38,23 +36,10 @@ namespace UnityEngine
 		public T GetComponent<T>() where T : Component => m_GameObject.GetComponent<T>();
 		public Component GetComponent(string type) => m_GameObject.GetComponent(type);
 		public T[] GetComponents<T>() where T : Component => m_GameObject.GetComponents<T>();
-		public Component[] GetComponents(Type type) => m_GameObject.GetComponents(type);
 		public Component GetComponentInChildren(Type type) => m_GameObject.GetComponentInChildren(type);
 		public T GetComponentInChildren<T>() where T : Component => m_GameObject.GetComponentInChildren<T>();
 		public T[] GetComponentsInChildren<T>() where T : Component => m_GameObject.GetComponentsInChildren<T>();
 		public T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component => m_GameObject.GetComponentsInChildren<T>(includeInactive);
-		public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) => m_GameObject.GetComponentsInChildren(type, includeInactive);
 		public T GetComponentInParent<T>() where T : Component => m_GameObject.GetComponentInParent<T>();
-
-		public void SendMessage(string methodName) => m_GameObject.SendMessage(methodName);
-		public void SendMessage(string methodName, object value) => m_GameObject.SendMessage(methodName, value);
-		public void SendMessage(string methodName, SendMessageOptions options) => m_GameObject.SendMessage(methodName, options);
-		public void SendMessage(string methodName, object value, SendMessageOptions options) => m_GameObject.SendMessage(methodName, value, options);
-		public void BroadcastMessage(string methodName) => m_GameObject.BroadcastMessage(methodName);
-		public void BroadcastMessage(string methodName, object parameter) => m_GameObject.BroadcastMessage(methodName, parameter);
-		public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options) => m_GameObject.BroadcastMessage(methodName, parameter, options);
-		public void SendMessageUpwards(string methodName) => m_GameObject.SendMessageUpwards(methodName);
-		public void SendMessageUpwards(string methodName, object value) => m_GameObject.SendMessageUpwards(methodName, value);
-		public void SendMessageUpwards(string methodName, object value, SendMessageOptions options) => m_GameObject.SendMessageUpwards(methodName, value, options);
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for Unity's EventType enum.
 namespace UnityEngine
 {
-	public enum EventType { MouseDown = 0, MouseUp = 1, MouseDrag = 3, KeyDown = 4, KeyUp = 5, Repaint = 7, Layout = 8 }
+	public enum EventType { Repaint = 7 }
 }

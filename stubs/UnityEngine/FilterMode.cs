@@ -1,5 +1,5 @@
 // Stand-in for Unity's FilterMode enum.
 namespace UnityEngine
 {
-	public enum FilterMode { Point = 0, Bilinear = 1, Trilinear = 2 }
+	public enum FilterMode { Bilinear = 1 }
 }

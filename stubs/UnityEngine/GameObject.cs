@@ -44,12 +44,6 @@ namespace UnityEngine
 			}
 		}
 
-		public bool active
-		{
-			get { return activeInHierarchy; }
-			set { SetActive(value); }
-		}
-
 		public void SetActive(bool value)
 		{
 			if (m_ActiveSelf == value) return;
@@ -58,13 +52,10 @@ namespace UnityEngine
 			if (was != activeInHierarchy) EngineLoop.ActiveChanged(this, !was);
 		}
 
-		public bool CompareTag(string tag) => this.tag == tag;
-
 		public Animation animation => GetComponent<Animation>();
 		public AudioSource audio => GetComponent<AudioSource>();
 		public Renderer renderer => GetComponent<Renderer>();
 		public Rigidbody rigidbody => GetComponent<Rigidbody>();
-		public Collider collider => GetComponent<Collider>();
 
 		public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 
@@ -168,8 +159,6 @@ namespace UnityEngine
 			}
 			return null;
 		}
-
-		public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
 
 		public static GameObject FindGameObjectWithTag(string tag)
 		{

@@ -26,10 +26,8 @@ namespace UnityEngine
 
 		public Shader shader { get; set; }
 		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
-		public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
 
 		public void SetFloat(string propertyName, float value) { m_Floats[propertyName] = value; }
-		public float GetFloat(string propertyName) { float v; m_Floats.TryGetValue(propertyName, out v); return v; }
 		public void SetVector(string propertyName, Vector4 vector) { m_Vectors[propertyName] = vector; }
 		public Vector4 GetVector(string propertyName) { Vector4 v; m_Vectors.TryGetValue(propertyName, out v); return v; }
 		public void SetColor(string propertyName, Color color) { m_Vectors[propertyName] = color; }
@@ -37,8 +35,6 @@ namespace UnityEngine
 		public void SetTexture(string propertyName, Texture texture) { m_Textures[propertyName] = texture; }
 		public Texture GetTexture(string propertyName) { Texture t; m_Textures.TryGetValue(propertyName, out t); return t; }
 		public void SetTextureOffset(string propertyName, Vector2 offset) { m_Offsets[propertyName] = offset; }
-		public Vector2 GetTextureOffset(string propertyName) { Vector2 v; m_Offsets.TryGetValue(propertyName, out v); return v; }
 		public void SetTextureScale(string propertyName, Vector2 scale) { m_Scales[propertyName] = scale; }
-		public Vector2 GetTextureScale(string propertyName) { Vector2 v; return m_Scales.TryGetValue(propertyName, out v) ? v : Vector2.one; }
 	}
 }

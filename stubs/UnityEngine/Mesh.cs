@@ -11,8 +11,6 @@ namespace UnityEngine
 		public Vector3[] normals { get; set; } = new Vector3[0];
 		public Vector2[] uv { get; set; } = new Vector2[0];
 		public Color[] colors { get; set; } = new Color[0];
-		public int[] triangles { get { return GetTriangles(0); } set { SetTriangles(value, 0); } }
-		public int subMeshCount => m_SubMeshes.Count;
 
 		public void Clear()
 		{

@@ -13,8 +13,6 @@ namespace UnityEngine
 
 		public Coroutine StartCoroutine(IEnumerator routine) => EngineLoop.StartCoroutine(this, routine, null);
 
-		public Coroutine StartCoroutine(string methodName) => StartCoroutine(methodName, null);
-
 		public Coroutine StartCoroutine(string methodName, object value)
 		{
 			IEnumerator routine = EngineLoop.Call(this, methodName, value, true) as IEnumerator;
@@ -22,24 +20,6 @@ namespace UnityEngine
 			return EngineLoop.StartCoroutine(this, routine, methodName);
 		}
 
-		public void StopCoroutine(string methodName) => EngineLoop.StopCoroutines(this, c => c.m_MethodName == methodName);
-
-		public void StopCoroutine(IEnumerator routine) => EngineLoop.StopCoroutines(this, c => c.m_Routine == routine);
-
-		public void StopCoroutine(Coroutine routine) => EngineLoop.StopCoroutines(this, c => c == routine);
-
 		public void StopAllCoroutines() => EngineLoop.StopCoroutines(this, c => true);
-
-		public void Invoke(string methodName, float time) => EngineLoop.AddInvoke(this, methodName, time, -1f);
-
-		public void InvokeRepeating(string methodName, float time, float repeatRate) => EngineLoop.AddInvoke(this, methodName, time, repeatRate);
-
-		public void CancelInvoke() => EngineLoop.CancelInvoke(this, null);
-
-		public void CancelInvoke(string methodName) => EngineLoop.CancelInvoke(this, methodName);
-
-		public bool IsInvoking() => EngineLoop.IsInvoking(this, null);
-
-		public bool IsInvoking(string methodName) => EngineLoop.IsInvoking(this, methodName);
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for Unity's NetworkReachability enum.
 namespace UnityEngine
 {
-	public enum NetworkReachability { NotReachable = 0, ReachableViaCarrierDataNetwork = 1, ReachableViaLocalAreaNetwork = 2 }
+	public enum NetworkReachability { NotReachable = 0, ReachableViaLocalAreaNetwork = 2 }
 }

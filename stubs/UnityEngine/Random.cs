@@ -4,8 +4,6 @@ namespace UnityEngine
 	public static class Random
 	{
 		static System.Random s_Rng = new System.Random();
-
-		public static int seed { set { s_Rng = new System.Random(value); } }
 		public static float value => (float)s_Rng.NextDouble();
 		public static float Range(float min, float max) => min + (max - min) * (float)s_Rng.NextDouble();
 		public static int Range(int min, int max) => max <= min ? min : s_Rng.Next(min, max);
@@ -21,14 +19,5 @@ namespace UnityEngine
 		}
 
 		public static Vector3 insideUnitSphere => onUnitSphere * Mathf.Pow(value, 1f / 3f);
-
-		public static Vector2 insideUnitCircle
-		{
-			get
-			{
-				float a = Range(0f, 2f * Mathf.PI), r = Mathf.Sqrt(value);
-				return new Vector2(Mathf.Cos(a) * r, Mathf.Sin(a) * r);
-			}
-		}
 	}
 }

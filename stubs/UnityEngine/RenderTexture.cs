@@ -19,6 +19,5 @@ namespace UnityEngine
 
 		public bool Create() { m_Created = true; return true; }
 		public bool IsCreated() => m_Created;
-		public void Release() { m_Created = false; }
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for Unity's RenderTextureFormat enum.
 namespace UnityEngine
 {
-	public enum RenderTextureFormat { ARGB32 = 0, Depth = 1, ARGBHalf = 2, RGB565 = 4, ARGB4444 = 5, ARGB1555 = 6, Default = 7 }
+	public enum RenderTextureFormat { ARGB32 = 0, RGB565 = 4, ARGB1555 = 6, Default = 7 }
 }

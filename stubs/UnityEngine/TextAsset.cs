@@ -5,7 +5,6 @@ namespace UnityEngine
 {
 	public class TextAsset : Object
 	{
-		public TextAsset(string text) { bytes = Encoding.UTF8.GetBytes(text); this.text = text; }
 
 		internal TextAsset(byte[] inBytes) { bytes = inBytes; text = Encoding.UTF8.GetString(inBytes).TrimStart('\uFEFF'); }
 

@@ -13,7 +13,6 @@ namespace UnityEngine
 		}
 
 		public void SetPixel(int x, int y, Color color) { m_Pixels[y * width + x] = color; }
-		public Color GetPixel(int x, int y) => m_Pixels[y * width + x];
 		public void Apply() { }
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for Unity's TextureWrapMode enum.
 namespace UnityEngine
 {
-	public enum TextureWrapMode { Repeat = 0, Clamp = 1 }
+	public enum TextureWrapMode { Clamp = 1 }
 }

@@ -9,7 +9,6 @@ namespace UnityEngine
 		public static float timeScale { get; set; } = 1f;
 		public static float fixedDeltaTime { get; set; } = 0.02f;
 		public static float realtimeSinceStartup => (float)s_RealTime;
-		public static float timeSinceLevelLoad => time - s_LevelLoadTime;
 		public static int frameCount { get; private set; }
 
 		static double s_Time, s_RealTime;

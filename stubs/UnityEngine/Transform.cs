@@ -108,17 +108,6 @@ namespace UnityEngine
 
 		public Transform FindChild(string name) => Find(name);
 
-		public bool IsChildOf(Transform parent)
-		{
-			for (Transform t = this; t != null; t = t.m_Parent) if (t == parent) return true;
-			return false;
-		}
-
-		public void DetachChildren()
-		{
-			foreach (Transform c in m_Children.ToArray()) c.parent = null;
-		}
-
 		public Vector3 TransformPoint(Vector3 position) => this.position + rotation * Vector3.Scale(lossyScale, position);
 
 		public Vector3 TransformPoint(float x, float y, float z) => TransformPoint(new Vector3(x, y, z));
@@ -133,8 +122,6 @@ namespace UnityEngine
 		public Vector3 TransformDirection(Vector3 direction) => rotation * direction;
 
 		public Vector3 InverseTransformDirection(Vector3 direction) => Quaternion.Inverse(rotation) * direction;
-
-		public void Translate(Vector3 translation) => Translate(translation, Space.Self);
 
 		public void Translate(Vector3 translation, Space relativeTo) =>
 			position += relativeTo == Space.Self ? TransformDirection(translation) : translation;
@@ -153,17 +140,6 @@ namespace UnityEngine
 			if (relativeTo == Space.Self) m_LocalRotation = m_LocalRotation * Quaternion.AngleAxis(angle, axis);
 			else rotation = Quaternion.AngleAxis(angle, axis) * rotation;
 		}
-
-		public void RotateAround(Vector3 point, Vector3 axis, float angle)
-		{
-			Quaternion q = Quaternion.AngleAxis(angle, axis);
-			position = point + q * (position - point);
-			rotation = q * rotation;
-		}
-
-		public void LookAt(Transform target) => LookAt(target.position, Vector3.up);
-
-		public void LookAt(Vector3 worldPosition) => LookAt(worldPosition, Vector3.up);
 
 		public void LookAt(Vector3 worldPosition, Vector3 worldUp)
 		{

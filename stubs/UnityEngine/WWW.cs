@@ -15,7 +15,6 @@ namespace UnityEngine
 
 		public string url { get; }
 		public string error { get; }
-		public bool isDone => true;
 
 		public static WWW LoadFromCacheOrDownload(string url, int version) => new WWW(url);
 
