@@ -12,20 +12,10 @@ namespace UnityEngine
 		internal static List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
 		static List<WeakReference<Object>> s_Assets = new List<WeakReference<Object>>();
 		static List<Coroutine> s_Coroutines = new List<Coroutine>();
-		static List<InvokeEntry> s_Invokes = new List<InvokeEntry>();
 		static List<KeyValuePair<Object, double>> s_Destroys = new List<KeyValuePair<Object, double>>();
 		static int s_Stamp;
 		static Dictionary<Type, Dictionary<string, MethodInfo[]>> s_Methods = new Dictionary<Type, Dictionary<string, MethodInfo[]>>();
 		static Dictionary<string, Type> s_Types = new Dictionary<string, Type>();
-
-		class InvokeEntry
-		{
-			public MonoBehaviour m_Target;
-			public string m_Method;
-			public double m_Time;
-			public float m_Rate;
-			public int m_Stamp;
-		}
 
 		#region Frame
 
@@ -33,14 +23,13 @@ namespace UnityEngine
 		{
 			Time.Advance(inDeltaTime);
 			RunStarts();
-			foreach (MonoBehaviour mb in s_Behaviours.ToArray()) if (Updatable(mb)) Call(mb, "FixedUpdate", null, false);
+			foreach (MonoBehaviour mb in s_Behaviours.ToArray()) if (Updatable(mb)) Call(mb, "FixedUpdate", null);
 			Physics.StepTriggers();
 			ResumeCoroutines(typeof(WaitForFixedUpdate));
-			foreach (MonoBehaviour mb in s_Behaviours.ToArray()) if (Updatable(mb)) Call(mb, "Update", null, false);
+			foreach (MonoBehaviour mb in s_Behaviours.ToArray()) if (Updatable(mb)) Call(mb, "Update", null);
 			ResumeCoroutines(null);
-			RunInvokes();
-			foreach (MonoBehaviour mb in s_Behaviours.ToArray()) if (Updatable(mb)) Call(mb, "LateUpdate", null, false);
-			foreach (MonoBehaviour mb in s_Behaviours.ToArray()) if (Updatable(mb)) Call(mb, "OnGUI", null, false);
+			foreach (MonoBehaviour mb in s_Behaviours.ToArray()) if (Updatable(mb)) Call(mb, "LateUpdate", null);
+			foreach (MonoBehaviour mb in s_Behaviours.ToArray()) if (Updatable(mb)) Call(mb, "OnGUI", null);
 			Application.FinishLevelLoad();
 			ResumeCoroutines(typeof(WaitForEndOfFrame));
 			ProcessDestroys();
@@ -58,7 +47,6 @@ namespace UnityEngine
 			s_Behaviours.Clear();
 			s_Assets.Clear();
 			s_Coroutines.Clear();
-			s_Invokes.Clear();
 			s_Destroys.Clear();
 			Time.ResetTime();
 			PlayerPrefs.ClearCache();
@@ -78,7 +66,7 @@ namespace UnityEngine
 					if (mb.m_Started || !mb.m_Awoken || !mb.m_Enabled || !mb.IsAlive || !mb.m_GameObject.activeInHierarchy) continue;
 					mb.m_Started = true;
 					again = true;
-					Call(mb, "Start", null, false);
+					Call(mb, "Start", null);
 				}
 			}
 		}
@@ -155,12 +143,12 @@ namespace UnityEngine
 			if (!mb.m_Awoken)
 			{
 				mb.m_Awoken = true;
-				Call(mb, "Awake", null, false);
+				Call(mb, "Awake", null);
 			}
 			if (mb.m_Enabled && !mb.m_OnEnableCalled && mb.IsAlive && mb.m_GameObject.activeInHierarchy)
 			{
 				mb.m_OnEnableCalled = true;
-				Call(mb, "OnEnable", null, false);
+				Call(mb, "OnEnable", null);
 			}
 		}
 
@@ -169,9 +157,9 @@ namespace UnityEngine
 			if (mb.m_OnEnableCalled)
 			{
 				mb.m_OnEnableCalled = false;
-				Call(mb, "OnDisable", null, false);
+				Call(mb, "OnDisable", null);
 			}
-			if (inStopCoroutines) StopCoroutines(mb, c => true);
+			if (inStopCoroutines) StopCoroutines(mb);
 		}
 
 		internal static void EnabledChanged(MonoBehaviour mb)
@@ -222,7 +210,7 @@ namespace UnityEngine
 				if (c is MonoBehaviour mb)
 				{
 					Deactivate(mb, true);
-					if (mb.m_Awoken) Call(mb, "OnDestroy", null, false);
+					if (mb.m_Awoken) Call(mb, "OnDestroy", null);
 					Forget(mb);
 				}
 				c.m_Destroyed = true;
@@ -237,7 +225,7 @@ namespace UnityEngine
 			{
 				if (c is MonoBehaviour mb)
 				{
-					if (mb.m_Awoken) Call(mb, "OnDestroy", null, false);
+					if (mb.m_Awoken) Call(mb, "OnDestroy", null);
 					Forget(mb);
 				}
 				c.m_Destroyed = true;
@@ -249,8 +237,7 @@ namespace UnityEngine
 
 		static void Forget(MonoBehaviour mb)
 		{
-			StopCoroutines(mb, c => true);
-			s_Invokes.RemoveAll(i => i.m_Target == mb);
+			StopCoroutines(mb);
 			s_Behaviours.Remove(mb);
 		}
 
@@ -424,13 +411,13 @@ namespace UnityEngine
 			return null;
 		}
 
-		internal static object Call(MonoBehaviour mb, string inName, object inValue, bool inReturnRoutine) => Call(mb, inName, inValue, inReturnRoutine, out bool found);
+		static void Call(MonoBehaviour mb, string inName, object inValue) => Call(mb, inName, inValue, out bool found);
 
-		static object Call(MonoBehaviour mb, string inName, object inValue, bool inReturnRoutine, out bool outFound)
+		static void Call(MonoBehaviour mb, string inName, object inValue, out bool outFound)
 		{
 			MethodInfo m = Pick(Methods(mb.GetType(), inName), inValue, out bool withArg);
 			outFound = m != null;
-			if (m == null) return null;
+			if (m == null) return;
 			object result;
 			try
 			{
@@ -439,10 +426,9 @@ namespace UnityEngine
 			catch (TargetInvocationException e)
 			{
 				Debug.LogException(e.InnerException ?? e);
-				return null;
+				return;
 			}
-			if (!inReturnRoutine && result is IEnumerator routine) StartCoroutine(mb, routine, null);
-			return result;
+			if (result is IEnumerator routine) StartCoroutine(mb, routine);
 		}
 
 		internal static bool SendMessage(GameObject inObject, string inName, object inValue)
@@ -452,7 +438,7 @@ namespace UnityEngine
 			foreach (Component c in inObject.m_Components.ToArray())
 			{
 				if (!(c is MonoBehaviour mb) || !mb.IsAlive) continue;
-				Call(mb, inName, inValue, false, out bool found);
+				Call(mb, inName, inValue, out bool found);
 				received |= found;
 			}
 			return received;
@@ -460,14 +446,14 @@ namespace UnityEngine
 
 		internal static void SendToAll(string inName, object inValue)
 		{
-			foreach (MonoBehaviour mb in s_Behaviours.ToArray()) if (mb.IsAlive && mb.m_GameObject.activeInHierarchy) Call(mb, inName, inValue, false);
+			foreach (MonoBehaviour mb in s_Behaviours.ToArray()) if (mb.IsAlive && mb.m_GameObject.activeInHierarchy) Call(mb, inName, inValue);
 		}
 
 		#endregion
 
-		#region Coroutines and Invoke
+		#region Coroutines
 
-		internal static Coroutine StartCoroutine(MonoBehaviour mb, IEnumerator inRoutine, string inMethodName)
+		internal static Coroutine StartCoroutine(MonoBehaviour mb, IEnumerator inRoutine)
 		{
 			if (inRoutine == null) return null;
 			if (!mb.IsAlive || !mb.m_GameObject.activeInHierarchy)
@@ -475,7 +461,7 @@ namespace UnityEngine
 				Debug.LogError("Coroutine couldn't be started because the the game object '" + mb.name + "' is inactive!");
 				return null;
 			}
-			Coroutine c = new Coroutine { m_Owner = mb, m_Routine = inRoutine, m_MethodName = inMethodName };
+			Coroutine c = new Coroutine { m_Owner = mb };
 			c.m_Stack.Push(inRoutine);
 			s_Coroutines.Add(c);
 			Resume(c);
@@ -528,32 +514,9 @@ namespace UnityEngine
 			}
 		}
 
-		internal static void StopCoroutines(MonoBehaviour mb, Predicate<Coroutine> inWhich)
+		internal static void StopCoroutines(MonoBehaviour mb)
 		{
-			foreach (Coroutine c in s_Coroutines.ToArray()) if (c.m_Owner == mb && inWhich(c)) Finish(c);
-		}
-
-		internal static void AddInvoke(MonoBehaviour mb, string inMethod, float inTime, float inRate)
-		{
-			s_Invokes.Add(new InvokeEntry { m_Target = mb, m_Method = inMethod, m_Time = Time.After(inTime), m_Rate = inRate, m_Stamp = s_Stamp });
-		}
-
-		internal static void CancelInvoke(MonoBehaviour mb, string inMethod) =>
-			s_Invokes.RemoveAll(i => i.m_Target == mb && (inMethod == null || i.m_Method == inMethod));
-
-		internal static bool IsInvoking(MonoBehaviour mb, string inMethod) =>
-			s_Invokes.Exists(i => i.m_Target == mb && (inMethod == null || i.m_Method == inMethod));
-
-		static void RunInvokes()
-		{
-			int stamp = ++s_Stamp;
-			foreach (InvokeEntry i in s_Invokes.ToArray())
-			{
-				if (i.m_Stamp >= stamp || !Time.Reached(i.m_Time) || !s_Invokes.Contains(i)) continue;
-				if (i.m_Rate > 0f) i.m_Time += i.m_Rate;
-				else s_Invokes.Remove(i);
-				if (i.m_Target.IsAlive) Call(i.m_Target, i.m_Method, null, false);
-			}
+			foreach (Coroutine c in s_Coroutines.ToArray()) if (c.m_Owner == mb) Finish(c);
 		}
 
 		#endregion

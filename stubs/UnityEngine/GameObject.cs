@@ -82,8 +82,6 @@ namespace UnityEngine
 			return null;
 		}
 
-		public Component[] GetComponents(Type type) => (Component[])Collect(type, false, true, false);
-
 		public T[] GetComponents<T>() where T : Component => (T[])Collect(typeof(T), false, true, false);
 
 		public Component GetComponentInChildren(Type type)
@@ -97,8 +95,6 @@ namespace UnityEngine
 		public T[] GetComponentsInChildren<T>() where T : Component => GetComponentsInChildren<T>(false);
 
 		public T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component => (T[])Collect(typeof(T), true, includeInactive, false);
-
-		public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) => (Component[])Collect(type, true, includeInactive, false);
 
 		public T GetComponentInParent<T>() where T : Component
 		{
@@ -180,16 +176,12 @@ namespace UnityEngine
 
 		public void SendMessage(string methodName) => SendMessage(methodName, null, SendMessageOptions.RequireReceiver);
 		public void SendMessage(string methodName, object value) => SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
-		public void SendMessage(string methodName, SendMessageOptions options) => SendMessage(methodName, null, options);
 
 		public void SendMessage(string methodName, object value, SendMessageOptions options)
 		{
 			bool received = EngineLoop.SendMessage(this, methodName, value);
 			if (!received && options == SendMessageOptions.RequireReceiver) Debug.LogError("SendMessage " + methodName + " has no receiver!");
 		}
-
-		public void BroadcastMessage(string methodName) => BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver);
-		public void BroadcastMessage(string methodName, object parameter) => BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver);
 
 		public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
 		{
@@ -202,16 +194,6 @@ namespace UnityEngine
 			bool received = EngineLoop.SendMessage(go, methodName, parameter);
 			foreach (Transform t in go.m_Transform.m_Children.ToArray()) received |= Broadcast(t.m_GameObject, methodName, parameter);
 			return received;
-		}
-
-		public void SendMessageUpwards(string methodName) => SendMessageUpwards(methodName, null, SendMessageOptions.RequireReceiver);
-		public void SendMessageUpwards(string methodName, object value) => SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver);
-
-		public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
-		{
-			bool received = false;
-			for (Transform t = m_Transform; t != null; t = t.m_Parent) received |= EngineLoop.SendMessage(t.m_GameObject, methodName, value);
-			if (!received && options == SendMessageOptions.RequireReceiver) Debug.LogError("SendMessage " + methodName + " has no receiver!");
 		}
 	}
 }

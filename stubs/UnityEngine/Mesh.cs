@@ -26,7 +26,5 @@ namespace UnityEngine
 			while (m_SubMeshes.Count <= submesh) m_SubMeshes.Add(new int[0]);
 			m_SubMeshes[submesh] = triangles;
 		}
-
-		public int[] GetTriangles(int submesh) => submesh < m_SubMeshes.Count ? m_SubMeshes[submesh] : new int[0];
 	}
 }

@@ -9,6 +9,5 @@ namespace UnityEngine
 		internal Type m_Type0, m_Type1, m_Type2;
 
 		public RequireComponent(Type requiredComponent) { m_Type0 = requiredComponent; }
-		public RequireComponent(Type requiredComponent, Type requiredComponent2) : this(requiredComponent) { m_Type1 = requiredComponent2; }
 	}
 }

@@ -5,7 +5,6 @@ namespace UnityEngine
 {
 	public class TextAsset : Object
 	{
-
 		internal TextAsset(byte[] inBytes) { bytes = inBytes; text = Encoding.UTF8.GetString(inBytes).TrimStart('\uFEFF'); }
 
 		public string text { get; }

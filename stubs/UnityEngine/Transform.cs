@@ -123,9 +123,6 @@ namespace UnityEngine
 
 		public Vector3 InverseTransformDirection(Vector3 direction) => Quaternion.Inverse(rotation) * direction;
 
-		public void Translate(Vector3 translation, Space relativeTo) =>
-			position += relativeTo == Space.Self ? TransformDirection(translation) : translation;
-
 		public void Rotate(float xAngle, float yAngle, float zAngle) => Rotate(new Vector3(xAngle, yAngle, zAngle), Space.Self);
 
 		public void Rotate(Vector3 eulerAngles, Space relativeTo = Space.Self)
@@ -139,12 +136,6 @@ namespace UnityEngine
 		{
 			if (relativeTo == Space.Self) m_LocalRotation = m_LocalRotation * Quaternion.AngleAxis(angle, axis);
 			else rotation = Quaternion.AngleAxis(angle, axis) * rotation;
-		}
-
-		public void LookAt(Vector3 worldPosition, Vector3 worldUp)
-		{
-			Vector3 dir = worldPosition - position;
-			if (dir.sqrMagnitude > 0f) rotation = Quaternion.LookRotation(dir, worldUp);
 		}
 	}
 }
