@@ -1,0 +1,34 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+public class MoreTests : Scene
+{
+	[Fact]
+	public void PauseMenuRestartReloadsTheLevelAtNormalSpeed()
+	{
+		LevelLoader.WarpInstant(LevelLoaderData.Levels.first_mission);
+		RunUntil(() => !LevelLoader.IsWarping());
+		string level = Application.loadedLevelName;
+		StoreTests.Player();
+		GameObject root = StoreTests.Node(null, "InGameMenu");
+		root.SetActive(false);
+		InGameMenu menu = root.AddComponent<InGameMenu>();
+		menu.m_PauseMenu = StoreTests.Node(root, "PauseMenu");
+		menu.m_AugmentationMenu = StoreTests.Node(root, "AugmentationMenu");
+		menu.m_SummarizationMenu = StoreTests.Node(root, "SummarizationMenu");
+		GameObject restart = StoreTests.Node(menu.m_PauseMenu, "RestartGameBtn");
+		restart.AddComponent<PauseMenuBtnScript>();
+		root.SetActive(true);
+		Run(0.2f);
+		menu.ShowPauseMenu();
+		Run(1f);
+		Assert.True(Time.timeScale < 0.01f);
+
+		StoreTests.Press(restart);
+		Run(0.5f);
+		Assert.Equal(level, Application.loadedLevelName);
+		Assert.Null(GameObject.Find("InGameMenu"));
+		Assert.Equal(1f, Time.timeScale);
+	}
+}
