@@ -1,4 +1,4 @@
-// Stand-in for Unibill's Unibiller: initialises ready, keeps virtual currency balances locally, and answers every purchase unpaid (cancelled), so nothing is ever granted.
+// Stand-in for Unibill's Unibiller: initialises ready, keeps virtual currency balances locally, and answers every purchase unpaid (cancelled) on the next frame, as a store would, so nothing is ever granted.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -20,8 +20,21 @@ public static class Unibiller
 
 	public static void initiatePurchase(string inProductId)
 	{
-		Debug.Log("Unibill: purchase of " + inProductId + " not paid");
-		if (onPurchaseCancelled != null) onPurchaseCancelled(new PurchasableItem(inProductId));
+		GameObject answer = new GameObject("UnibillPurchase");
+		UnityEngine.Object.DontDestroyOnLoad(answer);
+		answer.AddComponent<PurchaseAnswer>().m_ProductId = inProductId;
+	}
+
+	private class PurchaseAnswer : MonoBehaviour
+	{
+		public string m_ProductId;
+
+		void Start()
+		{
+			Debug.Log("Unibill: purchase of " + m_ProductId + " not paid");
+			if (onPurchaseCancelled != null) onPurchaseCancelled(new PurchasableItem(m_ProductId));
+			Destroy(gameObject);
+		}
 	}
 
 	public static void restoreTransactions()
