@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -30,5 +31,24 @@ public class MoreTests : Scene
 		Assert.Equal(level, Application.loadedLevelName);
 		Assert.Null(GameObject.Find("InGameMenu"));
 		Assert.Equal(1f, Time.timeScale);
+	}
+
+	[Fact]
+	public void ASecondPressWhileAPurchaseIsPendingBuysNothingMore()
+	{
+		SlotManager.SetSlot(SlotManager.SlotID.SLOT_ID1);
+		typeof(StoreTests).GetMethod("Store", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+		Run(0.5f);
+		StoreTests.Node<InAppWrapper>(null, "InAppWrapper");
+		InAppWrapper.InitializeUniBill();
+		int answers = 0;
+		InAppWrapper.OnPurchaseSuccess += (item, success) => answers++;
+		GameObject buy = GameObject.Find("PurchaseMenu").transform.Find("SecondBtn").gameObject;
+		StoreTests.Press(buy);
+		StoreTests.Press(buy);
+		Assert.False(buy.GetComponent<UIButton>().isEnabled);
+		Run(0.5f);
+		Assert.Equal(1, answers);
+		Assert.True(buy.GetComponent<UIButton>().isEnabled);
 	}
 }
