@@ -51,4 +51,15 @@ public class MoreTests : Scene
 		Assert.Equal(1, answers);
 		Assert.True(buy.GetComponent<UIButton>().isEnabled);
 	}
+
+	[Fact]
+	public void HintShowsOneOfTheHintsWithItsLineBreaks()
+	{
+		HintSystem hints = Create<HintSystem>("Hints", h =>
+		{
+			h.m_Hints = new[] { "Aim for the head.\\nIt saves ammo.", "Reload\\nbehind cover." };
+			h.m_HintLabel = StoreTests.Node<UILabel>(h.gameObject, "HintLabel");
+		});
+		Assert.Contains(hints.m_HintLabel.text, new[] { "Aim for the head.\nIt saves ammo.", "Reload\nbehind cover." });
+	}
 }
