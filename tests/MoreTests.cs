@@ -62,4 +62,26 @@ public class MoreTests : Scene
 		});
 		Assert.Contains(hints.m_HintLabel.text, new[] { "Aim for the head.\nIt saves ammo.", "Reload\nbehind cover." });
 	}
+
+	[Fact]
+	public void NewGamePlusFromTheNewGameMenuCountsUpAndWarpsToTheFirstMission()
+	{
+		SlotManager.SetIntToCloud(PlayerPrefsDefs.KEY_CURRENT_CHARACTER, (int)PlayerStatus.PlayerCharacter.JaneFray);
+		DatabaseWrapper.SetMissionFinished(LevelLoaderData.Levels.first_mission, true);
+		NewGamePlus.SetAvailable(true);
+		DataManager.Initialize();
+		GameObject popup = ((Component)typeof(MenuTests).GetMethod("Popup", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null)).gameObject;
+		GameObject newGame = (GameObject)typeof(MenuTests).GetMethod("NewGameMenus", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+		GameObject plus = newGame.transform.Find("NewGamePlusBtn").gameObject;
+		plus.AddComponent<NewGameBtnMenuScript>();
+		Run(0.5f);
+		Assert.True(plus.activeSelf);
+		Assert.False(newGame.transform.Find("ContinueGameBtn").GetComponent<UIButton>().isEnabled);
+
+		StoreTests.Press(plus);
+		StoreTests.Press(popup.transform.Find("View/YesNoBtnPanel/YesBtn").gameObject);
+		RunUntil(() => Application.loadedLevelName == "Level1" && !LevelLoader.IsWarping());
+		Assert.Equal(1, NewGamePlus.Count);
+		Assert.False(NewGamePlus.IsAvailable);
+	}
 }
