@@ -1,4 +1,3 @@
-using System;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -11,7 +10,6 @@ public class MoreTests : Scene
 		LevelLoader.WarpInstant(LevelLoaderData.Levels.first_mission);
 		RunUntil(() => !LevelLoader.IsWarping());
 		string level = Application.loadedLevelName;
-		StoreTests.Player();
 		GameObject root = StoreTests.Node(null, "InGameMenu");
 		root.SetActive(false);
 		InGameMenu menu = root.AddComponent<InGameMenu>();
