@@ -75,7 +75,7 @@ public class MenuTests : Scene
 		return GameObject.Find(inMenu).transform.localPosition == Vector3.zero;
 	}
 
-	static PopupWindowScript Popup()
+	internal static PopupWindowScript Popup()
 	{
 		GameObject popup = Tree("PopupWindow:PopupWindowScript,Animation@PopupWindow", "View/Title:UILabel", "View/InfoPanel/InfoLbl:UILabel",
 			"View/UpgradeInfoPanel/PriceLbl:UILabel", "View/UpgradeInfoPanel/InfoLbl:UILabel", "View/LongInfoPanel/InfoLbl:UILabel",
@@ -123,7 +123,7 @@ public class MenuTests : Scene
 	}
 
 	// The new game menu on screen and the character menu off screen.
-	static GameObject NewGameMenus()
+	internal static GameObject NewGameMenus()
 	{
 		GameObject newGame = Menu("NewGameMenu", "NewGameMenuScript", "ContinueGameBtn:UIButton,NewGameBtnMenuScript", "ContinueGameBtn/Label:UILabel",
 			"NewGameBtn:UIButton,NewGameBtnMenuScript", "NewGamePlusBtn:UIButton");

@@ -1,4 +1,3 @@
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -35,7 +34,7 @@ public class MoreTests : Scene
 	public void ASecondPressWhileAPurchaseIsPendingBuysNothingMore()
 	{
 		SlotManager.SetSlot(SlotManager.SlotID.SLOT_ID1);
-		typeof(StoreTests).GetMethod("Store", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+		StoreTests.Store();
 		Run(0.5f);
 		StoreTests.Node<InAppWrapper>(null, "InAppWrapper");
 		InAppWrapper.InitializeUniBill();
@@ -68,8 +67,8 @@ public class MoreTests : Scene
 		DatabaseWrapper.SetMissionFinished(LevelLoaderData.Levels.first_mission, true);
 		NewGamePlus.SetAvailable(true);
 		DataManager.Initialize();
-		GameObject popup = ((Component)typeof(MenuTests).GetMethod("Popup", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null)).gameObject;
-		GameObject newGame = (GameObject)typeof(MenuTests).GetMethod("NewGameMenus", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+		GameObject popup = MenuTests.Popup().gameObject;
+		GameObject newGame = MenuTests.NewGameMenus();
 		GameObject plus = newGame.transform.Find("NewGamePlusBtn").gameObject;
 		plus.AddComponent<NewGameBtnMenuScript>();
 		Run(0.5f);

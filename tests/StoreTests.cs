@@ -65,7 +65,7 @@ public class StoreTests : Scene
 	static readonly string[] Panels = { "EquipmentsMenu", "WeaponsMenu", "UpgradesMenu", "PurchaseMenu", "PurchaseBonusMenu" };
 
 	// The store scene: the ExtrasMenu with its weapon grids, popup, balance labels and the weapons and store panels.
-	static ExtrasMenuScript Store()
+	internal static ExtrasMenuScript Store()
 	{
 		GameObject scene = Node(null, "Scene");
 		scene.SetActive(false);
