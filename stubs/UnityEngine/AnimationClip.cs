@@ -4,6 +4,6 @@ namespace UnityEngine
 	public class AnimationClip : Object
 	{
 		public float length { get; set; }
-		public WrapMode wrapMode { get; set; }
+		public WrapMode wrapMode { get; }
 	}
 }

@@ -72,7 +72,6 @@ namespace UnityEngine
 		public bool enabled
 		{
 			get { Check(); return m_Enabled; }
-			set { Check(); Rebase(); m_Enabled = value; }
 		}
 
 		public float speed

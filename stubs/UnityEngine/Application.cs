@@ -70,7 +70,6 @@ namespace UnityEngine
 				EngineLoop.DestroyAllButDontDestroyOnLoad();
 				loadedLevelName = level;
 				loadedLevel = Index(level);
-				Time.LevelLoaded();
 			}
 			else Index(level);
 			foreach (AsyncOperation op in s_PendingOperations) op.isDone = true;

@@ -5,8 +5,8 @@ namespace UnityEngine
 	{
 		public Vector3 center { get; set; } = Vector3.zero;
 		public float height { get; set; } = 2f;
-		public float radius { get; set; } = 0.5f;
-		public float stepOffset { get; set; } = 0.3f;
+		public float radius { get; } = 0.5f;
+		public float stepOffset { get; } = 0.3f;
 		public bool isGrounded { get; private set; }
 		public Vector3 velocity { get; private set; }
 		public CollisionFlags collisionFlags { get; private set; }

@@ -3,7 +3,7 @@ namespace UnityEngine
 {
 	public class Collision
 	{
-		public Collider collider { get; internal set; }
+		public Collider collider { get; }
 		public GameObject gameObject => collider?.gameObject;
 	}
 }

@@ -21,7 +21,6 @@ namespace UnityEngine
 		public string tag
 		{
 			get { return m_GameObject.tag; }
-			set { m_GameObject.tag = value; }
 		}
 
 		public Animation animation => GetComponent<Animation>();

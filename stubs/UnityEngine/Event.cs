@@ -1,9 +1,9 @@
-// Stand-in for Unity's GUI Event: the current GUI event, a repaint unless set otherwise.
+// Stand-in for Unity's GUI Event: the current GUI event, always a repaint.
 namespace UnityEngine
 {
 	public class Event
 	{
-		public EventType type { get; set; } = EventType.Repaint;
-		public static Event current { get; set; } = new Event();
+		public EventType type { get; } = EventType.Repaint;
+		public static Event current { get; } = new Event();
 	}
 }

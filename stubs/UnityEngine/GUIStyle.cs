@@ -3,6 +3,6 @@ namespace UnityEngine
 {
 	public class GUIStyle
 	{
-		public GUIStyleState normal { get; set; } = new GUIStyleState();
+		public GUIStyleState normal { get; } = new GUIStyleState();
 	}
 }

@@ -8,7 +8,6 @@ namespace UnityEngine
 		public Mesh mesh
 		{
 			get { if (m_Mesh == null) m_Mesh = new Mesh(); return m_Mesh; }
-			set { m_Mesh = value; }
 		}
 	}
 }

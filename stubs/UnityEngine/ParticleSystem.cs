@@ -6,8 +6,8 @@ namespace UnityEngine
 		bool m_Playing;
 		float m_PlayStart;
 
-		public float duration { get; set; } = 5f;
-		public bool loop { get; set; } = true;
+		public float duration { get; } = 5f;
+		public bool loop { get; } = true;
 		public bool playOnAwake { get; set; } = true;
 		public int particleCount { get; private set; }
 

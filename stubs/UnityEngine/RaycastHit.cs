@@ -9,8 +9,8 @@ namespace UnityEngine
 
 		public Collider collider => m_Collider;
 		public Transform transform => m_Collider != null ? m_Collider.transform : null;
-		public Vector3 point { get { return m_Point; } set { m_Point = value; } }
-		public Vector3 normal { get { return m_Normal; } set { m_Normal = value; } }
-		public float distance { get { return m_Distance; } set { m_Distance = value; } }
+		public Vector3 point => m_Point;
+		public Vector3 normal => m_Normal;
+		public float distance => m_Distance;
 	}
 }

@@ -5,8 +5,8 @@ namespace UnityEngine
 	{
 		public Vector3 velocity { get; set; }
 		public Vector3 angularVelocity { get; set; }
-		public float mass { get; set; } = 1f;
-		public bool isKinematic { get; set; }
+		public float mass { get; } = 1f;
+		public bool isKinematic { get; }
 
 		Vector3 Change(Vector3 inForce, ForceMode inMode)
 		{

@@ -12,7 +12,6 @@ namespace UnityEngine
 		public static int frameCount { get; private set; }
 
 		static double s_Time, s_RealTime;
-		static float s_LevelLoadTime;
 
 		internal static void Advance(float inDeltaTime)
 		{
@@ -27,12 +26,10 @@ namespace UnityEngine
 
 		internal static bool Reached(double inTime) => s_Time + 1e-5 >= inTime;
 
-		internal static void LevelLoaded() { s_LevelLoadTime = time; }
-
 		internal static void ResetTime()
 		{
 			s_Time = s_RealTime = 0.0;
-			deltaTime = smoothDeltaTime = s_LevelLoadTime = 0f;
+			deltaTime = smoothDeltaTime = 0f;
 			timeScale = 1f;
 			fixedDeltaTime = 0.02f;
 			frameCount = 0;

@@ -3,7 +3,5 @@ using System;
 
 public class DefaultValueAttribute : Attribute
 {
-	public object Value;
-
-	public DefaultValueAttribute(object inValue) { Value = inValue; }
+	public DefaultValueAttribute(object inValue) { }
 }

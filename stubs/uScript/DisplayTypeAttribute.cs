@@ -3,7 +3,5 @@ using System;
 
 public class DisplayTypeAttribute : Attribute
 {
-	public string TypeName;
-
-	public DisplayTypeAttribute(string inTypeName) { TypeName = inTypeName; }
+	public DisplayTypeAttribute(string inTypeName) { }
 }

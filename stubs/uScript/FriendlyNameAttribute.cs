@@ -3,14 +3,7 @@ using System;
 
 public class FriendlyNameAttribute : Attribute
 {
-	public string Name;
-	public string Description;
+	public FriendlyNameAttribute(string inName) { }
 
-	public FriendlyNameAttribute(string inName) : this(inName, string.Empty) { }
-
-	public FriendlyNameAttribute(string inName, string inDescription)
-	{
-		Name = inName;
-		Description = inDescription;
-	}
+	public FriendlyNameAttribute(string inName, string inDescription) { }
 }

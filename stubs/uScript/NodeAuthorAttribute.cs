@@ -3,12 +3,5 @@ using System;
 
 public class NodeAuthorAttribute : Attribute
 {
-	public string Author;
-	public string Url;
-
-	public NodeAuthorAttribute(string inAuthor, string inUrl)
-	{
-		Author = inAuthor;
-		Url = inUrl;
-	}
+	public NodeAuthorAttribute(string inAuthor, string inUrl) { }
 }

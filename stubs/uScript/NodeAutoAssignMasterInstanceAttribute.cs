@@ -3,7 +3,5 @@ using System;
 
 public class NodeAutoAssignMasterInstanceAttribute : Attribute
 {
-	public bool AutoAssign;
-
-	public NodeAutoAssignMasterInstanceAttribute(bool inAutoAssign) { AutoAssign = inAutoAssign; }
+	public NodeAutoAssignMasterInstanceAttribute(bool inAutoAssign) { }
 }

@@ -3,7 +3,5 @@ using System;
 
 public class NodeCopyrightAttribute : Attribute
 {
-	public string Copyright;
-
-	public NodeCopyrightAttribute(string inCopyright) { Copyright = inCopyright; }
+	public NodeCopyrightAttribute(string inCopyright) { }
 }

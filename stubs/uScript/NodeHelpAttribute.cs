@@ -3,7 +3,5 @@ using System;
 
 public class NodeHelpAttribute : Attribute
 {
-	public string Url;
-
-	public NodeHelpAttribute(string inUrl) { Url = inUrl; }
+	public NodeHelpAttribute(string inUrl) { }
 }

@@ -3,7 +3,5 @@ using System;
 
 public class NodePathAttribute : Attribute
 {
-	public string Path;
-
-	public NodePathAttribute(string inPath) { Path = inPath; }
+	public NodePathAttribute(string inPath) { }
 }

@@ -3,7 +3,5 @@ using System;
 
 public class NodePropertiesPathAttribute : Attribute
 {
-	public string Path;
-
-	public NodePropertiesPathAttribute(string inPath) { Path = inPath; }
+	public NodePropertiesPathAttribute(string inPath) { }
 }

@@ -3,7 +3,5 @@ using System;
 
 public class NodeToolTipAttribute : Attribute
 {
-	public string ToolTip;
-
-	public NodeToolTipAttribute(string inToolTip) { ToolTip = inToolTip; }
+	public NodeToolTipAttribute(string inToolTip) { }
 }

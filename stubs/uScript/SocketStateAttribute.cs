@@ -3,12 +3,5 @@ using System;
 
 public class SocketStateAttribute : Attribute
 {
-	public bool Visible;
-	public bool Locked;
-
-	public SocketStateAttribute(bool inVisible, bool inLocked)
-	{
-		Visible = inVisible;
-		Locked = inLocked;
-	}
+	public SocketStateAttribute(bool inVisible, bool inLocked) { }
 }
