@@ -1,4 +1,4 @@
-// Stand-in for Unity's Component: belongs to one GameObject and forwards lookups and messages to it.
+// Stand-in for Unity's Component: belongs to one GameObject and forwards lookups to it.
 using System;
 
 namespace UnityEngine

@@ -1,6 +1,5 @@
 // Stand-in for Unity's Object: name, instance id, Unity's null semantics for destroyed objects, Destroy/Instantiate/Find.
 using System;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {

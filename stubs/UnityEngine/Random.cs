@@ -1,4 +1,4 @@
-// Stand-in for Unity's Random: a seedable pseudo-random source.
+// Stand-in for Unity's Random: a pseudo-random source.
 namespace UnityEngine
 {
 	public static class Random

@@ -1,5 +1,4 @@
 // Stand-in for uScript's global event node: raises uScriptStart on Start and uScriptLateStart on the first Update.
-using UnityEngine;
 
 public class uScript_Global : uScriptEvent
 {

@@ -1,6 +1,5 @@
 // Stand-in for uScript's input event node: raises KeyEvent every frame so graphs poll their input nodes (the game reads
 // its own on-screen buttons; there is no keyboard).
-using UnityEngine;
 
 public class uScript_Input : uScriptEvent
 {

@@ -1,5 +1,4 @@
 // Stand-in for uScript's update event node: raises OnUpdate, OnLateUpdate and OnFixedUpdate each frame.
-using UnityEngine;
 
 public class uScript_Update : uScriptEvent
 {
