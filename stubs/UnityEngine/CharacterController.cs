@@ -8,8 +8,6 @@ namespace UnityEngine
 		public float radius { get; } = 0.5f;
 		public float stepOffset { get; } = 0.3f;
 		public bool isGrounded { get; private set; }
-		public Vector3 velocity { get; private set; }
-		public CollisionFlags collisionFlags { get; private set; }
 
 		Vector3 Extents
 		{
@@ -25,7 +23,6 @@ namespace UnityEngine
 
 		public CollisionFlags Move(Vector3 motion)
 		{
-			Vector3 start = transform.position;
 			CollisionFlags flags = CollisionFlags.None;
 			Vector3 flat = new Vector3(motion.x, 0f, motion.z);
 			if (flat.sqrMagnitude > 0f) flat = Sweep(flat, Extents.x, CollisionFlags.Sides, ref flags);
@@ -33,9 +30,7 @@ namespace UnityEngine
 			Vector3 vertical = new Vector3(0f, motion.y, 0f);
 			if (motion.y != 0f) vertical = Sweep(vertical, Extents.y, motion.y < 0f ? CollisionFlags.Below : CollisionFlags.Above, ref flags);
 			transform.position += vertical;
-			collisionFlags = flags;
 			isGrounded = (flags & CollisionFlags.Below) != 0;
-			velocity = Time.deltaTime > 0f ? (transform.position - start) / Time.deltaTime : Vector3.zero;
 			return flags;
 		}
 
@@ -45,7 +40,7 @@ namespace UnityEngine
 			Ray ray = new Ray(bounds.center, inMotion);
 			if (!Physics.Cast(ray, length + inExtent + 0.01f, Physics.DefaultRaycastLayers, this, out RaycastHit hit)) return inMotion;
 			ioFlags |= inFlag;
-			gameObject.SendMessage("OnControllerColliderHit", new ControllerColliderHit(this, hit, inMotion), SendMessageOptions.DontRequireReceiver);
+			gameObject.SendMessage("OnControllerColliderHit", new ControllerColliderHit(hit, inMotion), SendMessageOptions.DontRequireReceiver);
 			return ray.direction * Mathf.Max(0f, hit.distance - inExtent);
 		}
 

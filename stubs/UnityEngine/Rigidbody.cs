@@ -10,19 +10,17 @@ namespace UnityEngine
 
 		Vector3 Change(Vector3 inForce, ForceMode inMode)
 		{
-			if (isKinematic) return Vector3.zero;
 			switch (inMode)
 			{
 				case ForceMode.Impulse: return inForce / mass;
 				case ForceMode.VelocityChange: return inForce;
-				case ForceMode.Acceleration: return inForce * Time.fixedDeltaTime;
 				default: return inForce / mass * Time.fixedDeltaTime;
 			}
 		}
 
 		public void AddForce(Vector3 force, ForceMode mode = ForceMode.Force) => velocity += Change(force, mode);
 
-		public void AddForceAtPosition(Vector3 force, Vector3 position, ForceMode mode = ForceMode.Force) => velocity += Change(force, mode);
+		public void AddForceAtPosition(Vector3 force, Vector3 position) => velocity += Change(force, ForceMode.Force);
 
 		public void AddTorque(Vector3 torque, ForceMode mode = ForceMode.Force) => angularVelocity += Change(torque, mode);
 	}

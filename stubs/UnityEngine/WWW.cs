@@ -8,12 +8,10 @@ namespace UnityEngine
 	{
 		WWW(string inUrl)
 		{
-			url = inUrl;
 			string path = inUrl.StartsWith("file://") ? inUrl.Substring(7) : null;
 			error = path != null && File.Exists(path) ? null : "Couldn't open " + inUrl;
 		}
 
-		public string url { get; }
 		public string error { get; }
 
 		public static WWW LoadFromCacheOrDownload(string url, int version) => new WWW(url);
