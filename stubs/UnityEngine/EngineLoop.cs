@@ -119,10 +119,7 @@ namespace UnityEngine
 		{
 			foreach (RequireComponent rc in inType.GetCustomAttributes(typeof(RequireComponent), true))
 			{
-				foreach (Type req in new[] { rc.m_Type0, rc.m_Type1, rc.m_Type2 })
-				{
-					if (req != null && inObject.GetComponent(req) == null) AddComponent(inObject, req);
-				}
+				if (rc.m_Type != null && inObject.GetComponent(rc.m_Type) == null) AddComponent(inObject, rc.m_Type);
 			}
 			Component c = Create(inObject, inType);
 			if (c is MonoBehaviour mb && inObject.activeInHierarchy) Activate(mb);
