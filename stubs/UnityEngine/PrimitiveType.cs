@@ -1,5 +1,5 @@
 // Stand-in for Unity's PrimitiveType enum.
 namespace UnityEngine
 {
-	public enum PrimitiveType { Cube = 3, Plane = 4 }
+	public enum PrimitiveType { Cube = 3 }
 }
