@@ -5,7 +5,6 @@ public class AbilityDefs
 {
 	public enum AbilityID
 	{
-		None,
 		BulletTime,
 	}
 

@@ -4,7 +4,7 @@ using UnityEngine;
 
 /// <summary>
 /// The player's input hub. On-screen buttons and pads report here (SetButtonState, SetMoveAxes,
-/// SetLookAxes, SetTouchState) and listeners receive the changes: per button through its
+/// SetLookAxes) and listeners receive the changes: per button through its
 /// ButtonHolder, the pads through the double-axis events. Each kind of input can be switched off
 /// by its Enabled flag; a switched-off input is not delivered.
 /// </summary>
@@ -142,12 +142,6 @@ public class ControllerManager
 		inInfo.m_AxisVertical.m_ActualValue = inVertical;
 		if(inEvent != null)
 			inEvent(inInfo);
-	}
-
-	public static void SetTouchState(Vector2 inPosition, TouchPhase inPhase)
-	{
-		if(TouchStateChanged != null)
-			TouchStateChanged(new TouchStateInfo { m_ActualPosition = inPosition, m_Phase = inPhase });
 	}
 	#endregion
 

@@ -20,8 +20,6 @@ public class ProfileManagerBase<T> where T : ProfileManagerBase<T>.Profile
 	private static T m_Current = null;
 	private static T m_Leaving = null;
 
-	public static T ActiveProfile { get { return m_Current; } }
-
 	public static T NextProfileToActivate
 	{
 		get

@@ -19,7 +19,6 @@ public class vp_FPSPlayer : MonoBehaviour, IBrain
 	protected bool m_FireButtonHeld = false;
 	protected bool m_IsZoomed = false;
 	protected bool m_IsDead = false;
-	protected int m_BrainID = 0;
 	#endregion
 
 	#region Properties
@@ -285,14 +284,6 @@ public class vp_FPSPlayer : MonoBehaviour, IBrain
 	#endregion
 
 	#region IBrain
-	public virtual int GetID()
-	{
-		return m_BrainID;
-	}
-	public virtual void SetID(int inID)
-	{
-		m_BrainID = inID;
-	}
 	public virtual Transform GetRootTransform()
 	{
 		return transform;
