@@ -37,7 +37,6 @@ public class Destruction : MonoBehaviour
 		public GameObject m_Target;
 		public Vector3 m_Position;
 		public Vector3 m_Direction;
-		public Vector3 m_Normal;
 
 		public HitInfo(GameObject inSource, GameObject inTarget, Vector3 inPosition, Vector3 inDirection, Vector3 inNormal)
 		{
@@ -45,7 +44,6 @@ public class Destruction : MonoBehaviour
 			m_Target = inTarget;
 			m_Position = inPosition;
 			m_Direction = inDirection;
-			m_Normal = inNormal;
 		}
 
 		public HitInfo(GameObject inSource, Vector3 inDirection, RaycastHit inHit)

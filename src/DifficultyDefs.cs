@@ -12,7 +12,6 @@ public static class DifficultyDefs
 	public static float CurrentPlayerIncommingDamageMul { get; private set; } = 1f;
 	public static float CurrentmEnemiesHPMul { get; private set; } = 1f;
 	public static float CurrentMoneyMul { get; private set; } = 1f;
-	public static float CurrentGoldMul { get; private set; } = 1f;
 	public static float CurrentLootMul { get; private set; } = 1f;
 
 	public static void SetDifficulty(float inPlayerIncommingDamageMul, float inEnemiesHPMul, float inMoneyMul, float inGoldMul, float inLootMul)
@@ -20,7 +19,6 @@ public static class DifficultyDefs
 		CurrentPlayerIncommingDamageMul = inPlayerIncommingDamageMul;
 		CurrentmEnemiesHPMul = inEnemiesHPMul;
 		CurrentMoneyMul = inMoneyMul;
-		CurrentGoldMul = inGoldMul;
 		CurrentLootMul = inLootMul;
 	}
 }

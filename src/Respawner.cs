@@ -7,7 +7,6 @@ public abstract class Respawner : MonoBehaviour
 {
 	public class SpawnObjectInfo
 	{
-		public GameObject m_Prefab;
 		public List<GameObject> m_Pool;
 		public bool m_CanOnlyStand;
 		public bool m_ProneOnly;
@@ -16,7 +15,6 @@ public abstract class Respawner : MonoBehaviour
 
 		public SpawnObjectInfo(GameObject inPrefab, List<GameObject> inPool, bool inCanOnlyStand, bool inProneOnly, float inOccurrenceMultiplier)
 		{
-			m_Prefab = inPrefab;
 			m_Pool = inPool;
 			m_CanOnlyStand = inCanOnlyStand;
 			m_ProneOnly = inProneOnly;
