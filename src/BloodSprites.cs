@@ -1,8 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// Marks a HUD sprite as a blood splash of one kind and registers it with GUISpriteManager.
-/// </summary>
 public class BloodSprites : MonoBehaviour
 {
 	public enum Type

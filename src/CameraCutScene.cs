@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// Camera profile of a cut-scene: m_Camera takes over from the game cameras, which are switched
-/// off while it runs and back on afterwards.
-/// </summary>
 [Serializable]
 public class CameraCutScene
 {

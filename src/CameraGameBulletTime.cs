@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// Camera profile of bullet time: the game cameras render into CameraRenderTexture and the
-/// bullet-time post-process camera shows it.
-/// </summary>
 [Serializable]
 public class CameraGameBulletTime
 {

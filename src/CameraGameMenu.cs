@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// Camera profile behind the in-game menu: the game cameras render into CameraRenderTexture,
-/// which the menu material takes as its source for CameraRenderTexture2, shown by the menu
-/// post-process camera.
-/// </summary>
 [Serializable]
 public class CameraGameMenu
 {

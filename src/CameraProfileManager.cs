@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// Knows the special cameras (registered by type) and finds the HUD camera, and lists the game
-/// cameras a camera profile redirects.
-/// </summary>
 public class CameraProfileManager
 {
 	public enum CameraType
@@ -16,9 +12,6 @@ public class CameraProfileManager
 	private static Dictionary<CameraType, Camera> m_Cameras = new Dictionary<CameraType, Camera>();
 	private static Camera m_HUDCamera = null;
 
-	/// <summary>
-	/// The camera of the NGUI HUD once the HUD exists, otherwise null.
-	/// </summary>
 	public static Camera HUDCameraReady
 	{
 		get
@@ -43,9 +36,6 @@ public class CameraProfileManager
 		return m_Cameras.TryGetValue(inType, out camera) && camera != null ? camera : null;
 	}
 
-	/// <summary>
-	/// Active scene cameras other than the HUD (UICamera), the registered special cameras and those on the post-process layer 27.
-	/// </summary>
 	public static List<Camera> GetGameCameras()
 	{
 		List<Camera> cameras = new List<Camera>(Object.FindObjectsOfType(typeof(Camera)) as Camera[]);

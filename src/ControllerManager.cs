@@ -2,12 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// The player's input hub. On-screen buttons and pads report here (SetButtonState, SetMoveAxes,
-/// SetLookAxes) and listeners receive the changes: per button through its
-/// ButtonHolder, the pads through the double-axis events. Each kind of input can be switched off
-/// by its Enabled flag; a switched-off input is not delivered.
-/// </summary>
 public class ControllerManager
 {
 	public enum ButtonType
@@ -146,9 +140,6 @@ public class ControllerManager
 	#endregion
 
 	#region Reset
-	/// <summary>
-	/// Releases every held button and centres both pads.
-	/// </summary>
 	public static void ResetInput()
 	{
 		foreach(KeyValuePair<ButtonType, ButtonHolder> pair in new List<KeyValuePair<ButtonType, ButtonHolder>>(m_Buttons))
@@ -160,9 +151,6 @@ public class ControllerManager
 		SetAxes(m_Look, 0.0f, 0.0f, LookUDLR_DoubleAxisChanged);
 	}
 
-	/// <summary>
-	/// Called when the control layout (e.g. FreePad) changed: input held under the old layout is dropped.
-	/// </summary>
 	public static void ResetControllers()
 	{
 		ResetInput();

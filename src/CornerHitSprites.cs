@@ -1,8 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// Marks a HUD sprite as the hit indicator of one screen side and registers it with GUISpriteManager.
-/// </summary>
 public class CornerHitSprites : MonoBehaviour
 {
 	public enum Position

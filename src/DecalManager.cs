@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// Places decals (bullet holes, mucus) where a ray hit, stuck to the hit renderer, keeping at
-/// most MAX_DECALS of them (the oldest goes first). Also packs spherical-harmonics light
-/// coefficients into the seven shader vectors.
-/// </summary>
 public class DecalManager
 {
 	public enum DecalType
@@ -51,12 +46,10 @@ public class DecalManager
 		}
 	}
 
-	/// <summary>
-	/// inCoefficients holds 9 RGB triplets (27 floats) of the light projected on the basis
-	/// Y0, -y, z, -x, xy, -yz, (z*z - 1/3), -xz, (x*x - y*y) (with their constants). The result
-	/// is what the shader evaluates as dot(SHA, (n, 1)) + dot(SHB, n.xyzz * n.yzzx) + SHC * (x*x - y*y),
-	/// with each band scaled for irradiance (1, 2/3, 1/4).
-	/// </summary>
+	// inCoefficients holds 9 RGB triplets (27 floats) of the light projected on the basis
+	// Y0, -y, z, -x, xy, -yz, (z*z - 1/3), -xz, (x*x - y*y) (with their constants). The result
+	// is what the shader evaluates as dot(SHA, (n, 1)) + dot(SHB, n.xyzz * n.yzzx) + SHC * (x*x - y*y),
+	// with each band scaled for irradiance (1, 2/3, 1/4).
 	public static void ComputeSHx(float[] inCoefficients, ref Vector4 outSHAr, ref Vector4 outSHAg, ref Vector4 outSHAb, ref Vector4 outSHBr, ref Vector4 outSHBg, ref Vector4 outSHBb, ref Vector4 outSHC)
 	{
 		const float Y0 = 0.2820948f, Y1 = 0.48860252f, Yx = 1.0925485f, Yz = 0.9461747f, Yzz = 0.54627424f;

@@ -2,13 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// Hit points (HP) behind shield points (SP) of a destructible part. DoDamage first asks every
-/// OnDamageReceivedEvent handler; any handler returning false vetoes the default handling (it
-/// handled the damage itself). The damage is also forwarded to the parts in m_SendDamageTo (their
-/// handlers see inResend = true). When HP reaches zero OnDestructionEvent is raised; unless a
-/// handler vetoes, the part's collider is switched off so it takes no more hits.
-/// </summary>
 public class Destruction : MonoBehaviour
 {
 	public enum DamageType

@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// A fixed set of inactive copies of a prefab under one parent. Acquire places a free copy (or,
-/// when asked, reuses the oldest one in use), Activate switches it on, and the copy's
-/// PooledMonoBehavior gives it back with ReturnThisToPool.
-/// </summary>
 public class GameObjectPool
 {
 	public class GameObjectHolder

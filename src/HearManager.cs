@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// Tells the AI agents within hearing range that a noisy source made a sound, so they turn to it.
-/// </summary>
 public class HearManager
 {
 	public static float HEAR_RANGE = 20.0f;

@@ -1,6 +1,3 @@
-/// <summary>
-/// The physics layers the code tests by name.
-/// </summary>
 public enum Layers
 {
 	Default = 0,

@@ -1,9 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// A component of a pooled object: ReturnThisToPool switches the object off and frees its slot
-/// (an object made outside a pool is destroyed instead).
-/// </summary>
 public class PooledMonoBehavior : MonoBehaviour
 {
 	internal GameObjectPool.GameObjectHolder m_PoolHolder;

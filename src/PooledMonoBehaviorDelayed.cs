@@ -1,11 +1,6 @@
 using System.Collections;
 using UnityEngine;
 
-/// <summary>
-/// A pooled object whose mesh stays hidden for the first frame after activation (so it does not
-/// flash at its spawn point) and is then shown; OnVisualEnabled runs from that moment. Each
-/// activation or return changes m_EnableObjectsCoroutineID, which ends the earlier run.
-/// </summary>
 public class PooledMonoBehaviorDelayed : PooledMonoBehavior
 {
 	protected MeshRenderer m_MeshRenderer;

@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 
-/// <summary>
-/// Keeps the activated profiles of one kind ordered by priority; only the highest is in effect.
-/// A higher profile suspends the one in effect. A profile leaving the lead first transits back,
-/// and the next one (NextProfileToActivate) takes effect when that has finished.
-/// </summary>
 public class ProfileManagerBase<T> where T : ProfileManagerBase<T>.Profile
 {
 	public abstract class Profile

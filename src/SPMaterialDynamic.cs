@@ -1,9 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// Tells which impact material a moving object is made of, and plays impact sounds and particles
-/// from the SoundParticleTable.
-/// </summary>
 public class SPMaterialDynamic : MonoBehaviour
 {
 	public SoundParticleTable.SoundID m_Material = SoundParticleTable.SoundID.flesh1;
@@ -21,9 +17,6 @@ public class SPMaterialDynamic : MonoBehaviour
 		return static_material != null ? static_material.m_Material : SoundParticleTable.SoundID._none;
 	}
 
-	/// <summary>
-	/// Plays one of the entry's sounds at inPosition on a temporary source, which is returned (null when the table has no sound).
-	/// </summary>
 	public static AudioSource PlaySoundImpact(SoundParticleTable.SoundID inProjectile, SoundParticleTable.SoundID inMaterial, Vector3 inPosition, float inVolume, float inPitch)
 	{
 		SPTableItem item = SoundParticleTable.Find(inProjectile, inMaterial);
@@ -45,10 +38,6 @@ public class SPMaterialDynamic : MonoBehaviour
 		return source;
 	}
 
-	/// <summary>
-	/// Spawns the entry's particle at inPosition after inDelay seconds, scaled by inSize, facing
-	/// along inNormal when inAlignToNormal is above 0, and removes it after 5 * inLifeTimeMul seconds.
-	/// </summary>
 	public static void CreateParticle(Vector3 inPosition, Vector3 inNormal, SoundParticleTable.SoundID inProjectile, SoundParticleTable.SoundID inMaterial, float inSize, float inDelay, float inLifeTimeMul, float inAlignToNormal)
 	{
 		SPTableItem item = SoundParticleTable.Find(inProjectile, inMaterial);

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// One entry of the SoundParticleTable: the sounds and particle of a projectile kind hitting a material.
-/// </summary>
 public class SPTableItem : MonoBehaviour
 {
 	public SoundParticleTable.SoundID m_Projectile;

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// Shrinks its object to nothing over m_Duration seconds, then switches itself off.
-/// </summary>
 public class ScaleToZero : MonoBehaviour
 {
 	public float m_Duration = 0.2f;

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 
-/// <summary>
-/// The table of impact effects: for a projectile sound kind hitting a surface material, which
-/// sounds to play and which particle to spawn. Its entries are the SPTableItems in the scene.
-/// </summary>
 public class SoundParticleTable
 {
 	public enum SoundID
@@ -31,9 +27,6 @@ public class SoundParticleTable
 		m_Items.Remove(inItem);
 	}
 
-	/// <summary>
-	/// The entry for this projectile and material; an entry with material _none serves any material.
-	/// </summary>
 	internal static SPTableItem Find(SoundID inProjectile, SoundID inMaterial)
 	{
 		m_Items.RemoveAll(i => i == null);

@@ -1,12 +1,6 @@
 using System.Collections;
 using UnityEngine;
 
-/// <summary>
-/// A requested world and player time speed with its transition durations. Activating hands the
-/// profile to ProfileManagerBase&lt;TimeProfile&gt;, which runs TransitTo when it takes effect and
-/// TransitBack when it leaves. The remaining transition times live in the m_Suspended* fields,
-/// so a profile suspended mid-transition resumes where it stopped.
-/// </summary>
 public class TimeBaseProfile : MonoBehaviour
 {
 	public float m_WorldTimeShift = 1.0f;

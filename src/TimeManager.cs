@@ -2,11 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// Keeps two time speeds: the world's (Time.timeScale) and the player's. Speeds blend over a
-/// transition measured in real seconds. Registered audio sources and animation states follow the
-/// speed of their side, and TimedObjects measure time by the clocks kept here.
-/// </summary>
 public class TimeManager : MonoBehaviour
 {
 	private class TimedItem

@@ -1,11 +1,5 @@
-/// <summary>
-/// The entry a TimeBaseProfile keeps in ProfileManagerBase&lt;TimeProfile&gt;.
-/// </summary>
 public class TimeProfile : ProfileManagerBase<TimeProfile>.Profile
 {
-	/// <summary>
-	/// Lowest first: a menu pause outranks a cut-scene, which outranks bullet time.
-	/// </summary>
 	public enum TimeProfilePriority
 	{
 		Default,

@@ -1,10 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// A moment some duration from now, measured on one of the TimeManager clocks. It compares with
-/// game time (Time.time), so a loop like "while (Time.time &lt; timedObject)" waits the duration
-/// in that clock's seconds even if the time speed changes meanwhile.
-/// </summary>
 public abstract class TimedObject
 {
 	protected float m_Start;
@@ -18,9 +13,6 @@ public abstract class TimedObject
 
 	protected abstract float ClockAt(float inTime);
 
-	/// <summary>
-	/// The end, on this object's clock.
-	/// </summary>
 	public float Value { get { return m_End; } }
 
 	public float Normalized01
@@ -33,9 +25,6 @@ public abstract class TimedObject
 		}
 	}
 
-	/// <summary>
-	/// Progress through the last inDuration seconds before the end: 0 at inDuration before it, 1 at the end.
-	/// </summary>
 	public float ComputeNormalizedBy(float inDuration)
 	{
 		if(inDuration <= 0.0f)

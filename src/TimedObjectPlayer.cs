@@ -1,6 +1,3 @@
-/// <summary>
-/// Measured in player seconds: follows the player's time speed.
-/// </summary>
 public class TimedObjectPlayer : TimedObject
 {
 	public TimedObjectPlayer() : base(0.0f) {}

@@ -1,6 +1,3 @@
-/// <summary>
-/// Measured in world-compensated (real) seconds: unaffected by the world's time speed.
-/// </summary>
 public class TimedObjectWorld : TimedObject
 {
 	public TimedObjectWorld() : base(0.0f) {}

@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// The player. Turns ControllerManager input into movement (vp_FPSController) and into firing,
-/// reloading and zooming with the wielded weapon (the FPS camera's current vp_FPSShooter), keeps
-/// which weapon slots (UC ids) are available, and reads and writes HP through its Destruction.
-/// </summary>
 [RequireComponent(typeof(vp_FPSController))]
 public class vp_FPSPlayer : MonoBehaviour, IBrain
 {
@@ -171,11 +166,6 @@ public class vp_FPSPlayer : MonoBehaviour, IBrain
 	#endregion
 
 	#region Weapons
-	/// <summary>
-	/// Wields the weapon of slot inWeaponUCID (0 puts every weapon away). Forced: at once, even
-	/// if the slot is not available; otherwise with the switch animation, only to another
-	/// available weapon.
-	/// </summary>
 	public void SetWeapon(int inWeaponUCID, bool inForce)
 	{
 		if(m_Camera == null || inWeaponUCID < 0 || inWeaponUCID > m_Camera.Weapons.Count)
@@ -197,10 +187,6 @@ public class vp_FPSPlayer : MonoBehaviour, IBrain
 			SetWeapon(weapon.m_UC_ID, inForce);
 	}
 
-	/// <summary>
-	/// Makes the slot available as the Inventory holds it and loads the Inventory's clip into the
-	/// weapon (a weapon with no ammo at all in the Inventory keeps its own).
-	/// </summary>
 	public void SetWeaponAvailable(WeaponDefs.WeaponHolder inWeapon)
 	{
 		SetWeaponAvailable(inWeapon.m_UC_ID, inWeapon.m_Enabled);

@@ -1,12 +1,6 @@
 using System.Collections;
 using UnityEngine;
 
-/// <summary>
-/// Fires the weapon it sits on: keeps the clip (AmmoCount, mirrored to the Inventory), limits
-/// the fire rate, spawns pooled projectiles from the camera with the weapon's spread and damage,
-/// plays fire, dry-fire and reload sounds and animations, and reloads from the Inventory's ammo.
-/// Subclasses change the firing (bows, chainsaw, grenades...) through the virtual members.
-/// </summary>
 [RequireComponent(typeof(vp_FPSWeapon))]
 public class vp_FPSShooter : vp_Component
 {
@@ -84,9 +78,6 @@ public class vp_FPSShooter : vp_Component
 	#endregion
 
 	#region Properties
-	/// <summary>
-	/// Rounds in the clip; every change is passed on to the Inventory.
-	/// </summary>
 	public int AmmoCount
 	{
 		get { return m_AmmoCount; }
@@ -98,9 +89,6 @@ public class vp_FPSShooter : vp_Component
 		}
 	}
 
-	/// <summary>
-	/// The clip size: the Inventory's (with upgrades) when it knows the weapon, else AmmoMaxCount.
-	/// </summary>
 	public int ClipSize
 	{
 		get
@@ -112,9 +100,6 @@ public class vp_FPSShooter : vp_Component
 
 	public bool IsReloading { get { return m_IsReloading; } }
 
-	/// <summary>
-	/// The game time from which the weapon may fire again.
-	/// </summary>
 	public float NextAllowedFireTime
 	{
 		set { m_NextAllowedFireTime = new TimedObjectPlayer(Mathf.Max(0.0f, value - Time.time)); }
@@ -228,10 +213,6 @@ public class vp_FPSShooter : vp_Component
 	#endregion
 
 	#region Firing
-	/// <summary>
-	/// Fires one shot if the fire rate and the clip allow it. An empty clip dry-fires and sets
-	/// outNeedReload when the Inventory still has ammo for this weapon.
-	/// </summary>
 	public virtual bool Fire(vp_FPSPlayer inOwner, out bool outNeedReload)
 	{
 		outNeedReload = false;
@@ -302,9 +283,6 @@ public class vp_FPSShooter : vp_Component
 		}
 	}
 
-	/// <summary>
-	/// Damage of one projectile: the Inventory's (with upgrades) or the prefab's, times the player's damage multiplier.
-	/// </summary>
 	protected float GetBulletDamage()
 	{
 		WeaponDefs.WeaponHolder holder = Holder;
@@ -380,9 +358,6 @@ public class vp_FPSShooter : vp_Component
 			m_NextAllowedFireTime = new TimedObjectPlayer(inSeconds);
 	}
 
-	/// <summary>
-	/// The fire button was released.
-	/// </summary>
 	public virtual void StopFireing()
 	{
 		AudioSource source = audio;
@@ -399,9 +374,6 @@ public class vp_FPSShooter : vp_Component
 			m_AnimationObject.Stop();
 	}
 
-	/// <summary>
-	/// The weapon is being put away: firing and reloading stop.
-	/// </summary>
 	public virtual void OnUnwieldStarted()
 	{
 		StopFireing();
@@ -411,10 +383,6 @@ public class vp_FPSShooter : vp_Component
 	#endregion
 
 	#region Reloading
-	/// <summary>
-	/// Starts reloading up to inAmmoCount rounds (no more than the clip takes) from the
-	/// Inventory; returns how many rounds will be loaded, 0 if none.
-	/// </summary>
 	public virtual int Reload(int inAmmoCount)
 	{
 		if(m_IsReloading || m_Weapon == null || PlayerStatus.Inventory == null)

@@ -1,11 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// A wieldable weapon under the FPS camera. Its transform follows PositionOffset and
-/// RotationOffset through springs, so forces (falls, earthquakes, bombs) shake it and a weapon
-/// switch can slide it in from the exit offsets. It also zooms the weapon camera to its own
-/// field of view.
-/// </summary>
 public class vp_FPSWeapon : vp_Component
 {
 	#region Fields
