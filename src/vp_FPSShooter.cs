@@ -15,8 +15,6 @@ public class vp_FPSShooter : vp_Component
 	public GameObject ProjectilePrefab = null;
 	public string ProjectileResource = string.Empty;
 	public float ProjectileFiringRate = 0.3f;		// seconds between two shots
-	public float ProjectileSpawnDelay = 0.0f;		// seconds from the trigger to the projectile
-	public int ProjectileCount = 1;					// projectiles per shot
 	public float ProjectileSpread = 0.0f;			// degrees
 
 	// shell casings
@@ -232,11 +230,7 @@ public class vp_FPSShooter : vp_Component
 
 		PlayFireEffects();
 
-		bool is_aiming = PlayerStatus.Inventory != null && PlayerStatus.Inventory.CurrentWeaponZoomed;
-		if(ProjectileSpawnDelay > 0.0f)
-			vp_Timer.In(ProjectileSpawnDelay, () => { if(this != null) FireProjectile(is_aiming); });
-		else
-			FireProjectile(is_aiming);
+		FireProjectile(PlayerStatus.Inventory != null && PlayerStatus.Inventory.CurrentWeaponZoomed);
 
 		NotifyHearManager(inOwner);
 
@@ -260,27 +254,24 @@ public class vp_FPSShooter : vp_Component
 		Transform origin = m_Camera != null ? m_Camera.transform : transform;
 		float spread = GetSpread();
 
-		for(int i = 0; i < ProjectileCount; ++i)
+		Quaternion rotation = origin.rotation * Quaternion.Euler(Random.Range(-spread, spread), Random.Range(-spread, spread), 0.0f);
+		GameObjectPool.GameObjectHolder holder = m_BulletPool.Acquire(origin.position, rotation);
+		if(holder == null)
+			return;
+
+		if(PlayerStatus.MissionStatistic != null)
+			PlayerStatus.MissionStatistic.m_Shooting.ShotsFired++;
+
+		vp_Bullet bullet = holder.Monobehavior as vp_Bullet;
+		if(bullet != null)
 		{
-			Quaternion rotation = origin.rotation * Quaternion.Euler(Random.Range(-spread, spread), Random.Range(-spread, spread), 0.0f);
-			GameObjectPool.GameObjectHolder holder = m_BulletPool.Acquire(origin.position, rotation);
-			if(holder == null)
-				continue;
-
-			if(PlayerStatus.MissionStatistic != null)
-				PlayerStatus.MissionStatistic.m_Shooting.ShotsFired++;
-
-			vp_Bullet bullet = holder.Monobehavior as vp_Bullet;
-			if(bullet != null)
-			{
-				bullet.AimedBulled = inIsAiming;
-				bullet.Owner = owner != null ? owner.gameObject : null;
-				bullet.OwnerBrain = owner;
-				bullet.Damage = GetBulletDamage();
-				OnBulletPrepared(bullet);
-			}
-			holder.Activate();
+			bullet.AimedBulled = inIsAiming;
+			bullet.Owner = owner != null ? owner.gameObject : null;
+			bullet.OwnerBrain = owner;
+			bullet.Damage = GetBulletDamage();
+			OnBulletPrepared(bullet);
 		}
+		holder.Activate();
 	}
 
 	protected float GetBulletDamage()
