@@ -2,13 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// Hit points (HP) behind shield points (SP) of a destructible part. DoDamage first asks every
-/// OnDamageReceivedEvent handler; any handler returning false vetoes the default handling (it
-/// handled the damage itself). The damage is also forwarded to the parts in m_SendDamageTo (their
-/// handlers see inResend = true). When HP reaches zero OnDestructionEvent is raised; unless a
-/// handler vetoes, the part's collider is switched off so it takes no more hits.
-/// </summary>
 public class Destruction : MonoBehaviour
 {
 	public enum DamageType
@@ -37,7 +30,6 @@ public class Destruction : MonoBehaviour
 		public GameObject m_Target;
 		public Vector3 m_Position;
 		public Vector3 m_Direction;
-		public Vector3 m_Normal;
 
 		public HitInfo(GameObject inSource, GameObject inTarget, Vector3 inPosition, Vector3 inDirection, Vector3 inNormal)
 		{
@@ -45,7 +37,6 @@ public class Destruction : MonoBehaviour
 			m_Target = inTarget;
 			m_Position = inPosition;
 			m_Direction = inDirection;
-			m_Normal = inNormal;
 		}
 
 		public HitInfo(GameObject inSource, Vector3 inDirection, RaycastHit inHit)

@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 
-/// <summary>
-/// Keeps the activated profiles of one kind ordered by priority; only the highest is in effect.
-/// A higher profile suspends the one in effect. A profile leaving the lead first transits back,
-/// and the next one (NextProfileToActivate) takes effect when that has finished.
-/// </summary>
 public class ProfileManagerBase<T> where T : ProfileManagerBase<T>.Profile
 {
 	public abstract class Profile
@@ -19,8 +14,6 @@ public class ProfileManagerBase<T> where T : ProfileManagerBase<T>.Profile
 	private static List<T> m_Profiles = new List<T>();
 	private static T m_Current = null;
 	private static T m_Leaving = null;
-
-	public static T ActiveProfile { get { return m_Current; } }
 
 	public static T NextProfileToActivate
 	{
