@@ -4,32 +4,15 @@ using Xunit;
 
 public class PlayerTests : Scene
 {
-	// The player rig a level holds: "Player" (controller, inventory, status, HP) > "MainCamera" > weapons.
+	// The player rig with these weapons under its camera.
 	static vp_FPSPlayer BuildPlayer(params WeaponDefs.WeaponID[] inWeapons)
 	{
-		Create<GameSettings>("GameSettings");
-		BoxCollider floor = new GameObject("Floor").AddComponent<BoxCollider>();
-		floor.center = Vector3.down * 0.5f;
-		floor.size = new Vector3(100f, 1f, 100f);
 		GameObject bullet = new GameObject("Bullet");
 		bullet.SetActive(false);
 		bullet.AddComponent<AudioSource>();
 		bullet.AddComponent<vp_Bullet>().Damage = 30f;
-
-		GameObject player = new GameObject("Player");
-		player.tag = "Player";
-		player.SetActive(false);
-		player.AddComponent<PlayerStatus>();
-		player.AddComponent<Inventory>();
-		player.AddComponent<CharacterController>().center = Vector3.up;
-		player.AddComponent<vp_FPSController>();
-		player.AddComponent<Destruction>();
-		GameObject cam = new GameObject("MainCamera");
-		cam.tag = "MainCamera";
-		cam.transform.parent = player.transform;
-		cam.AddComponent<Camera>();
-		cam.AddComponent<Animation>().AddClip(new AnimationClip { length = 1f }, "PlayerDeath");
-		cam.AddComponent<vp_FPSCamera>();
+		GameObject cam;
+		GameObject player = PlayerRig(out cam);
 		int i = 0;
 		foreach (WeaponDefs.WeaponID id in inWeapons)
 		{

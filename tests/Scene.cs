@@ -99,4 +99,30 @@ public abstract class Scene : IDisposable
 		obj.SetActive(true);
 		return component;
 	}
+
+	// The player a level holds, inactive: "Player" (controller, inventory, status, HP) > "MainCamera", on a floor;
+	// weapons go under the camera.
+	protected static GameObject PlayerRig(out GameObject outCamera)
+	{
+		Create<GameSettings>("GameSettings");
+		BoxCollider floor = new GameObject("Floor").AddComponent<BoxCollider>();
+		floor.center = Vector3.down * 0.5f;
+		floor.size = new Vector3(100f, 1f, 100f);
+		GameObject player = new GameObject("Player");
+		player.tag = "Player";
+		player.SetActive(false);
+		player.AddComponent<PlayerStatus>();
+		player.AddComponent<Inventory>();
+		player.AddComponent<CharacterController>().center = Vector3.up;
+		player.AddComponent<vp_FPSController>();
+		player.AddComponent<Destruction>();
+		GameObject cam = new GameObject("MainCamera");
+		cam.tag = "MainCamera";
+		cam.transform.parent = player.transform;
+		cam.AddComponent<Camera>();
+		cam.AddComponent<Animation>().AddClip(new AnimationClip { length = 1f }, "PlayerDeath");
+		cam.AddComponent<vp_FPSCamera>();
+		outCamera = cam;
+		return player;
+	}
 }

@@ -4,27 +4,11 @@ using Xunit;
 
 public class WeaponTests : Scene
 {
-	// The player rig of PlayerTests with one special weapon under the camera, built by inSetup on its inactive object.
+	// The player rig with a pistol and one special weapon under the camera, built by inSetup on its inactive object.
 	static vp_FPSShooter BuildPlayer(WeaponDefs.WeaponID inID, Func<GameObject, vp_FPSShooter> inSetup)
 	{
-		Create<GameSettings>("GameSettings");
-		BoxCollider floor = new GameObject("Floor").AddComponent<BoxCollider>();
-		floor.center = Vector3.down * 0.5f;
-		floor.size = new Vector3(100f, 1f, 100f);
-		GameObject player = new GameObject("Player");
-		player.tag = "Player";
-		player.SetActive(false);
-		player.AddComponent<PlayerStatus>();
-		player.AddComponent<Inventory>();
-		player.AddComponent<CharacterController>().center = Vector3.up;
-		player.AddComponent<vp_FPSController>();
-		player.AddComponent<Destruction>();
-		GameObject cam = new GameObject("MainCamera");
-		cam.tag = "MainCamera";
-		cam.transform.parent = player.transform;
-		cam.AddComponent<Camera>();
-		cam.AddComponent<Animation>().AddClip(new AnimationClip { length = 1f }, "PlayerDeath");
-		cam.AddComponent<vp_FPSCamera>();
+		GameObject cam;
+		GameObject player = PlayerRig(out cam);
 		GameObject pistol = new GameObject("1SmashWeston");
 		pistol.transform.parent = cam.transform;
 		pistol.AddComponent<vp_FPSWeapon>().m_WeaponID = WeaponDefs.WeaponID.SmashWeston;
