@@ -66,14 +66,14 @@ public class AchievementTests : Scene
 	}
 
 	// The end-of-mission summary as the level's menu root holds it; its labels are named as SummarizationMenuScript finds them.
-	static GameObject Summary()
+	internal static GameObject Summary()
 	{
 		GameObject root = new GameObject("SummarizationMenu");
 		root.SetActive(false);
 		List<string> paths = new List<string> { "LeaderboardsBtn/Label", "TitleObject/Label", "TitleObject/LeftComponentLock", "SurvivalPanel/StatusLbl" };
 		foreach (string panel in new[] { "StoryPanel:Accuracy,Achievements,Credits,Headshots,KilledMonsters,MissionTime,Secrets,Tablets,Status",
 			"DailyPanel:Accuracy,CreditsFound,Headshots,KilledMonsters,MissionTime,MissionBonus",
-			"SurvivalPanel:Accuracy,Credits,Headshots,KilledMonsters,MissionScore,Combos",
+			"SurvivalPanel:Accuracy,Credits,Headshots,KilledMonsters,MissionScore,Combos,Status",
 			"BiohazardPanel:Accuracy,BiohazardBonus,CreditsBonus,Headshots,KilledMonsters,MissionScore,MissionTime,WavesSuccess" })
 		{
 			string[] parts = panel.Split(':');

@@ -179,37 +179,7 @@ public class DataTests : Scene
 		player.AddComponent<Inventory>();
 		player.SetActive(true);
 
-		GameObject summary = new GameObject("SummarizationMenu");
-		summary.SetActive(false);
-		List<string> paths = new List<string> { "LeaderboardsBtn/Label", "TitleObject/Label", "TitleObject/LeftComponentLock" };
-		foreach (string panel in new[] { "StoryPanel:Accuracy,Achievements,Credits,Headshots,KilledMonsters,MissionTime,Secrets,Tablets,Status",
-			"DailyPanel:Accuracy,CreditsFound,Headshots,KilledMonsters,MissionTime,MissionBonus",
-			"SurvivalPanel:Accuracy,Credits,Headshots,KilledMonsters,MissionScore,Combos,Status",
-			"BiohazardPanel:Accuracy,BiohazardBonus,CreditsBonus,Headshots,KilledMonsters,MissionScore,MissionTime,WavesSuccess" })
-		{
-			string[] parts = panel.Split(':');
-			paths.AddRange((parts[1] + ",Achievement/Name,Achievement").Split(',').Select(item => parts[0] + "/" + item + "/Value"));
-		}
-		foreach (string path in paths)
-		{
-			Transform parent = summary.transform;
-			foreach (string name in path.Split('/'))
-			{
-				Transform child = parent.FindChild(name);
-				if (child == null)
-				{
-					child = new GameObject(name).transform;
-					child.parent = parent;
-					if (name == "Value" || name == "Label" || name == "Name") child.gameObject.AddComponent<UILabel>();
-					if (name == "Achievement") child.gameObject.AddComponent<AudioSource>();
-				}
-				parent = child;
-			}
-		}
-		foreach (Transform achievement in summary.GetComponentsInChildren<AudioSource>(true).Select(a => a.transform)) achievement.gameObject.AddComponent<AchievementPanelMenuScript>();
-		summary.transform.FindChild("LeaderboardsBtn").gameObject.AddComponent<UIButton>();
-		summary.transform.FindChild("TitleObject/LeftComponentLock").gameObject.AddComponent<Animation>().AddClip(new AnimationClip { length = 1f }, "MenuTitleLeftLock");
-		summary.AddComponent<SummarizationMenuScript>().m_Nightmare = new GameObject("Nightmare");
+		GameObject summary = AchievementTests.Summary();
 		Create<InGameMenu>("InGameMenu", m =>
 		{
 			m.m_PauseMenu = new GameObject("PauseMenu");
