@@ -7,6 +7,7 @@ public abstract class Respawner : MonoBehaviour
 {
 	public class SpawnObjectInfo
 	{
+		public GameObject m_Prefab;
 		public List<GameObject> m_Pool;
 		public bool m_CanOnlyStand;
 		public bool m_ProneOnly;
@@ -15,6 +16,7 @@ public abstract class Respawner : MonoBehaviour
 
 		public SpawnObjectInfo(GameObject inPrefab, List<GameObject> inPool, bool inCanOnlyStand, bool inProneOnly, float inOccurrenceMultiplier)
 		{
+			m_Prefab = inPrefab;
 			m_Pool = inPool;
 			m_CanOnlyStand = inCanOnlyStand;
 			m_ProneOnly = inProneOnly;
@@ -24,7 +26,15 @@ public abstract class Respawner : MonoBehaviour
 		public GameObject GetFree()
 		{
 			m_Pool.RemoveAll((GameObject go) => go == null);
-			return m_Pool.Find((GameObject go) => !go.activeSelf);
+			GameObject free = m_Pool.Find((GameObject go) => !go.activeSelf);
+			if (free == null)
+			{
+				// The dead stay active until disposed: grow the pool
+				free = Instantiate(m_Prefab) as GameObject;
+				free.SetActive(false);
+				m_Pool.Add(free);
+			}
+			return free;
 		}
 	}
 

@@ -352,4 +352,29 @@ public class AiTests : Scene
 		Assert.Single(Resources.FindObjectsOfTypeAll(typeof(InteractiveLoot)), o => o.name == "GoldLoot(Clone)");
 		Assert.Equal(1, SlotManager.GetIntLocal("GOLD_ZOMBIE"));
 	}
+
+	[Fact]
+	public void RespawnerGameSpawnsAgainAsZombiesDieUpToItsMaximumAtMostTwoAlive()
+	{
+		Player(new Vector3(0f, 1f, 30f));
+		ZombieEmitterRespawner emitter = Create<ZombieEmitterRespawner>("SpawnPoint", e => e.transform.position = Vector3.up);
+		RespawnerGame respawner = Create<RespawnerGame>("Respawner", r =>
+		{
+			r.m_Emitters = new EmitterRespawnerBase[] { emitter };
+			r.m_ObjectsToSpawn = new[] { Zombie("ZombiePrefab", Vector3.zero, false) };
+			r.m_MaxEmitted = 3;
+			r.m_MaxAtOnce = 2;
+			r.m_DelayBetweenSpawns = 0.5f;
+		});
+		Run(3f);
+		Assert.Equal(2, respawner.EmittedObjectsCount);
+		Kill(Object.FindObjectOfType<ZombieBrain>().gameObject);
+		RunUntil(() => emitter.GetActiveEmittedObjectCount() == 2, 3f);
+		foreach (ZombieBrain brain in Object.FindObjectsOfType<ZombieBrain>())
+		{
+			Kill(brain.gameObject);
+		}
+		Run(3f);
+		Assert.Equal(3, respawner.EmittedObjectsCount);
+	}
 }
