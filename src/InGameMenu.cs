@@ -6,6 +6,7 @@ using UnityEngine;
 // It sits on the level's menu root. One menu is open at a time; while it is open the HUD is hidden, the world is
 // nearly frozen by the InGameMenuTimeProfile and the time spent there is left out of the mission time.
 // The HUD's pause button reaches ShowPauseMenu by message; the pause menu also opens when the player dies.
+// Each augmentation station opens a fresh copy of the augmentation menu, destroyed when it closes.
 public class InGameMenu : MonoBehaviour
 {
 	#region Fields
@@ -25,6 +26,7 @@ public class InGameMenu : MonoBehaviour
 	private float m_OpenedAt;
 	private int m_DeathCoroutineID;
 
+	private GameObject m_AugmentationMenuCopy;
 	private Action m_OnAugmentationApplied;
 	private Action m_OnAugmentationCancelled;
 
@@ -53,7 +55,10 @@ public class InGameMenu : MonoBehaviour
 
 		m_THIS.m_OnAugmentationApplied = inOnApplied;
 		m_THIS.m_OnAugmentationCancelled = inOnCancelled;
-		m_THIS.Open(m_THIS.m_AugmentationMenu);
+		m_THIS.m_AugmentationMenuCopy = Instantiate(m_THIS.m_AugmentationMenu) as GameObject;
+		m_THIS.m_AugmentationMenuCopy.name = m_THIS.m_AugmentationMenu.name;
+		m_THIS.m_AugmentationMenuCopy.transform.parent = m_THIS.m_AugmentationMenu.transform.parent;
+		m_THIS.Open(m_THIS.m_AugmentationMenuCopy);
 	}
 
 	public static void StartMiniGame(MiniGameBase.MiniGameType inType, Action<int> inOnSuccess, Action inOnFailed, string inParameter)
@@ -245,7 +250,7 @@ public class InGameMenu : MonoBehaviour
 
 	private void EndAugmentation(Action inCallback)
 	{
-		if (m_ActiveMenu != m_AugmentationMenu)
+		if (m_ActiveMenu == null || m_ActiveMenu != m_AugmentationMenuCopy)
 		{
 			return;
 		}
@@ -253,6 +258,7 @@ public class InGameMenu : MonoBehaviour
 		m_OnAugmentationApplied = null;
 		m_OnAugmentationCancelled = null;
 		Close();
+		Destroy(m_AugmentationMenuCopy);
 
 		if (inCallback != null)
 		{

@@ -397,11 +397,12 @@ public class MenuTests : Scene
 	}
 
 	[Fact]
-	public void AdvancedOptionsStepTheQualityLevelsFromTheSavedOnes()
+	public void AdvancedOptionsShowAndStepTheSavedQualityLevels()
 	{
 		Create<GameSettings>("GameSettings");
 		GameSettings.Quality.m_VisualLOD = (int)LODDefs.LOD.LOW;
 		GameSettings.Quality.m_ShaderLOD = (int)ShaderDefs.Quality.MEDIUM;
+		GameSettings.Quality.m_EffectLOD = (int)LODDefs.LOD.HIGH;
 		GameObject advanced = Menu("AdvancedOptionsMenu", "AdvancedOptionsMenuScript");
 		AdvancedOptionsMenuScript script = advanced.GetComponent<AdvancedOptionsMenuScript>();
 		script.m_VisualDetailsSlider = Slider(advanced, "VisualSlider", "LOW", "MEDIUM", "HIGH");
@@ -410,6 +411,7 @@ public class MenuTests : Scene
 		advanced.SetActive(true);
 		Run(0.5f);
 		Assert.Equal("LOW", advanced.transform.Find("VisualSlider/Label").GetComponent<UILabel>().text);
+		Assert.Equal("HIGH", advanced.transform.Find("EffectSlider/Label").GetComponent<UILabel>().text);
 		Press(advanced, "VisualSlider/RightBtn");
 		Press(advanced, "ShaderSlider/RightBtn");
 		Assert.Equal((int)LODDefs.LOD.MEDIUM, GameSettings.Quality.m_VisualLOD);

@@ -386,7 +386,7 @@ public class StoreTests : Scene
 	}
 
 	[Fact]
-	public void AugmentationStationOpensTheMenuWhichAppliesOneLevel()
+	public void EachAugmentationStationOpensAFreshMenuWhichAppliesOneLevel()
 	{
 		Money(0f);
 		GameObject root = Node(null, "InGameMenu");
@@ -407,15 +407,20 @@ public class StoreTests : Scene
 		inGame.m_SummarizationMenu = Node(root, "SummarizationMenu");
 		root.SetActive(true);
 
-		GameObject station = Node(null, "Station");
-		station.SetActive(false);
-		station.AddComponent<BoxCollider>().isTrigger = true;
-		InteractiveAugmentationStation chamber = station.AddComponent<InteractiveAugmentationStation>();
-		chamber.m_ID = InteractiveAugmentationStation.AugmentationChamberID.Chamber01;
-		chamber.m_FXRenderer = Node<MeshRenderer>(station, "FX");
-		chamber.m_FXRenderer.sharedMaterial = new Material(Shader.Find("Diffuse"));
-		chamber.m_Particles = Node<ParticleSystem>(station, "Particles");
-		station.SetActive(true);
+		InteractiveAugmentationStation[] chambers = new InteractiveAugmentationStation[2];
+		for (int i = 0; i < 2; i++)
+		{
+			GameObject station = Node(null, "Station" + i);
+			station.SetActive(false);
+			station.transform.position = new Vector3(20f * i, 0f, 0f);
+			station.AddComponent<BoxCollider>().isTrigger = true;
+			chambers[i] = station.AddComponent<InteractiveAugmentationStation>();
+			chambers[i].m_ID = InteractiveAugmentationStation.AugmentationChamberID.Chamber01 + i;
+			chambers[i].m_FXRenderer = Node<MeshRenderer>(station, "FX");
+			chambers[i].m_FXRenderer.sharedMaterial = new Material(Shader.Find("Diffuse"));
+			chambers[i].m_Particles = Node<ParticleSystem>(station, "Particles");
+			station.SetActive(true);
+		}
 		GameObject player = Node(null, "Player");
 		player.layer = 30;
 		player.transform.position = new Vector3(0f, 0f, 10f);
@@ -424,19 +429,23 @@ public class StoreTests : Scene
 		Assert.False(menu.activeSelf);
 
 		int level = DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel;
-		player.transform.position = Vector3.zero;
-		RunUntil(() => menu.activeSelf);
-		Run(0.1f);
-		Press(menu.transform.Find("HandAugUpgradeBtn").gameObject);
-		Press(menu.transform.Find("ApplyBtn").gameObject);
-		Press(menu.transform.Find("ContinueAugBtn").gameObject);
-		Run(1f);
+		for (int i = 0; i < 2; i++)
+		{
+			player.transform.position = chambers[i].transform.position;
+			RunUntil(() => GameObject.Find("AugmentationMenu") != null);
+			Transform open = GameObject.Find("AugmentationMenu").transform;
+			Run(0.1f);
+			Press(open.Find("HandAugUpgradeBtn").gameObject);
+			Press(open.Find("ApplyBtn").gameObject);
+			Assert.StartsWith((level + i + 1) + "/", open.Find("HandAugUpgradeBtn/CountLbl").GetComponent<UILabel>().text);
+			Press(open.Find("ContinueAugBtn").gameObject);
+			Run(1f);
 
-		Assert.False(menu.activeSelf);
-		Assert.Equal(level + 1, DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel);
-		Assert.StartsWith((level + 1) + "/", menu.transform.Find("HandAugUpgradeBtn/CountLbl").GetComponent<UILabel>().text);
-		Assert.False(chamber.enabled);
-		Assert.False(station.GetComponent<BoxCollider>().enabled);
+			Assert.Null(GameObject.Find("AugmentationMenu"));
+			Assert.Equal(level + i + 1, DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel);
+			Assert.False(chambers[i].enabled);
+			Assert.False(chambers[i].GetComponent<BoxCollider>().enabled);
+		}
 	}
 
 	[Fact]

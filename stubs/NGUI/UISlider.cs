@@ -1,4 +1,4 @@
-// Stand-in for NGUI's UISlider: keeps a value in 0..1 snapped to its steps; a change sends functionName(value) to eventReceiver. No dragging.
+// Stand-in for NGUI's UISlider: keeps a value in 0..1 snapped to its steps; on start and on a change it sends functionName(value) to eventReceiver. No dragging.
 using UnityEngine;
 
 public class UISlider : MonoBehaviour
@@ -29,6 +29,11 @@ public class UISlider : MonoBehaviour
 		m_Value = v;
 		if (eventReceiver != null && !string.IsNullOrEmpty(functionName))
 			eventReceiver.SendMessage(functionName, v, SendMessageOptions.DontRequireReceiver);
+	}
+
+	void Start()
+	{
+		Set(m_Value, true);
 	}
 
 	protected void OnEnable() { }
