@@ -52,7 +52,7 @@ public class vp_FPSPlayer : MonoBehaviour, IBrain
 	protected virtual void Update()
 	{
 		if(m_Destruction != null)
-			m_Destruction.IncommingDamageMultiplier = DamageManager.PlayerTakeDamageFromDeadMultiplier * DamageManager.PlayerTakeDamageFromAugmentationMultiplier;
+			m_Destruction.IncommingDamageMultiplier = DamageManager.PlayerTakeDamageFromDeadMultiplier * DamageManager.PlayerTakeDamageFromAugmentationMultiplier * DifficultyDefs.CurrentPlayerIncommingDamageMul;
 
 		if(m_IsDead)
 			return;

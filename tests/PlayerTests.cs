@@ -132,7 +132,7 @@ public class PlayerTests : Scene
 	{
 		vp_FPSPlayer player = BuildPlayer();
 		vp_FPSShooter shooter = player.CurrentShooter;
-		WeaponDefs.WeaponHolder pistol = PlayerStatus.Inventory.GetWeapon(WeaponDefs.WeaponID.SmashWeston);
+		WeaponDefs.WeaponHolder pistol = PlayerStatus.Inventory.GetWeapon(WeaponDefs.WeaponID.M1912Future);
 		int clip = shooter.AmmoCount, reserve = pistol.m_AmmoCount;
 		Assert.True(clip > 0);
 		Fire(clip * shooter.ProjectileFiringRate + 0.1f);
@@ -160,7 +160,7 @@ public class PlayerTests : Scene
 		Assert.Equal(WeaponDefs.WeaponID.AK48, PlayerStatus.Inventory.CurrentWeapon);
 		Assert.Equal(WeaponDefs.WeaponID.AK48, player.CurrentShooter.GetWeapon().m_WeaponID);
 
-		WeaponDefs.WeaponHolder pistol = PlayerStatus.Inventory.GetWeapon(WeaponDefs.WeaponID.SmashWeston);
+		WeaponDefs.WeaponHolder pistol = PlayerStatus.Inventory.GetWeapon(WeaponDefs.WeaponID.M1912Future);
 		int ammo = pistol.m_AmmoCount;
 		InteractiveAmmo box = PickUp();
 		Assert.True(box == null);
@@ -175,7 +175,7 @@ public class PlayerTests : Scene
 		InteractiveAmmo box = Create<InteractiveAmmo>("AmmoBox", a =>
 		{
 			a.m_WeaponSize = WeaponDefs.WeaponSize.Small;
-			a.m_CharacterSpecificObjects.Add(new InteractiveAmmo.CharacterSpecific { m_Weapon = WeaponDefs.WeaponID.SmashWeston });
+			a.m_CharacterSpecificObjects.Add(new InteractiveAmmo.CharacterSpecific { m_Weapon = WeaponDefs.WeaponID.M1912Future });
 			a.gameObject.AddComponent<BoxCollider>().isTrigger = true;
 		});
 		Run(0.2f);
@@ -291,5 +291,29 @@ public class PlayerTests : Scene
 		Assert.Equal(45f, guarded.ActualHP);
 		guarded.DoDamage(1000f, Destruction.DamageType.Bullet, null);
 		Assert.Equal(0f, guarded.ActualHP);
+	}
+
+	[Fact]
+	public void TheChosenDifficultyScalesTheDamageThePlayerTakes()
+	{
+		vp_FPSPlayer player = BuildPlayer();
+		Destruction.HitInfo hit = new Destruction.HitInfo(null, player.gameObject, Vector3.zero, Vector3.zero, Vector3.zero);
+		DifficultyManager.DifficultySettings = DifficultyDefs.Difficulty.EASY;
+		Run(0.1f);
+		Destruction.DoDamage(player.gameObject, 10f, Destruction.DamageType.ZombieAttack, hit);
+		Assert.Equal(97f, player.GetHP(), 3);
+		DifficultyManager.DifficultySettings = DifficultyDefs.Difficulty.VETERAN;
+		Run(0.1f);
+		Destruction.DoDamage(player.gameObject, 10f, Destruction.DamageType.ZombieAttack, hit);
+		Assert.Equal(57f, player.GetHP(), 3);
+	}
+
+	[Fact]
+	public void AFreshProfileHoldsOnePistolAndGunnarWieldsHis()
+	{
+		vp_FPSPlayer player = BuildPlayer();
+		Assert.Equal(PlayerStatus.PlayerCharacter.GunnarDavis, PlayerStatus.CurrentCharacter);
+		Assert.Single(WeaponDefs.GetPlayersWeaponFromWeaponSize(WeaponDefs.WeaponSize.Small));
+		Assert.Equal(WeaponDefs.WeaponID.M1912Future, player.CurrentShooter.GetWeapon().m_WeaponID);
 	}
 }
