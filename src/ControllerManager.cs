@@ -63,6 +63,14 @@ public class ControllerManager
 	private static Dictionary<ButtonType, ButtonHolder> m_Buttons = new Dictionary<ButtonType, ButtonHolder>();
 	private static DoubleAxisInfo m_Move = new DoubleAxisInfo();
 	private static DoubleAxisInfo m_Look = new DoubleAxisInfo();
+
+	// Look axes per pixel a finger drags in a frame, as the engine's mouse axes.
+	private static readonly float LOOK_PER_PIXEL = 0.1f;
+	private static int m_MoveFinger = -1;
+	private static int m_LookFinger = -1;
+	private static Vector2 m_MoveCentre;
+	private static float m_MoveRadius;
+	private static Vector2 m_LookLast;
 	#endregion
 
 	#region Buttons
@@ -136,6 +144,72 @@ public class ControllerManager
 		inInfo.m_AxisVertical.m_ActualValue = inVertical;
 		if(inEvent != null)
 			inEvent(inInfo);
+	}
+
+	public static void SetTouchState(Vector2 inPosition, TouchPhase inPhase)
+	{
+		if(TouchStateChanged != null)
+			TouchStateChanged(new TouchStateInfo { m_ActualPosition = inPosition, m_Phase = inPhase });
+	}
+
+	// Once a frame: every touch goes to the buttons; a touch that begins on no button drives the move pad
+	// (JoystickAnchor's sprite, centred where the touch begins on the screen's left half with FreePad) or looks by its drag.
+	public static void UpdateTouches()
+	{
+		for(int i = 0; i < Input.touchCount; i++)
+		{
+			Touch touch = Input.GetTouch(i);
+			bool ended = touch.phase == TouchPhase.Ended || touch.phase == TouchPhase.Canceled;
+			int pressed = PressedButtons();
+			SetTouchState(touch.position, touch.phase);
+			if(touch.phase == TouchPhase.Began && PressedButtons() == pressed)
+				StartPadOrLook(touch);
+
+			if(touch.fingerId == m_MoveFinger)
+			{
+				Vector2 offset = ended ? Vector2.zero : (touch.position - m_MoveCentre) / m_MoveRadius;
+				SetMoveAxes(Mathf.Clamp(offset.x, -1.0f, 1.0f), Mathf.Clamp(offset.y, -1.0f, 1.0f));
+				m_MoveFinger = ended ? -1 : m_MoveFinger;
+			}
+			else if(touch.fingerId == m_LookFinger)
+			{
+				Vector2 drag = ended ? Vector2.zero : (touch.position - m_LookLast) * LOOK_PER_PIXEL;
+				m_LookLast = touch.position;
+				SetLookAxes(drag.x, drag.y);
+				m_LookFinger = ended ? -1 : m_LookFinger;
+			}
+		}
+	}
+
+	private static void StartPadOrLook(Touch inTouch)
+	{
+		GameObject anchor = GameObject.Find("JoystickAnchor");
+		UISprite pad = anchor != null ? anchor.GetComponentInChildren<UISprite>() : null;
+		if(pad != null)
+		{
+			GUIConversions.SpriteInfo info = GUIConversions.GetRectFrom(pad, null);
+			Rect zone = new Rect(info.position.x - info.size.x * 0.5f, info.position.y - info.size.y * 0.5f, info.size.x, info.size.y);
+			if(FreePad ? inTouch.position.x < Screen.width * 0.5f : zone.Contains(inTouch.position))
+			{
+				m_MoveFinger = inTouch.fingerId;
+				m_MoveCentre = FreePad ? inTouch.position : info.position;
+				m_MoveRadius = info.size.x * 0.5f;
+				return;
+			}
+		}
+		m_LookFinger = inTouch.fingerId;
+		m_LookLast = inTouch.position;
+	}
+
+	private static int PressedButtons()
+	{
+		int count = 0;
+		foreach(ButtonHolder holder in m_Buttons.Values)
+		{
+			if(holder.m_IsPressed)
+				count++;
+		}
+		return count;
 	}
 	#endregion
 

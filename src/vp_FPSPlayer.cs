@@ -51,6 +51,8 @@ public class vp_FPSPlayer : MonoBehaviour, IBrain
 
 	protected virtual void Update()
 	{
+		ControllerManager.UpdateTouches();
+
 		if(m_Destruction != null)
 			m_Destruction.IncommingDamageMultiplier = DamageManager.PlayerTakeDamageFromDeadMultiplier * DamageManager.PlayerTakeDamageFromAugmentationMultiplier;
 

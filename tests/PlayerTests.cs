@@ -95,17 +95,26 @@ public class PlayerTests : Scene
 	}
 
 	[Fact]
-	public void MovePadMovesTheControllerAndLookPadTurnsTheCamera()
+	public void ADragOnTheMovePadWalksUnlessMovingIsOffAndADragElsewhereTurnsTheCamera()
 	{
 		vp_FPSPlayer player = BuildPlayer();
+		UISprite pad = StoreTests.Node<UISprite>(StoreTests.Node(null, "JoystickAnchor"), "Pad");
+		pad.transform.localPosition = new Vector3(-400f, -160f, 0f);
+		pad.transform.localScale = new Vector3(200f, 200f, 1f);
 		Vector3 start = player.transform.position;
 		float yaw = player.Camera.Yaw;
-		ControllerManager.SetMoveAxes(0f, 1f);
-		ControllerManager.SetLookAxes(1f, 0f);
+		ControllerManager.MovingEnabled = false;
+		Input.SetTouch(0, new Vector2(240f, 200f), TouchPhase.Began);
+		Input.SetTouch(1, new Vector2(900f, 400f), TouchPhase.Began);
+		Run(0.1f);
+		Input.SetTouch(0, new Vector2(240f, 300f), TouchPhase.Moved);
+		Input.SetTouch(1, new Vector2(1000f, 400f), TouchPhase.Moved);
 		Run(0.5f);
-		ControllerManager.ResetInput();
-		Assert.True(player.transform.position.z - start.z > 0.1f, "moved " + (player.transform.position - start));
+		Assert.Equal(start.z, player.transform.position.z, 3);
 		Assert.NotEqual(yaw, player.Camera.Yaw);
+		ControllerManager.MovingEnabled = true;
+		Run(0.5f);
+		Assert.True(player.transform.position.z - start.z > 0.1f, "moved " + (player.transform.position - start));
 	}
 
 	[Fact]
@@ -291,5 +300,25 @@ public class PlayerTests : Scene
 		Assert.Equal(45f, guarded.ActualHP);
 		guarded.DoDamage(1000f, Destruction.DamageType.Bullet, null);
 		Assert.Equal(0f, guarded.ActualHP);
+	}
+
+	[Fact]
+	public void ATouchOnTheFireButtonFiresUntilReleasedAndATouchBesideItDoesNot()
+	{
+		BuildPlayer();
+		Button fire = Create<Button>("FireAnchor", b => b.m_UISprite = StoreTests.Node<UISprite>(b.gameObject, "Sprite"));
+		fire.m_UISprite.transform.localPosition = new Vector3(400f, -200f, 0f);
+		fire.m_UISprite.transform.localScale = new Vector3(100f, 100f, 1f);
+		Input.SetTouch(0, new Vector2(900f, 160f), TouchPhase.Began);
+		Run(0.3f);
+		Assert.Equal(0, PlayerStatus.MissionStatistic.m_Shooting.ShotsFired);
+		Input.SetTouch(0, new Vector2(900f, 160f), TouchPhase.Ended);
+		Input.SetTouch(1, new Vector2(1040f, 160f), TouchPhase.Began);
+		Run(0.3f);
+		int shots = PlayerStatus.MissionStatistic.m_Shooting.ShotsFired;
+		Assert.True(shots > 0);
+		Input.SetTouch(1, new Vector2(1040f, 160f), TouchPhase.Ended);
+		Run(1f);
+		Assert.Equal(shots, PlayerStatus.MissionStatistic.m_Shooting.ShotsFired);
 	}
 }

@@ -33,6 +33,7 @@ namespace UnityEngine
 			Application.FinishLevelLoad();
 			ResumeCoroutines(typeof(WaitForEndOfFrame));
 			ProcessDestroys();
+			Input.EndFrame();
 		}
 
 		public static void Reset()
@@ -52,6 +53,7 @@ namespace UnityEngine
 			PlayerPrefs.ClearCache();
 			Application.ResetLevels();
 			Physics.ResetPhysics();
+			Input.ResetTouches();
 		}
 
 		static bool Updatable(MonoBehaviour mb) => mb.m_Started && mb.m_Enabled && mb.IsAlive && mb.m_GameObject.activeInHierarchy;
