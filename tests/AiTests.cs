@@ -352,4 +352,37 @@ public class AiTests : Scene
 		Assert.Single(Resources.FindObjectsOfTypeAll(typeof(InteractiveLoot)), o => o.name == "GoldLoot(Clone)");
 		Assert.Equal(1, SlotManager.GetIntLocal("GOLD_ZOMBIE"));
 	}
+
+	[Fact]
+	public void BioHazardSpawnsTheGivenEnemiesWaveByWaveAndPaysAWaveOnlyWhenItsZombiesAreDead()
+	{
+		Player(new Vector3(0f, 1f, 30f));
+		Create<BattleManager>("BattleManager");
+		Resources.AddPrefab("Enemies/Z01A_Scripted", Zombie("Z01A_Scripted", Vector3.zero, false));
+		ZombieEmitterRespawner emitter = Create<ZombieEmitterRespawner>("SpawnPoint", e => e.transform.position = Vector3.up);
+		GameObject level = new GameObject("BioHazard");
+		level.SetActive(false);
+		BioHazardResourceContainer waves = level.AddComponent<BioHazardResourceContainer>();
+		waves.m_ShortWavesIndices = new[] { 0, 1 };
+		waves.m_WaveList = new BioHazardResourceContainer.Wave[2];
+		for (int i = 0; i < 2; i++)
+		{
+			waves.m_WaveList[i] = new BioHazardResourceContainer.Wave { m_GroupList = new[] { new BioHazardResourceContainer.Group { m_Count = 1, m_ResourceNames = new[] { BioHazardResourceContainer.ResourceNames.Z01A_Scripted } } } };
+		}
+		level.AddComponent<BioHazardSelector>().m_Emitters = new EmitterRespawnerBase[] { emitter };
+		level.AddComponent<BioHazardManager>().m_CountDown = 1;
+		level.SetActive(true);
+		for (int i = 0; i < 2; i++)
+		{
+			int money = PlayerStatus.Inventory.m_Money;
+			RunUntil(() => emitter.GetActiveEmittedObjectCount() == 1, 20f);
+			Run(2f);
+			Assert.Equal(money, PlayerStatus.Inventory.m_Money);
+			foreach (ZombieBrain brain in Object.FindObjectsOfType<ZombieBrain>())
+			{
+				Kill(brain.gameObject);
+			}
+			RunUntil(() => PlayerStatus.Inventory.m_Money > money, 10f);
+		}
+	}
 }

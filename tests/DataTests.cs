@@ -284,4 +284,24 @@ public class DataTests : Scene
 		Run(1f);
 		Assert.True(MusicManager.IsPlayingAmbientMusic());
 	}
+
+	[Fact]
+	public void TheSpeechTablePrefabOfTheLevelAndCharacterIsLoadedAndItsLinesPlayFromTheGraphs()
+	{
+		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.first_miss_02;
+		PlayerStatus.CurrentCharacter = PlayerStatus.PlayerCharacter.GunnarDavis;
+		GameObject table = new GameObject("SPEECH_TABLE_first_miss_02_GunnarDavis");
+		table.SetActive(false);
+		table.AddComponent<SpeechTable>().m_SpeechTable.Add(new SpeechTable.SpeechDataStorage("AWA00_001.S", "&Move it!", null, PlayerStatus.PlayerCharacter.GunnarDavis, LevelLoaderData.Levels.first_miss_02));
+		Resources.AddPrefab("SpeechTable/SPEECH_TABLE_first_miss_02_GunnarDavis", table);
+		Create<SpeechTableManager>("SpeechTableManager");
+		bool finished = false;
+		uScriptAct_PlaySpeech node = new uScriptAct_PlaySpeech();
+		node.FinishedPlaying += (o, e) => finished = true;
+
+		node.In("AWA00_001.S", null, out float duration);
+		Assert.Equal(0.9f, duration, 3);
+		Assert.False(finished);
+		RunUntil(() => finished, 2f);
+	}
 }

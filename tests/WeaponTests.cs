@@ -228,4 +228,24 @@ public class WeaponTests : Scene
 		Run(0.5f);
 		Assert.InRange(weak, 1f, 10000f - weak - zombie.ActualHP - 1f);
 	}
+
+	[Fact]
+	public void AWeaponPrefabGivenUnderItsPathIsLoadedAndWielded()
+	{
+		Resources.AddPrefab("Weapons/WEAPON_M1912Future_GunnarDavis", Prefab<MeshRenderer>("WEAPON_M1912Future_GunnarDavis"));
+		Resources.AddPrefab("Weapons/Bullet", Prefab<vp_Bullet>("Bullet"));
+		vp_FPSShooter pistol = BuildPlayer(WeaponDefs.WeaponID.M1912Future, w =>
+		{
+			w.AddComponent<WeaponLoaderWeapon>();
+			vp_FPSShooter shooter = w.AddComponent<vp_FPSShooter>();
+			shooter.ProjectileResource = "Bullet";
+			return shooter;
+		});
+		Assert.True(pistol.GetComponentInChildren<MeshRenderer>().transform.parent == pistol.transform);
+		Destruction zombie = BuildZombie(new Vector3(0f, 0f, 5f));
+		Hold(true);
+		Run(0.5f);
+		Hold(false);
+		Assert.True(zombie.ActualHP < 100f);
+	}
 }

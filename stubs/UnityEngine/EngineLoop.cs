@@ -52,6 +52,7 @@ namespace UnityEngine
 			PlayerPrefs.ClearCache();
 			Application.ResetLevels();
 			Physics.ResetPhysics();
+			Resources.ResetPrefabs();
 		}
 
 		static bool Updatable(MonoBehaviour mb) => mb.m_Started && mb.m_Enabled && mb.IsAlive && mb.m_GameObject.activeInHierarchy;
