@@ -54,6 +54,7 @@ namespace UnityEngine
 			Application.ResetLevels();
 			Physics.ResetPhysics();
 			Input.ResetTouches();
+			Resources.ResetPrefabs();
 		}
 
 		static bool Updatable(MonoBehaviour mb) => mb.m_Started && mb.m_Enabled && mb.IsAlive && mb.m_GameObject.activeInHierarchy;
