@@ -284,4 +284,22 @@ public class DataTests : Scene
 		Run(1f);
 		Assert.True(MusicManager.IsPlayingAmbientMusic());
 	}
+
+	[Fact]
+	public void SummaryIsTitledWithThePlaceOfTheStoryOrDailyLevel()
+	{
+		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.first_miss_03;
+		Level();
+		Run(0.2f);
+		UILabel title = ((InGameMenu)UnityEngine.Object.FindObjectOfType(typeof(InGameMenu))).m_SummarizationMenu.transform.FindChild("TitleObject/Label").GetComponent<UILabel>();
+		LevelLoader.FinishLevelAndShowStats(LevelLoaderData.Levels.first_miss_04);
+		Run(1f);
+		Assert.Equal("D-TOX CENTER", title.text);
+
+		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.DailyElectricPlant;
+		LevelLoader.FinishLevelAndShowStats(LevelLoaderData.Levels.MainMenu);
+		Run(1f);
+		Assert.Equal("CENTRAL CROSSROAD", title.text);
+	}
+
 }
