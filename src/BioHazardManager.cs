@@ -12,6 +12,10 @@ public class BioHazardManager : MonoBehaviour
 	private int m_CoroutineID = 0;
 	private bool m_WaveRunning = false;
 	private bool m_AllWavesFinished = false;
+	private int m_WavesCompleted = 0;
+	private int m_WavesTotal = 0;
+	private int m_CreditsReward = 0;
+	private int m_GoldReward = 0;
 
 	public bool IsSpawning { get; private set; }
 
@@ -89,6 +93,10 @@ public class BioHazardManager : MonoBehaviour
 	private void OnWaveFinished(int inCurrentWave, int inWaveCount, int inMoneyReward, int inGoldBarReward)
 	{
 		m_WaveRunning = false;
+		m_WavesCompleted = inCurrentWave;
+		m_WavesTotal = inWaveCount;
+		m_CreditsReward += inMoneyReward;
+		m_GoldReward += inGoldBarReward;
 		if (PlayerStatus.Inventory != null)
 		{
 			PlayerStatus.Inventory.AddMoney(inMoneyReward);
@@ -98,7 +106,9 @@ public class BioHazardManager : MonoBehaviour
 		if (inCurrentWave >= inWaveCount)
 		{
 			m_AllWavesFinished = true;
-			GoldWrapper.DepositGold(BioHazardDefs.GetGoldReward(BioHazardDefs.CurrentBiohazardLength, BioHazardDefs.CurrentBiohazardDifficulty));
+			int bonus = BioHazardDefs.GetGoldReward(BioHazardDefs.CurrentBiohazardLength, BioHazardDefs.CurrentBiohazardDifficulty);
+			m_GoldReward += bonus;
+			GoldWrapper.DepositGold(bonus);
 		}
 	}
 
@@ -124,6 +134,6 @@ public class BioHazardManager : MonoBehaviour
 
 		int score = m_Statistics != null ? m_Statistics.Score : 0;
 		int combos = m_Statistics != null ? m_Statistics.Combos : 0;
-		InGameMenu.StartStatistics(SummarizationMenuScript.GameMode.BIOHAZARD, score, combos, success ? 1.0f : 0.5f);
+		InGameMenu.StartStatistics(SummarizationMenuScript.GameMode.BIOHAZARD, score, combos, success ? 1.0f : 0.5f, m_WavesCompleted, m_WavesTotal, m_CreditsReward, m_GoldReward);
 	}
 }

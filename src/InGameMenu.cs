@@ -85,8 +85,14 @@ public class InGameMenu : MonoBehaviour
 		StartStatistics(inGameMode, 0, 0, 1.0f);
 	}
 
-	// Opens the end-of-mission summary even when the menu is blocked, and lifts the block.
 	public static void StartStatistics(SummarizationMenuScript.GameMode inGameMode, int inScore, int inCombos, float inScoreMultiplier)
+	{
+		StartStatistics(inGameMode, inScore, inCombos, inScoreMultiplier, 0, 0, 0, 0);
+	}
+
+	// Opens the end-of-mission summary even when the menu is blocked, and lifts the block.
+	public static void StartStatistics(SummarizationMenuScript.GameMode inGameMode, int inScore, int inCombos, float inScoreMultiplier,
+		int inWavesCompleted, int inWavesTotal, int inCreditsReward, int inGoldReward)
 	{
 		m_IsBlocked = false;
 
@@ -98,6 +104,10 @@ public class InGameMenu : MonoBehaviour
 		m_THIS.Close();
 
 		SummarizationMenuScript summary = m_THIS.m_SummarizationMenu.GetComponent<SummarizationMenuScript>();
+		summary.WavesCompleted = inWavesCompleted;
+		summary.WavesTotal = inWavesTotal;
+		summary.CreditsReward = inCreditsReward;
+		summary.GoldReward = inGoldReward;
 		FillStatistics(summary, inGameMode, inScore, inCombos, inScoreMultiplier);
 
 		m_THIS.Open(m_THIS.m_SummarizationMenu);

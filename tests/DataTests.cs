@@ -302,4 +302,26 @@ public class DataTests : Scene
 		Assert.Equal("CENTRAL CROSSROAD", title.text);
 	}
 
+	[Fact]
+	public void BioHazardSummaryShowsTheWavesCreditsAndGoldTheRunGave()
+	{
+		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.M14_Nexus;
+		BioHazardDefs.CurrentBiohazardLength = BioHazardDefs.BiohazardLength.Long;
+		InAppWrapper.InitializeUniBill();
+		Level();
+		GameObject bio = new GameObject("BioHazard");
+		bio.SetActive(false);
+		bio.AddComponent<BioHazardResourceContainer>().m_WaveList = Enumerable.Range(1, 2).Select(i => new BioHazardResourceContainer.Wave { m_GroupList = new BioHazardResourceContainer.Group[0], m_MoneyReward = 1000, m_GoldBarReward = i }).ToArray();
+		bio.AddComponent<BioHazardSelector>().m_Emitters = new EmitterRespawnerBase[0];
+		bio.AddComponent<BioHazardManager>();
+		bio.SetActive(true);
+		Transform panel = ((InGameMenu)UnityEngine.Object.FindObjectOfType(typeof(InGameMenu))).m_SummarizationMenu.transform.FindChild("BiohazardPanel");
+		UILabel gold = panel.FindChild("BiohazardBonus/Value").GetComponent<UILabel>();
+		RunUntil(() => !string.IsNullOrEmpty(gold.text), 120f);
+
+		Assert.Equal("2/2", panel.FindChild("WavesSuccess/Value").GetComponent<UILabel>().text);
+		Assert.Equal("2000", panel.FindChild("CreditsBonus/Value").GetComponent<UILabel>().text);
+		Assert.Equal((1 + 2 + 10) + " GOLD BARS", gold.text);
+		Assert.Equal(13, GoldWrapper.GetGoldAmount());
+	}
 }
