@@ -49,11 +49,11 @@ public class LevelLoader : MonoBehaviour
 		{
 			if(inAdditive)
 			{
-				Application.LoadLevelAdditive(inLevel.ToString());
+				Application.LoadLevelAdditive(LevelLoaderData.GetSceneName(inLevel));
 			}
 			else
 			{
-				Application.LoadLevel(inLevel.ToString());
+				Application.LoadLevel(LevelLoaderData.GetSceneName(inLevel));
 			}
 		}
 		catch(Exception)
@@ -74,11 +74,11 @@ public class LevelLoader : MonoBehaviour
 		AsyncOperation operation;
 		if(inAdditive)
 		{
-			operation = Application.LoadLevelAdditiveAsync(inLevel.ToString());
+			operation = Application.LoadLevelAdditiveAsync(LevelLoaderData.GetSceneName(inLevel));
 		}
 		else
 		{
-			operation = Application.LoadLevelAsync(inLevel.ToString());
+			operation = Application.LoadLevelAsync(LevelLoaderData.GetSceneName(inLevel));
 		}
 
 		return operation;

@@ -1,3 +1,5 @@
+using System.Reflection;
+
 public static class LevelLoaderData
 {
 	public enum LevelTypes
@@ -8,7 +10,7 @@ public static class LevelLoaderData
 		BIOHAZARD
 	}
 
-	// Each name is the scene LevelLoader loads; a level that is reached under two names is one value.
+	// A level that is reached under two names is one value; its first name is the scene LevelLoader loads.
 	public enum Levels
 	{
 		NUL = 0,
@@ -201,6 +203,19 @@ public static class LevelLoaderData
 		LEVEL_89 = M18_DeltaSector,
 		LEVEL_90 = M17_CargoHub,
 		#endregion
+	}
+
+	// ToString gives any one of a value's names: the scene is the first.
+	public static string GetSceneName(Levels inLevel)
+	{
+		foreach (FieldInfo field in typeof(Levels).GetFields(BindingFlags.Public | BindingFlags.Static))
+		{
+			if ((Levels)field.GetValue(null) == inLevel)
+			{
+				return field.Name;
+			}
+		}
+		return inLevel.ToString();
 	}
 
 	public static LevelTypes GetLevelType(Levels inLevel)

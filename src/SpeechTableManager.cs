@@ -23,7 +23,7 @@ public class SpeechTableManager : MonoBehaviour
         m_SpeechTable = null;
 
         // Find the speech table
-        string currentLevel = PlayerStatus.CurrentLevel.ToString();
+        string currentLevel = LevelLoaderData.GetSceneName(PlayerStatus.CurrentLevel);
         string currentCharacter = PlayerStatus.CurrentCharacter.ToString();
         String path = SPEECH_TABLE_PATH + SPEECH_TABLE_PREFIX + SPEECH_TABLE_SEPARATOR + currentLevel + SPEECH_TABLE_SEPARATOR + currentCharacter;
         UnityEngine.Object resource = Resources.Load(path, typeof(GameObject));

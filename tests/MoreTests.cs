@@ -77,7 +77,7 @@ public class MoreTests : Scene
 
 		StoreTests.Press(plus);
 		StoreTests.Press(popup.transform.Find("View/YesNoBtnPanel/YesBtn").gameObject);
-		RunUntil(() => Application.loadedLevelName == LevelLoaderData.Levels.first_mission.ToString() && !LevelLoader.IsWarping());
+		RunUntil(() => Application.loadedLevelName == "first_mission" && !LevelLoader.IsWarping());
 		Assert.Equal(1, NewGamePlus.Count);
 		Assert.False(NewGamePlus.IsAvailable);
 	}
