@@ -27,6 +27,7 @@ public class BioHazardManager : MonoBehaviour
 		IsBioHazardRunning = true;
 		m_Selector = GetComponent<BioHazardSelector>();
 		m_Statistics = GetComponent<BioHazardStatistics>();
+		m_Selector.OnWaveStarted += OnWaveStarted;
 		m_Selector.OnWaveFinished += OnWaveFinished;
 	}
 
@@ -40,6 +41,7 @@ public class BioHazardManager : MonoBehaviour
 		IsBioHazardRunning = false;
 		if (m_Selector != null)
 		{
+			m_Selector.OnWaveStarted -= OnWaveStarted;
 			m_Selector.OnWaveFinished -= OnWaveFinished;
 		}
 	}
@@ -90,11 +92,20 @@ public class BioHazardManager : MonoBehaviour
 		return PlayerStatus.Player != null && PlayerStatus.Player.GetHP() > 0.0f && (m_Statistics == null || m_Statistics.CanPlay);
 	}
 
+	private void OnWaveStarted(int inCurrentWave, int inWaveCount)
+	{
+		m_WavesTotal = inWaveCount;
+	}
+
+	// A wave the run stopped (the player died) is reported finished too: it is neither done nor paid.
 	private void OnWaveFinished(int inCurrentWave, int inWaveCount, int inMoneyReward, int inGoldBarReward)
 	{
+		if (!IsSpawning)
+		{
+			return;
+		}
 		m_WaveRunning = false;
 		m_WavesCompleted = inCurrentWave;
-		m_WavesTotal = inWaveCount;
 		m_CreditsReward += inMoneyReward;
 		m_GoldReward += inGoldBarReward;
 		if (PlayerStatus.Inventory != null)

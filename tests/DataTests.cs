@@ -225,14 +225,15 @@ public class DataTests : Scene
 	}
 
 	[Fact]
-	public void SurvivalScoreIsReportedAndPaysCreditsWithTheDailyBonusOncePerDay()
+	public void SurvivalScoreIsReportedUnderItsMapsBoardAndPaysCreditsWithTheDailyBonusOncePerDay()
 	{
-		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.SURVIVAL_LEVEL_1;
+		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.K_3s;
 		Level();
 		Run(0.2f);
 		InGameMenu.StartStatistics(SummarizationMenuScript.GameMode.SURVIVAL, 2000, 3, 1f);
 		Run(1f);
-		Assert.Equal(2000, GameData.ScoreList.Single().Value);
+		Assert.Equal(2000, GameData.GetScoreWithID(ScoreDefs.ID.survive03_v2));
+		Assert.Equal("CROSSROAD", ((InGameMenu)UnityEngine.Object.FindObjectOfType(typeof(InGameMenu))).m_SummarizationMenu.transform.FindChild("TitleObject/Label").GetComponent<UILabel>().text);
 		Assert.Equal(100 + 50, DataManager.MoneyAmount);
 
 		InGameMenu.StartStatistics(SummarizationMenuScript.GameMode.SURVIVAL, 2000, 3, 1f);
@@ -343,5 +344,27 @@ public class DataTests : Scene
 		Assert.Equal("2000", panel.FindChild("CreditsBonus/Value").GetComponent<UILabel>().text);
 		Assert.Equal((1 + 2 + 10) + " GOLD BARS", gold.text);
 		Assert.Equal(13, GoldWrapper.GetGoldAmount());
+	}
+
+	[Fact]
+	public void BioHazardRunThatDiesInItsFirstWaveShowsNoWavesOfAll()
+	{
+		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.M14_Nexus;
+		BioHazardDefs.CurrentBiohazardLength = BioHazardDefs.BiohazardLength.Long;
+		Level();
+		Resources.AddPrefab("Enemies/Z01A_Scripted", new GameObject("Z01A_Scripted"));
+		GameObject bio = new GameObject("BioHazard");
+		bio.SetActive(false);
+		bio.AddComponent<BioHazardResourceContainer>().m_WaveList = Enumerable.Range(1, 3).Select(i => new BioHazardResourceContainer.Wave { m_GroupList = new[] { new BioHazardResourceContainer.Group { m_Count = 1, m_ResourceNames = new[] { BioHazardResourceContainer.ResourceNames.Z01A_Scripted } } } }).ToArray();
+		bio.AddComponent<BioHazardSelector>().m_Emitters = new EmitterRespawnerBase[0];
+		bio.AddComponent<BioHazardManager>().m_CountDown = 1;
+		bio.SetActive(true);
+		RunUntil(() => bio.GetComponent<BioHazardManager>().IsSpawning, 20f);
+		Run(1f);
+		PlayerStatus.Player.SetHP(0f);
+		UILabel waves = ((InGameMenu)UnityEngine.Object.FindObjectOfType(typeof(InGameMenu))).m_SummarizationMenu.transform.FindChild("BiohazardPanel/WavesSuccess/Value").GetComponent<UILabel>();
+		RunUntil(() => !string.IsNullOrEmpty(waves.text), 60f);
+
+		Assert.Equal("0/3", waves.text);
 	}
 }
