@@ -4,6 +4,6 @@ public class AG_TimeGuard_3Minutes : AG_TimeGuard
 {
 	protected override float GetTime()
 	{
-		return 600f;
+		return 180f;
 	}
 }
