@@ -4,6 +4,6 @@ public class AG_TimeGuard_4Minutes : AG_TimeGuard
 {
 	protected override float GetTime()
 	{
-		return 420f;
+		return 240f;
 	}
 }

@@ -40,7 +40,7 @@ public class AchievementTests : Scene
 	{
 		Level();
 		AG_TimeGuard_4Minutes guard = Create<AG_TimeGuard_4Minutes>("TimeGuard", a => a.m_AchievementID = AchievementDefs.ID.AW04_03_MF_HT);
-		Run(410f, 1f);
+		Run(230f, 1f);
 		Assert.True(guard.IsFulfiled());
 		Run(20f, 1f);
 		Assert.False(guard.IsFulfiled());
