@@ -187,6 +187,9 @@ public class AugmentationMenuScript : MonoBehaviour {
 			if(m_IsApplyEnabled && IsAugmentationAvailableToApply(augID)){
 				EnableApplyButton(true);
 				m_SelectedAugmentationID = augID;
+			} else {
+				EnableApplyButton(false);
+				m_SelectedAugmentationID = AugmentationDefs.Location.None;
 			}
 		}
 	}
