@@ -60,9 +60,11 @@ public class BehaviorCallZombies : BehaviorHackConsoleBase
     {
         inEmitters.Sort((ze1, ze2) =>
         {
-            if (!ze1.CanEmit())
+            var can1 = ze1.CanEmit();
+            var can2 = ze2.CanEmit();
+            if (can1 != can2)
             {
-                return 1;
+                return can1 ? -1 : 1;
             }
             var d1 = (ze1.transform.position - inPlayerPos).sqrMagnitude;
             var d2 = (ze2.transform.position - inPlayerPos).sqrMagnitude;
