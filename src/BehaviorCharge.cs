@@ -628,7 +628,7 @@ public class BehaviorCharge : BehaviorSpecialBase
             StartCoroutine(TryRecoverBigBadGuy(inPlayerDestruction));
         }
         
-        if (inPlayer.GetHP() < 0.0f)
+        if (inPlayer.GetHP() <= 0.0f)
         {
             yield return StartCoroutine(BeatHimToPieces(inPlayerDestruction));
         }
@@ -897,7 +897,10 @@ public class BehaviorCharge : BehaviorSpecialBase
         yield return new WaitForSeconds(m_Animation[clip_kneel_to_death].length);
 
         if (m_AIController.IsDead)
+        {
+            m_BigBadGuyRecovered = true;
             yield break;
+        }
         
         float cross_fade = 0.4f;
         
@@ -1010,7 +1013,7 @@ public class BehaviorCharge : BehaviorSpecialBase
     #region Debug
     private bool IsSituationValid(vp_FPSPlayer inPlayer)
     {
-        if (inPlayer.GetHP() < 0.0f)
+        if (inPlayer.GetHP() <= 0.0f)
         {
             return false;
         }
