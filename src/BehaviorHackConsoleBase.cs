@@ -4,6 +4,7 @@ using UnityEngine;
 public abstract class BehaviorHackConsoleBase : BehaviorMoveBase
 {
     public string m_HackingAnimation = "sp_Hacking";
+    private bool m_HackAborted;
 
     protected override void Awake()
     {
@@ -28,8 +29,9 @@ public abstract class BehaviorHackConsoleBase : BehaviorMoveBase
             yield break;
         }
         PlaySpeech("SYS02_015.W", 0.5f);
+        m_HackAborted = false;
         yield return StartCoroutine(Hack());
-        OnFinished(true);
+        OnFinished(!m_HackAborted);
     }
 
     private IEnumerator Hack()
@@ -38,6 +40,7 @@ public abstract class BehaviorHackConsoleBase : BehaviorMoveBase
         yield return new WaitForSeconds(wait * 1.2f);
         if (!m_AIController.IsActive)
         {
+            m_HackAborted = true;
             yield break;
         }
         yield return StartCoroutine(OnHackSuccessful());
