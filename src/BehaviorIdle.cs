@@ -78,6 +78,10 @@ public class BehaviorIdle : MonoBehaviour {
 		{
 			m_Animation.Blend( m_SelectedAnimation.m_LoopClipName, 0.0f, 0.3f );
 			yield return new WaitForSeconds( 0.3f );
+			if ( inCoroutineID != m_CoroutineID )
+			{
+				yield break;
+			}
 			m_Animation.Stop( m_SelectedAnimation.m_LoopClipName );	
 		}
 		else
