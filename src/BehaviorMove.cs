@@ -12,6 +12,9 @@ public class BehaviorMove : MonoBehaviour
 	
 	public float		m_StartRunningDistance	= 10f;
 	
+	protected OnMoveFinishedDelegate m_OnMoveFinished = null;
+	protected float	m_MoveFinishedCheckTime	= 0f;
+	
 	public Transform TargetTransform {
 		get { return m_AIController.TargetTransform; }
 		set { m_AIController.TargetTransform = value; }
@@ -26,6 +29,8 @@ public class BehaviorMove : MonoBehaviour
 		
 		m_AIController.CanMove	= !m_AIController.IsAttacking;
 		m_AIController.SetNewTargetVector( inVector );
+		m_OnMoveFinished	= inDelegate;
+		m_MoveFinishedCheckTime	= Time.time + 2f;
 	}
 	
 	public void UpdateTargetVector( Vector3 inVector, OnMoveFinishedDelegate inDelegate = null ) {
@@ -33,6 +38,11 @@ public class BehaviorMove : MonoBehaviour
 		
 		m_AIController.CanMove	= !m_AIController.IsAttacking && !m_AIController.IsMoveBlocked;
 		m_AIController.UpdateTargetVector( inVector );
+		if ( inDelegate != null )
+		{
+			m_OnMoveFinished	= inDelegate;
+			m_MoveFinishedCheckTime	= Time.time + 2f;
+		}
 	}
 	
 	
@@ -65,6 +75,16 @@ public class BehaviorMove : MonoBehaviour
 		m_Transform		= this.transform;
 		
 		m_StartRunningDistance2 = m_StartRunningDistance * m_StartRunningDistance;
+	}
+	
+	private void Update()
+	{
+		if ( m_OnMoveFinished != null && Time.time >= m_MoveFinishedCheckTime && m_AIController.TargetReached )
+		{
+			OnMoveFinishedDelegate finished	= m_OnMoveFinished;
+			m_OnMoveFinished	= null;
+			finished();
+		}
 	}
 	
 }
