@@ -75,6 +75,7 @@ public class BehaviorScript : MonoBehaviour {
 	
 	public void LookAt( Vector3 inLookAt )
 	{
+		++m_CoroutineID;
 		m_TargetPos				= Vector3.zero;
 		m_AIController.CanSearch	= false;
 		m_AIController.CanMove	= false;
