@@ -53,6 +53,8 @@ public class BioHazardMenuScript : MenuScript_BASE
 				
 				_continueBtnLbl.color = _menuTextColorGray;
 			}
+
+			_continueBtnBkg.color = newColor;
 		} 
 	}
 	
