@@ -330,7 +330,7 @@ public class BioHazardSelector : MonoBehaviour
         for(int i = 0; i < inWave.Resources.Length; i++)
         {
             var res = inWave.Resources[i];
-            if(res.name == inResourceName.ToString())
+            if(res != null && res.name == inResourceName.ToString())
             {
                 return res;
             }
