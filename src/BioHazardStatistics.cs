@@ -83,6 +83,7 @@ public class BioHazardStatistics : MonoBehaviour
         m_ComboMultiplier = 1;
         m_ComboTimer = 0;
         Score = 0;
+        Combos = 0;
         HideStats();
 
         TimeUpdater.SetViewMode(TimeUpdater.ViewMode.BioHazard);
