@@ -85,6 +85,11 @@ public class CameraBehavior : OneShotMonoBehaviour
 		}
 		while (m_CoroutineID == inCoroutineID && m_Animation.isPlaying);
 		
+		if (m_CoroutineID != inCoroutineID)
+		{
+			yield break;
+		}
+		
 		// disable us
 		enabled				= false;
 		
@@ -133,6 +138,7 @@ public class CameraBehavior : OneShotMonoBehaviour
 			return;
 		}
 		
+		m_THIS.enabled			= false;
 		m_THIS.m_AnimationClip	= inClip;
 		
 		m_THIS.enabled			= true;
