@@ -57,6 +57,8 @@ public class CharacterMenuScript : MenuScript_BASE
 				
 				_continueBtnLbl.color = _menuTextColorGray;
 			}
+
+			_continueBtnBkg.color = newColor;
 		} 
 	}
 
