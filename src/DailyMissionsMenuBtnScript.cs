@@ -26,6 +26,12 @@ public class DailyMissionsMenuBtnScript : MenuBtnScript_BASE
 	}
 	
 
+	private static float SettledScaleX(Transform t)
+	{
+		TweenScale tw = t.GetComponent<TweenScale>();
+		return (tw != null && tw.enabled) ? tw.to.x : t.localScale.x;
+	}
+
 	protected override void Start()
 	{
 		base.Start();
@@ -46,7 +52,7 @@ public class DailyMissionsMenuBtnScript : MenuBtnScript_BASE
 				_parentMenu.MissionID = 0;
 				if (_parentMenu.PickedMissionObj != null)
 				{
-					TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(_parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale, _parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale, 1.0f));
+					TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale, SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale, 1.0f));
 					TweenColor.Begin (_parentMenu.PickedMissionObj.gameObject, 0.2f, Color.white);
 					_parentMenu.PickedMissionObj = null;
 				}
@@ -55,7 +61,7 @@ public class DailyMissionsMenuBtnScript : MenuBtnScript_BASE
 	        {
 				if (_parentMenu.PickedMissionObj != null)
 				{
-					TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(_parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale, _parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale, 1.0f));
+					TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale, SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale, 1.0f));
 					TweenColor.Begin (_parentMenu.PickedMissionObj.gameObject, 0.2f, Color.white);
 					_parentMenu.PickedMissionObj = null;
 				}
@@ -63,7 +69,7 @@ public class DailyMissionsMenuBtnScript : MenuBtnScript_BASE
 				_parentMenu.MissionID = _futureMissionID;
 				_parentMenu.PickedMissionObj = UICamera.selectedObject.transform;
 
-				TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(_parentMenu.PickedMissionObj.transform.localScale.x * _parentMenu.menuSelectScale, _parentMenu.PickedMissionObj.transform.localScale.x * _parentMenu.menuSelectScale, 1.0f));
+				TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(SettledScaleX(_parentMenu.PickedMissionObj.transform) * _parentMenu.menuSelectScale, SettledScaleX(_parentMenu.PickedMissionObj.transform) * _parentMenu.menuSelectScale, 1.0f));
 				TweenColor.Begin (_parentMenu.PickedMissionObj.gameObject, 0.2f, Color.red);
 	        }
 		}
