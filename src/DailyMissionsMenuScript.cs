@@ -59,6 +59,7 @@ public class DailyMissionsMenuScript : MenuScript_BASE
 				_infoBtn.isEnabled = false;
 				_infoBtnLbl.color = _menuTextColorGray;
 			}
+			_continueBtnBkg.color = c;
 		}
 	}
 	
