@@ -42,6 +42,8 @@ public class DragPanelScript : MonoBehaviour
             {
                 posPanel.x = -(nWeaponsCount - 1) * (int)_parentMenu.GridCellWidth;
                 SpringPanel.Begin(this.gameObject, posPanel, 35.0f);
+
+                _parentMenu.SetSelectedWeapon(nWeaponsCount - 1);
             }
             else
             {
