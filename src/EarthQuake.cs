@@ -74,7 +74,8 @@ public class EarthQuake : OneShotMonoBehaviour
 			yield return new WaitForFixedUpdate( );
 		}
 		
-		m_Camera.StopEarthQuake( );
+		if( inCourutineID == m_CoroutineID )
+			m_Camera.StopEarthQuake( );
 	}
 	
 	/// <summary>
