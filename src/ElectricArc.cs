@@ -350,8 +350,8 @@ public class ElectricArc : MonoBehaviour
             Vector3 randVec;
 
             // random pos - offset
-            randVec.x = Random.Range(-1, 1);
-            randVec.y = Random.Range(-1, 1);
+            randVec.x = Random.Range(-1f, 1f);
+            randVec.y = Random.Range(-1f, 1f);
             randVec.z = 0;
 
             vi.m_Position += m_ArcParameters.m_LightningFuzziness * 0.13f * randVec;
