@@ -69,6 +69,13 @@ abstract public class EmitterBaseCached : EmitterBase
 		base.OnDestroy( );
 		
 		// Reclaim instances
+		foreach( GameObject cachedGameObject in m_ObjectsToEmitCached )
+		{
+			if( cachedGameObject != null )
+			{
+				Destroy( cachedGameObject );
+			}
+		}
 		m_ObjectsToEmitCached.Clear( );
 		m_ObjectsToEmitCached = null;
 	}
@@ -90,6 +97,8 @@ abstract public class EmitterBaseCached : EmitterBase
 		{
 			// Already cached instance
 			newInstance = m_ObjectsToEmitCached.Dequeue( );
+			newInstance.transform.position = transform.position;
+			newInstance.transform.rotation = transform.rotation;
 			newInstance.SetActive( true );
 		}
 		else
