@@ -77,6 +77,7 @@ public class ExtrasMenuPanelScript : MonoBehaviour
 		m_parentMenuScript = GameObject.Find("ExtrasMenu").GetComponent<ExtrasMenuScript>();
 		m_parentMenuScript.OnSelectedWeaponChanged += OnSelectedWeaponChanged;
 
+		if (m_ContinueGameBtn == null) return;
 		UILabel continueLabel = m_ContinueGameBtn.transform.FindChild("Label").GetComponent<UILabel>();
 		string continueLabelText;
 		if(DataManager.ActionMenuID == MenuID.MAIN_MENU || MenuConfig.IsGameLevelBiohazard(DataManager.NextLevel) || MenuConfig.IsGameLevelDaily(DataManager.NextLevel))
