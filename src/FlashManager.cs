@@ -11,11 +11,13 @@ public class FlashManager : MonoBehaviour
 		public Renderer m_Renderer;
 		public Transform m_Transform;
 		public Material m_Material;
+		public Material m_SharedMaterial;
 		
 		public Holder(Renderer inRenderer)
 		{
 			m_Renderer = inRenderer;
 			m_Transform = inRenderer.transform;
+			m_SharedMaterial = inRenderer.sharedMaterial;
 			m_Material = inRenderer.material;
 		}
 	}
@@ -55,7 +57,20 @@ public class FlashManager : MonoBehaviour
 	//-------------------------------------------------------------------------
 	private void OnDestroy()
 	{
+		foreach(Holder holder in m_Renderers)
+			ReleaseHolder(holder);
+		m_Renderers.Clear();
 		m_THIS = null;
+	}
+	
+	//-------------------------------------------------------------------------
+	private static void ReleaseHolder(Holder inHolder)
+	{
+		if(inHolder.m_Material == inHolder.m_SharedMaterial)
+			return;
+		if(inHolder.m_Renderer != null)
+			inHolder.m_Renderer.sharedMaterial = inHolder.m_SharedMaterial;
+		Destroy(inHolder.m_Material);
 	}
 	
 	//-------------------------------------------------------------------------
@@ -63,7 +78,7 @@ public class FlashManager : MonoBehaviour
 	//-------------------------------------------------------------------------
 	public static void RegisterRenderer(Renderer inRenderer)
 	{
-		Holder holder = m_THIS.m_Renderers.Find(rh => rh.m_Material == inRenderer.material);
+		Holder holder = m_THIS.m_Renderers.Find(rh => rh.m_Renderer == inRenderer);
 		if(holder == null)
 			m_THIS.m_Renderers.Add(new Holder(inRenderer));
 	}
@@ -71,7 +86,12 @@ public class FlashManager : MonoBehaviour
 	//-------------------------------------------------------------------------
 	public static void UnregisterRenderer(Renderer inRenderer)
 	{
-		m_THIS.m_Renderers.RemoveAll(rh => rh.m_Renderer == inRenderer);
+		m_THIS.m_Renderers.RemoveAll(rh => {
+			if(rh.m_Renderer != inRenderer)
+				return false;
+			ReleaseHolder(rh);
+			return true;
+		});
 	}
 	
 	//-------------------------------------------------------------------------
@@ -104,6 +124,12 @@ public class FlashManager : MonoBehaviour
 		
 		Vector3 dir = inSourcePos - inTargetPos;
 		float dir_sqr_mag = dir.sqrMagnitude;
+		
+		if(dir_sqr_mag == 0)
+		{
+			outIntensityMul = 1.0f;
+			return Vector3.zero;
+		}
 		
 		if(dir_sqr_mag > sqr_dist)
 			return Vector3.zero;
