@@ -126,6 +126,7 @@ public static class GameData
             if (scoreInList.Value < scoreValue)
             {
                 scoreInList.Value = scoreValue;
+                scoreInList.IsSentToGC = isSentToGC;
             }
             if (scoreInList.IsSentToGC == false && isSentToGC == true)
             {
