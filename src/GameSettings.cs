@@ -11,6 +11,7 @@ using UnityEngine;
 
 
 using System.IO;
+using System.Globalization;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -112,6 +113,9 @@ public class GameSettings : MonoBehaviour
 			/// </summary>
 			[XmlAttribute(AttributeName = "PostProcessTextureSizeMul")]
 			public float m_PostProcessTextureSizeMul = 1.0f;
+
+			[XmlIgnore]
+			public bool m_PostProcessTextureSizeMulSpecified;
 		}
 		#endregion
 		#region Classes - GUI
@@ -237,7 +241,7 @@ public class GameSettings : MonoBehaviour
 
 		public void WriteXml(XmlWriter writer) 
 		{
-			writer.WriteAttributeString("Value", x.ToString() + ", " + y.ToString());
+			writer.WriteAttributeString("Value", x.ToString(CultureInfo.InvariantCulture) + ", " + y.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public static SerializableVector2 Parse(string inValue)
@@ -249,8 +253,8 @@ public class GameSettings : MonoBehaviour
 			if (s.Length != 2) { return zero; }
 
 			SerializableVector2 result = new SerializableVector2();
-			result.x = float.Parse(s[0].Trim());
-			result.y = float.Parse(s[1].Trim());
+			result.x = float.Parse(s[0].Trim(), CultureInfo.InvariantCulture);
+			result.y = float.Parse(s[1].Trim(), CultureInfo.InvariantCulture);
 
 			return result;
 		}
@@ -602,7 +606,11 @@ public class GameSettings : MonoBehaviour
 		if (!inUserPrafs)
 		{
 			if (inSourceSettings.m_Framerate > 0) { inDestinationSettings.m_Framerate = inSourceSettings.m_Framerate; }
-			if (inSourceSettings.m_PostProcessTextureSizeMul > 0.0f) { inDestinationSettings.m_PostProcessTextureSizeMul = inSourceSettings.m_PostProcessTextureSizeMul; }
+			if (inSourceSettings.m_PostProcessTextureSizeMulSpecified && inSourceSettings.m_PostProcessTextureSizeMul > 0.0f)
+			{
+				inDestinationSettings.m_PostProcessTextureSizeMul = inSourceSettings.m_PostProcessTextureSizeMul;
+				inDestinationSettings.m_PostProcessTextureSizeMulSpecified = true;
+			}
 		}
 
 		if (inSourceSettings.m_VisualLOD > 0) { inDestinationSettings.m_VisualLOD = inSourceSettings.m_VisualLOD; }
@@ -632,9 +640,9 @@ public class GameSettings : MonoBehaviour
 
 	private static void ApplyGUIAnchor(Settings.GUI.Anchor inAnchor, List<Settings.GUI.Anchor> inAnchorList, bool inUserPrafs)
 	{
-		// The lookup matches the exact name including case; if the scene lookup in CreateAnchor
-		// failed, no entry is found and nothing is applied.
-		Settings.GUI.Anchor anchor = inAnchorList.Find(delegate(Settings.GUI.Anchor inSearch) { return (inSearch.m_Name == inAnchor.m_Name); } );
+		// The lookup matches the name ignoring case, as CreateAnchor does; if the scene lookup in
+		// CreateAnchor failed, no entry is found and nothing is applied.
+		Settings.GUI.Anchor anchor = inAnchorList.Find(delegate(Settings.GUI.Anchor inSearch) { return (inSearch.m_Name.ToLower() == inAnchor.m_Name.ToLower()); } );
 		if (anchor == null) { return; }
 
 		// Both parts must be set for the pair to be copied, so (0.5, unset) is ignored entirely.
@@ -647,7 +655,7 @@ public class GameSettings : MonoBehaviour
 
 	private static void ApplyGUIWidget(Settings.GUI.Widget inWidget, List<Settings.GUI.Widget> inWidgetList, bool inUserPrafs)
 	{
-		Settings.GUI.Widget widget = inWidgetList.Find(delegate(Settings.GUI.Widget inSearch) { return (inSearch.m_Name == inWidget.m_Name); } );
+		Settings.GUI.Widget widget = inWidgetList.Find(delegate(Settings.GUI.Widget inSearch) { return (inSearch.m_Name.ToLower() == inWidget.m_Name.ToLower()); } );
 		if (widget == null) { return; }
 		
 		if (inUserPrafs) { return; }
