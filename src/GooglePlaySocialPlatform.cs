@@ -107,9 +107,9 @@ public class GooglePlaySocialPlatform : ISocialPlatform
     public void ReportProgress(string inAchievementID, double progress, Action<bool> callback)
 	{
 		string achievementID = this.GetAchievementID(inAchievementID);
-		if(achievementID == string.Empty && callback != null)
+		if(achievementID == string.Empty)
 		{
-			callback(false);
+			if(callback != null) callback(false);
             return;
 		}
 
