@@ -1023,7 +1023,7 @@ public class HackingMiniGame : MiniGameBase
 	private void ComputeMoneyReward()
 	{
 		int numLength = m_TheNumber.Length;
-		m_MoneyReward = (numLength * BONUSE_PER_NUMBER) - ((m_CurrentHackAtempt - 1) * DECREASE_ON_FAIL_PER_NUMBER * numLength);
+		m_MoneyReward = (numLength * BONUSE_PER_NUMBER) - (Mathf.Max(0, m_CurrentHackAtempt - 1) * DECREASE_ON_FAIL_PER_NUMBER * numLength);
 		m_MoneyReward = Mathf.Max(0, m_MoneyReward);
 
 		m_Money.text = "$ " + m_MoneyReward.ToString();
