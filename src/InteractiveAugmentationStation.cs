@@ -63,6 +63,7 @@ public class InteractiveAugmentationStation : MonoBehaviour
         {
             Debug.LogError("Invalid Augmentation chamber ID: " + transform.parent);
             TurnOffChamber();
+            return;
         }
 
         if (WasChamberUsed())
