@@ -211,9 +211,7 @@ public class Inventory : MonoBehaviour {
 		
 		if(wid.m_AmmoCount < inRequested)
 		{
-			int r = wid.m_AmmoCount;
-			if(!inSimulate) wid.m_AmmoCount = 0;
-			return r;
+			inRequested = wid.m_AmmoCount;
 		}
 
 		if(!inSimulate)
