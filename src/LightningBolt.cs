@@ -32,7 +32,7 @@ public class LightningBolt : MonoBehaviour
 		go.transform.parent = transform;
 		m_LineRenderer = go.AddComponent<LineRenderer>();
 		m_LineRenderer.SetVertexCount(zigs);
-		m_LineRenderer.useWorldSpace = false;
+		m_LineRenderer.useWorldSpace = true;
 		m_LineRenderer.SetWidth(0.2f, 0.2f);
 		m_LineRenderer.sharedMaterial = m_Material;
 		m_LineRenderer.castShadows = false;
