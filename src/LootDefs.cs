@@ -222,7 +222,7 @@ public class LootManager : MonoBehaviour
             return false;
         }
     
-        return m_THIS.TryToSpawnWeapon(1e+20f, inTransform);
+        return m_THIS.SpawnItemAndUpdateCounter(m_THIS.GetWeaponToSpawn(), inTransform, m_THIS.UpdateZombiesKilledWeapon);
     }
     
     // ------------------------------------------------------------------------
