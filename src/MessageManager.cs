@@ -176,6 +176,15 @@ public class MessageManager : MonoBehaviour
 	//-------------------------------------------------------------------------
 	public static void ClearAllMessages(bool inCancelCurrent)
 	{
+		if(m_THIS == null)
+			return;
+		
+		if(!inCancelCurrent && m_THIS.m_Messages.Count > 0)
+		{
+			FadeOutFirstOnly(m_THIS.m_Messages);
+			return;
+		}
+		
 		m_THIS.m_Messages.ForEach(m => { if(m.m_Tween != null) m.m_Tween.Kill(); }); 
 		m_THIS.m_Messages.Clear();
 	}
@@ -214,6 +223,15 @@ public class MessageManager : MonoBehaviour
 	//-------------------------------------------------------------------------
 	public static void ClearAllSpeeches(bool inCancelCurrent)
 	{
+		if(m_THIS == null)
+			return;
+		
+		if(!inCancelCurrent && m_THIS.m_Speeches.Count > 0)
+		{
+			FadeOutFirstOnly(m_THIS.m_Speeches);
+			return;
+		}
+		
 		m_THIS.m_Speeches.ForEach(m => { if(m.m_Tween != null) m.m_Tween.Kill(); }); 
 		m_THIS.m_Speeches.Clear();
 	}
@@ -252,8 +270,25 @@ public class MessageManager : MonoBehaviour
 	}
 	
 	//-------------------------------------------------------------------------
+	private static void FadeOutFirstOnly(List<MessageHolder> inList)
+	{
+		if(inList.Count >= 2)
+			inList.RemoveRange(1, inList.Count - 1);
+		
+		MessageHolder message = inList[0];
+		float time = message.m_FadeOutEnd.Value - message.m_DurationEnd.Value;
+		
+		message.m_FadeInEnd = new TimedObjectWorld();
+		message.m_DurationEnd = new TimedObjectWorld();
+		message.m_FadeOutEnd = new TimedObjectWorld(time);
+	}
+	
+	//-------------------------------------------------------------------------
 	public static void ClearAllObjectives(bool inCancelCurrent)
 	{
+		if(m_THIS == null)
+			return;
+		
 		if(m_THIS.m_Objectives.Count == 0)
 			return;
 		
