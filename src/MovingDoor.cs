@@ -78,9 +78,9 @@ public class MovingDoor : MonoBehaviour
 		Checking.NullCheck(m_AnimationState, "m_AnimationState", this);
 
 		//Remove renderers on deleted objects
-		m_ColoredDoorRenderers.RemoveAll(r => !r.gameObject.activeInHierarchy);
-		m_EnabledDoorIcons.RemoveAll(r => !r.gameObject.activeInHierarchy);
-		m_DisabledDoorIcons.RemoveAll(r => !r.gameObject.activeInHierarchy);
+		m_ColoredDoorRenderers.RemoveAll(r => r == null);
+		m_EnabledDoorIcons.RemoveAll(r => r == null);
+		m_DisabledDoorIcons.RemoveAll(r => r == null);
 
 		m_TargetDoor.animation.playAutomatically = false;
 
@@ -97,6 +97,8 @@ public class MovingDoor : MonoBehaviour
 	void OnEnable()
 	{
     TimeManager.RegisterWorldObject(m_AudioSource);
+    if (m_ActualState == ActualState.Openning) OnDoorOpened();
+    else if (m_ActualState == ActualState.Closing) OnDoorClosed();
     StartCoroutine(HandleDoorMovement(++m_CoroutineID));
 	}
 
