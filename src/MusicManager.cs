@@ -40,6 +40,7 @@ public class MusicManager : MonoBehaviour {
 		m_WantToRun = false;
 		BattleManager.OnBattleUpdate -= OnBattleUpdate;
 		AudioManager.PlayMusic( AudioManager.MusicType.None );
+		m_ActuallyPlaying = AudioManager.MusicType.None;
 	}//
 	//////////////////////////////////////////////////////////////////////////
 
@@ -52,7 +53,7 @@ public class MusicManager : MonoBehaviour {
 		bool newCombatantAdded = m_CombatantsInBattle < combatants;
 		bool playBattleHigh = AudioManager.CanPlayBattleHigh() && newCombatantAdded && CanPlayBigBattleMusic( combatants );
 
-		if (combatants == 0 && IsPlayingBattleMusic()) {
+		if (combatants == 0 && (IsPlayingBattleMusic() || m_BattleCategoryID != AudioManager.MusicType.None)) {
 			StartCoroutine( StopBattleMusicDelayed( m_StopBattleMusicCoroutineID ) );
 		}
 		else if (AudioManager.CanPlayBattleLow() && combatants >= MINIMAL_COUNT && !playBattleHigh && !IsPlayingBattleMusic()) {
