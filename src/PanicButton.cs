@@ -164,7 +164,7 @@ public class PanicButton : Button
 
 	private void OnPanicButtonPressed(ControllerManager.ButtonStateInfo inButtonState)
 	{
-		if(m_TargetTransform == null || m_IsTurning)
+		if(inButtonState.m_Phase != TouchPhase.Began || m_TargetTransform == null || m_IsTurning)
 		{
 			return;
 		}
@@ -219,7 +219,7 @@ public class PanicButton : Button
 			m_PlayerCamera.Yaw   =  new_yaw;
 			m_PlayerCamera.Pitch = -new_pitch;
 
-			if(Mathf.Abs(target_yaw) < 2.0f && Mathf.Abs(target_pitch) < 2.0f || m_Fired)
+			if(Mathf.Abs(Mathf.DeltaAngle(p_yaw, target_yaw)) < 2.0f && Mathf.Abs(Mathf.DeltaAngle(p_pitch, target_pitch)) < 2.0f || m_Fired)
 			{
 				break;
 			}
