@@ -222,11 +222,13 @@ public class PauseMenuScript : MonoBehaviour
 
     void StartBkgActions()
     {
-        StartCoroutine(StartBkgActionsDelay());
+        StartCoroutine("StartBkgActionsDelay");
     }
 
     void StopBkgActions()
     {
+        StopCoroutine("StartBkgActionsDelay");
+
         if (_btnContinueSlideAnim != null)
         {
             _btnContinueSlideAnim.Stop();

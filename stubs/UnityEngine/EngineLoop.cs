@@ -514,9 +514,9 @@ namespace UnityEngine
 			}
 		}
 
-		internal static void StopCoroutines(MonoBehaviour mb)
+		internal static void StopCoroutines(MonoBehaviour mb, string inMethodName = null)
 		{
-			foreach (Coroutine c in s_Coroutines.ToArray()) if (c.m_Owner == mb) Finish(c);
+			foreach (Coroutine c in s_Coroutines.ToArray()) if (c.m_Owner == mb && (inMethodName == null || c.m_MethodName == inMethodName)) Finish(c);
 		}
 
 		#endregion

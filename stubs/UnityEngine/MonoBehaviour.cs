@@ -1,5 +1,6 @@
 // Stand-in for Unity's MonoBehaviour: script base class; coroutines run in EngineLoop.Step.
 using System.Collections;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -12,6 +13,15 @@ namespace UnityEngine
 		public static void print(object message) => Debug.Log(message);
 
 		public Coroutine StartCoroutine(IEnumerator routine) => EngineLoop.StartCoroutine(this, routine);
+
+		public Coroutine StartCoroutine(string methodName)
+		{
+			Coroutine c = StartCoroutine((IEnumerator)GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null));
+			if (c != null) c.m_MethodName = methodName;
+			return c;
+		}
+
+		public void StopCoroutine(string methodName) => EngineLoop.StopCoroutines(this, methodName);
 
 		public void StopAllCoroutines() => EngineLoop.StopCoroutines(this);
 	}
