@@ -144,6 +144,7 @@ public class PlayerIncomingDamage : MonoBehaviour
         yield return StartCoroutine(TimeManager.WaitForSecondsWorldCompensated(0.5f));
 
         ControllerManager.AbilityEnabled = true;
+        ControllerManager.InterractionEnabled = true;
         ControllerManager.ShootingEnabled = true;
         ControllerManager.MovingEnabled = true;
         ControllerManager.LookingEnabled = true;
