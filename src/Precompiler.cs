@@ -97,6 +97,11 @@ public static class Precompiler
 				BindingFlags.Static | BindingFlags.Instance);
 			foreach (var method in methods)
 			{
+				if (method.ContainsGenericParameters || method.IsAbstract ||
+					(method.GetMethodImplementationFlags() & MethodImplAttributes.Runtime) != 0)
+				{
+					continue;
+				}
 				RuntimeHelpers.PrepareMethod(method.MethodHandle);
 			}
 		}
