@@ -13,6 +13,8 @@ public class PulseButton : Button
 
 	protected Vector3     m_OldScale              = Vector3.zero;
 
+	private int           m_PulseRequest          = 0;
+
 
 	protected void Awake()
 	{
@@ -65,6 +67,8 @@ public class PulseButton : Button
 
 	protected override void OnDisable()
 	{
+		m_PulseRequest++;
+
 		StopPulsing();
 
 		base.OnDisable();
@@ -117,13 +121,21 @@ public class PulseButton : Button
 		
 		m_PressTweener = HOTween.To(m_UISprite.transform, 0.1f, parms);
 		
+		m_PulseRequest++;
 		StartCoroutine(UnpausePulsingTweener(0.4f));
 	}
 
 	private IEnumerator UnpausePulsingTweener(float inDelay)
 	{
+		int request = m_PulseRequest;
+
 		yield return new WaitForSeconds(inDelay);
 		
+		if(request != m_PulseRequest)
+		{
+			yield break;
+		}
+
 		StartPulsing();
 	}
 	
