@@ -13,6 +13,7 @@ public class PurchaseItemScript : MonoBehaviour
 
 	private UILabel m_NameLabel = null;
 	private Transform m_TopComponent = null;
+	private float m_TopComponentBaseY = 0.0f;
 
 	private bool m_IsActive = false;
 
@@ -36,6 +37,7 @@ public class PurchaseItemScript : MonoBehaviour
 		m_MainSprite = transform.FindChild("MainSprite").GetComponent<UISprite>();
 		
 		m_TopComponent = transform.FindChild("TopComponent");
+		m_TopComponentBaseY = m_TopComponent.localPosition.y;
 		m_NameLabel = m_TopComponent.FindChild("ItemNameLbl").GetComponent<UILabel>();
 		
 		m_TopComponentBkg = m_TopComponent.FindChild("Background").GetComponent<UISprite>();
@@ -67,7 +69,7 @@ public class PurchaseItemScript : MonoBehaviour
 			TweenPosition.Begin(m_DRComponentSprite.gameObject, 0.2f, new Vector3(boxColliderSize.x / 2, -boxColliderSize.y /2, 0.0f));
 			TweenPosition.Begin(m_TLComponentSprite.gameObject, 0.2f, new Vector3(-boxColliderSize.x / 2, boxColliderSize.y /2, 0.0f));
 			TweenPosition.Begin(m_TRComponentSprite.gameObject, 0.2f, new Vector3(boxColliderSize.x / 2, boxColliderSize.y /2, 0.0f));
-			TweenPosition.Begin(m_TopComponent.gameObject, 0.2f, new Vector3(0, m_TopComponent.transform.localPosition.y + boxColliderSize.y / 26.0f, 1.0f));
+			TweenPosition.Begin(m_TopComponent.gameObject, 0.2f, new Vector3(0, m_TopComponentBaseY + boxColliderSize.y / 26.0f, 1.0f));
 			
 			m_Light.intensity = 4.0f;
 			m_Light.enabled = true;
@@ -82,7 +84,7 @@ public class PurchaseItemScript : MonoBehaviour
 			TweenPosition.Begin(m_DRComponentSprite.gameObject, 0.2f, Vector3.zero);
 			TweenPosition.Begin(m_TLComponentSprite.gameObject, 0.2f, Vector3.zero);
 			TweenPosition.Begin(m_TRComponentSprite.gameObject, 0.2f, Vector3.zero);
-			TweenPosition.Begin(m_TopComponent.gameObject, 0.2f, new Vector3(0, m_TopComponent.transform.localPosition.y - boxColliderSize.y / 26.0f, 1.0f));
+			TweenPosition.Begin(m_TopComponent.gameObject, 0.2f, new Vector3(0, m_TopComponentBaseY, 1.0f));
 			
 			m_Light.enabled = false;
 			
