@@ -4,7 +4,7 @@
  * steps in a fixed order, and the helpers below rely on that order, since the mesh renderer needs
  * the texture and the post-process object is parented to the camera. Enabling points the source
  * cameras at the texture and turns the post-process camera on, disabling reverses both, and
- * destruction frees the texture.
+ * destruction frees the texture, the material copy, the mesh and the post-process camera object.
  */
 using System.Collections.Generic;
 using System.Linq;
@@ -40,6 +40,18 @@ public abstract class RenderToTextureBase : MonoBehaviour
 	{
 		if(m_TargetTexture != null) {
 			Destroy(m_TargetTexture);
+		}
+		if(m_MeshRenderer != null) {
+			if(m_MeshRenderer.sharedMaterial != null) {
+				Destroy(m_MeshRenderer.sharedMaterial);
+			}
+			var meshFilter = m_MeshRenderer.GetComponent<MeshFilter>();
+			if(meshFilter != null && meshFilter.sharedMesh != null) {
+				Destroy(meshFilter.sharedMesh);
+			}
+		}
+		if(m_PostProcessCamera != null) {
+			Destroy(m_PostProcessCamera.gameObject);
 		}
 	}
 

@@ -9,5 +9,10 @@ namespace UnityEngine
 		{
 			get { if (m_Mesh == null) m_Mesh = new Mesh(); return m_Mesh; }
 		}
+
+		public Mesh sharedMesh
+		{
+			get { return m_Mesh; }
+		}
 	}
 }
