@@ -156,6 +156,13 @@ public class ScreenFader : MonoBehaviour
 	void OnEnable()
 	{
 		m_ScreenFader = this;
+
+		if(m_FadeTexture == null)
+		{
+			m_FadeTexture = new Texture2D(1, 1);
+			m_BackgroundStyle.normal.background = m_FadeTexture;
+			SetScreenOverlayColor(m_CurrentScreenOverlayColor);
+		}
 	}
 	
 	void OnDisable()
@@ -163,6 +170,7 @@ public class ScreenFader : MonoBehaviour
 		m_ScreenFader = null;
 
 		Destroy(m_FadeTexture);
+		m_FadeTexture = null;
 
 		m_CurrentScreenOverlayColor = new Color(1.0f, 0.0f, 0.0f, 0.5f);
 	}
