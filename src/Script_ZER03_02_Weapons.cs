@@ -623,7 +623,7 @@ public class Script_ZER03_02_Weapons : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_15.In(logic_uScriptAct_Delay_Duration_15);
       logic_uScriptAct_Delay_DrivenDelay_15 = true;
-      if ( logic_uScriptAct_Delay_uScriptAct_Delay_15.Immediate == true )
+      if ( logic_uScriptAct_Delay_uScriptAct_Delay_15.AfterDelay == true )
       {
          Relay_In_3();
          Relay_TurnOn_6();
@@ -636,7 +636,7 @@ public class Script_ZER03_02_Weapons : uScriptLogic
       logic_uScriptAct_Delay_DrivenDelay_15 = logic_uScriptAct_Delay_uScriptAct_Delay_15.DrivenDelay();
       if (logic_uScriptAct_Delay_DrivenDelay_15 == true )
       {
-         if ( logic_uScriptAct_Delay_uScriptAct_Delay_15.Immediate == true )
+         if ( logic_uScriptAct_Delay_uScriptAct_Delay_15.AfterDelay == true )
          {
             Relay_In_3();
             Relay_TurnOn_6();
