@@ -537,8 +537,14 @@ public static class SlotManager
 		string like_fb = PlayerPrefsDefs.DEADEFFECT_FACEBOOK_LIKED + KEY_SUFFIX_STRING;
 		string was_rewarded = PlayerPrefsDefs.KEY_WAS_REWARDED + KEY_SUFFIX_STRING;
 
-		CopyFromCloudToPlayerPrefs(like_fb);
-		CopyFromCloudToPlayerPrefs(was_rewarded);
+		if(CloudDataWrapper.HasKey(like_fb))
+		{
+			CopyFromCloudToPlayerPrefs(like_fb);
+		}
+		if(CloudDataWrapper.HasKey(was_rewarded))
+		{
+			CopyFromCloudToPlayerPrefs(was_rewarded);
+		}
 	}
 
 	private static void CopyKeyFromCloud(string inPrefKey)
