@@ -232,7 +232,7 @@ namespace StateObjects
                 act_volume += Time.deltaTime / m_TransitionDuration;
                 act_volume = Mathf.Min(1, act_volume);
                 m_AudioSource.volume = act_volume;
-                m_AudioSource.pitch = Mathf.Clamp01(m_AudioSource.pitch + delta_pitch*Time.deltaTime);
+                m_AudioSource.pitch = m_PitchMax - delta_pitch*(1 - act_volume);
                 yield return null;
             }
         }
@@ -262,7 +262,7 @@ namespace StateObjects
                 act_volume -= Time.deltaTime / m_TransitionDuration;
                 act_volume = Mathf.Max(0, act_volume);
                 m_AudioSource.volume = act_volume;
-                m_AudioSource.pitch = Mathf.Clamp01(m_AudioSource.pitch + delta_pitch*Time.deltaTime);
+                m_AudioSource.pitch = m_PitchMin - delta_pitch*act_volume;
                 yield return null;
             }
 
