@@ -55,6 +55,8 @@ public class StatisticData
                 MoneyLooted =          inR1.MoneyLooted + inR2.MoneyLooted,
                 MoneyCollectedTotal =  inR1.MoneyCollectedTotal + inR2.MoneyCollectedTotal,
                 GoldLooted =           inR1.GoldLooted + inR2.GoldLooted,
+                TabletsCollected =     inR1.TabletsCollected + inR2.TabletsCollected,
+                TabletsTotal =         inR1.TabletsTotal + inR2.TabletsTotal,
                 OrbDestroyed =         inR1.OrbDestroyed + inR2.OrbDestroyed,
                 OrbTotal =             inR1.OrbTotal + inR2.OrbTotal,
                 HealChamberUsed =      inR1.HealChamberUsed + inR2.HealChamberUsed
