@@ -139,9 +139,9 @@ public class TripMineBullet : vp_Bullet
         foreach (TripMineBullet tripMine in tripMons)
         {
             float range2 = GetRange2InAngle(inTransform, tripMine.m_Transform);
-            if (range2 <= searchDist2)
+            if (range2 <= searchDist2 && tripMine.m_Transform != inTransform)
             {
-                ApplyDamage(inDamage, inSource, tripMine, Mathf.Sqrt(range2) / inRadius);
+                ApplyDamage(inDamage, inSource, tripMine, 1.0f - Mathf.Sqrt(range2) / inRadius);
             }
         }
     }
