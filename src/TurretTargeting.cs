@@ -125,7 +125,7 @@ public class TurretTargeting : MonoBehaviour
         m_RequestedGunState = GunState.Off;
         m_StateChanged = false;
 
-        m_GunRotationSpeed = m_GunRotationSpeed / 360 * Mathf.PI;
+        m_GunRotationSpeed = m_GunRotationSpeed / 180 * Mathf.PI;
         m_Brain = GetComponentInChildren<TurretBrain>();
 
         m_Destruction = GetComponentInChildren<Destruction>();
