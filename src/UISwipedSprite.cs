@@ -196,6 +196,7 @@ public class UISwipedSprite : UISlider
         tweenParm.Prop("localScale", 1.3f * Vector3.one, false);
         tweenParm.Ease(EaseType.EaseInOutQuad);
         tweenParm.Loops(-1, LoopType.YoyoInverse);
+        this.StopRotate();
         this.m_Rotator = HOTween.To(item.transform, 0.5f * TimeManager.WorldTimeScale, tweenParm);
     }
 
@@ -207,6 +208,7 @@ public class UISwipedSprite : UISlider
         tweenParm.Prop("color", new Color(1f, 1f, 1f, 0f), false);
         tweenParm.Ease(EaseType.EaseInQuad);
         tweenParm.Delay(worldTimeScale);
+        this.StopRotate();
         this.m_Rotator = HOTween.To(componentInChildren, worldTimeScale, tweenParm);
     }
 
