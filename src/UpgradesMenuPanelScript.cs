@@ -148,7 +148,7 @@ public class UpgradesMenuPanelScript : ExtrasMenuPanelScript
         m_SelectedUpgradeIndex = 0;
 		
 		string upgrades = (	m_parentMenuScript.SelectedWeapon.AccuracyLevel + 
-							m_parentMenuScript.SelectedWeapon.MagazineLevel + 
+							(m_parentMenuScript.SelectedWeapon.Magazines.Length == 1 ? m_parentMenuScript.SelectedWeapon.PiercingLevel : m_parentMenuScript.SelectedWeapon.MagazineLevel) + 
 							m_parentMenuScript.SelectedWeapon.ReloadLevel + 
 							m_parentMenuScript.SelectedWeapon.DamageLevel).ToString();
 		
@@ -251,6 +251,8 @@ public class UpgradesMenuPanelScript : ExtrasMenuPanelScript
 		{
 			if (m_parentMenuScript.SelectedWeapon.Magazines.Length == 1)
 			{
+                if (m_parentMenuScript.SelectedWeapon.PiercingLevel + 1 != m_SelectedUpgradeIndex || m_parentMenuScript.SelectedWeapon.Piercinges[m_SelectedUpgradeIndex].PriceBuy > m_parentMenuScript.MoneyAmount)
+                    return;
                 m_parentMenuScript.SelectedWeapon.PiercingLevel++;
 				m_parentMenuScript.PurchaseItem(-m_parentMenuScript.SelectedWeapon.Piercinges[m_SelectedUpgradeIndex].PriceBuy);
 				eventParams = new Dictionary<string, string>();
@@ -261,6 +263,8 @@ public class UpgradesMenuPanelScript : ExtrasMenuPanelScript
 			}
 			else
 			{
+				if (m_parentMenuScript.SelectedWeapon.MagazineLevel + 1 != m_SelectedUpgradeIndex || m_parentMenuScript.SelectedWeapon.Magazines[m_SelectedUpgradeIndex].PriceBuy > m_parentMenuScript.MoneyAmount)
+					return;
 				m_parentMenuScript.SelectedWeapon.MagazineLevel++;
 				m_parentMenuScript.PurchaseItem(-m_parentMenuScript.SelectedWeapon.Magazines[m_SelectedUpgradeIndex].PriceBuy);
 				eventParams = new Dictionary<string, string>();
@@ -272,6 +276,8 @@ public class UpgradesMenuPanelScript : ExtrasMenuPanelScript
 		}
 		else if(m_SelectedUpgrade.transform.parent.tag == "AccuracyBtns")
 		{
+            if (m_parentMenuScript.SelectedWeapon.AccuracyLevel + 1 != m_SelectedUpgradeIndex || m_parentMenuScript.SelectedWeapon.Accuracies[m_SelectedUpgradeIndex].PriceBuy > m_parentMenuScript.MoneyAmount)
+                return;
             m_parentMenuScript.SelectedWeapon.AccuracyLevel++;
 			m_parentMenuScript.PurchaseItem(-m_parentMenuScript.SelectedWeapon.Accuracies[m_SelectedUpgradeIndex].PriceBuy);
 			eventParams = new Dictionary<string, string>();
@@ -282,6 +288,8 @@ public class UpgradesMenuPanelScript : ExtrasMenuPanelScript
 		}
         else if (m_SelectedUpgrade.transform.parent.tag == "ReloadBtns")
         {
+            if (m_parentMenuScript.SelectedWeapon.ReloadLevel + 1 != m_SelectedUpgradeIndex || m_parentMenuScript.SelectedWeapon.Reloads[m_SelectedUpgradeIndex].PriceBuy > m_parentMenuScript.MoneyAmount)
+                return;
             m_parentMenuScript.SelectedWeapon.ReloadLevel++;
             m_parentMenuScript.PurchaseItem(-m_parentMenuScript.SelectedWeapon.Reloads[m_SelectedUpgradeIndex].PriceBuy);
 			eventParams = new Dictionary<string, string>();
@@ -292,6 +300,8 @@ public class UpgradesMenuPanelScript : ExtrasMenuPanelScript
         }
 		else if(m_SelectedUpgrade.transform.parent.tag == "DamageBtns")
 		{
+			if (m_parentMenuScript.SelectedWeapon.DamageLevel + 1 != m_SelectedUpgradeIndex || m_parentMenuScript.SelectedWeapon.Damages[m_SelectedUpgradeIndex].PriceBuy > m_parentMenuScript.MoneyAmount)
+				return;
 			m_parentMenuScript.SelectedWeapon.DamageLevel++;
 			m_parentMenuScript.PurchaseItem(-m_parentMenuScript.SelectedWeapon.Damages[m_SelectedUpgradeIndex].PriceBuy);
 			eventParams = new Dictionary<string, string>();
@@ -478,7 +488,7 @@ public class UpgradesMenuPanelScript : ExtrasMenuPanelScript
     {
         if (actualUpgradeLevel < upgradeClickedLevel && m_parentMenuScript.MoneyAmount >= prop.PriceBuy)
         {
-            m_SecondBtn.isEnabled = false;
+            m_SecondBtn.isEnabled = true;
             m_SecondBtn.transform.FindChild("Label").GetComponent<UILabel>().text = "APPLY";
         }
         else
