@@ -17,6 +17,7 @@ public class WeaponItemScript : MonoBehaviour {
 	private UILabel		m_PriceLabel;
 	
 	private Transform	m_TopComponent;
+	private float		m_TopComponentBaseY;
 	
 	private bool		m_IsActive;
 
@@ -38,6 +39,7 @@ public class WeaponItemScript : MonoBehaviour {
 		m_Light								= transform.FindChild("Light").GetComponent<Light>();
 		m_MainSprite						= transform.FindChild("MainSprite").GetComponent<UISprite>();
 		m_TopComponent						= transform.FindChild("TopComponent");
+		m_TopComponentBaseY					= m_TopComponent.localPosition.y;
 		
 		// Labels
 		m_NameLabel							= m_TopComponent.FindChild("ItemNameLbl").GetComponent<UILabel>();
@@ -88,7 +90,7 @@ public class WeaponItemScript : MonoBehaviour {
 			TweenPosition.Begin(m_TRComponentSprite.gameObject, 0.2f, new Vector3(size.x/2, size.y/2, 0));
 
 			TweenPosition.Begin(m_TopComponent.gameObject, 0.2f,
-				new Vector3(0, m_TopComponent.transform.localPosition.y + size.y/26, 1));
+				new Vector3(0, m_TopComponentBaseY + size.y/26, 1));
 			
 			m_LightIntensityIncrease		= true;
 			m_Light.intensity				= 4;
@@ -106,7 +108,7 @@ public class WeaponItemScript : MonoBehaviour {
 			TweenPosition.Begin(m_TRComponentSprite.gameObject, 0.2f, new Vector3(0, 0, 0));
 
 			TweenPosition.Begin(m_TopComponent.gameObject, 0.2f,
-				new Vector3(0, m_TopComponent.transform.localPosition.y - size.y/26, 1));
+				new Vector3(0, m_TopComponentBaseY, 1));
 			
 			m_Light.enabled					= false;
 			SetColorToBkgs(Color.white);
