@@ -108,7 +108,7 @@ public class WeaponsMenuPanelScript : ExtrasMenuPanelScript
 			m_WeaponUpgradePnl.SetActive(true);
 			m_WeaponPricePnl.SetActive(false);
 			
-			string weaponUpgrades		= (m_parentMenuScript.SelectedWeapon.AccuracyLevel + m_parentMenuScript.SelectedWeapon.MagazineLevel +
+			string weaponUpgrades		= (m_parentMenuScript.SelectedWeapon.AccuracyLevel + (m_parentMenuScript.SelectedWeapon.Magazines.Length == 1 ? m_parentMenuScript.SelectedWeapon.PiercingLevel : m_parentMenuScript.SelectedWeapon.MagazineLevel) +
 											m_parentMenuScript.SelectedWeapon.ReloadLevel + m_parentMenuScript.SelectedWeapon.DamageLevel).ToString();
 			m_WeaponUpragesCountLbl.text	= weaponUpgrades + "/20";
 			(m_SecondBtn.transform.FindChild("Label").GetComponent("UILabel") as UILabel).text = "UPGRADE";
@@ -156,7 +156,7 @@ public class WeaponsMenuPanelScript : ExtrasMenuPanelScript
 	private string GetPropertyValueDueToLevel(WeaponPrefsSerialization.WeaponProperty[] propertyArr, int level)
 	{
 		if (level == 0) return string.Empty;
-		if (propertyArr[level].Info == null) return string.Empty;
+		if (propertyArr[level].ShortInfo == null) return string.Empty;
 		
 		return propertyArr[level].ShortInfo;
 	}
