@@ -32,6 +32,7 @@ public class ZombieEmitter : EmitterBaseCached
 	#endregion
 	
 	Sector			m_RegisteredInSector;
+	SkinnedMeshRenderer	m_RegisteredRenderer;
 	
 	public float m_DamageMultiplier = 1.0f;
 	
@@ -91,7 +92,8 @@ public class ZombieEmitter : EmitterBaseCached
 		if( list.Count == 1 )
 		{
 			m_RegisteredInSector = list[ 0 ];
-			m_RegisteredInSector.RegisterTemporaryRenderer( inHuman.GetComponentInChildren<SkinnedMeshRenderer>( ) );
+			m_RegisteredRenderer = inHuman.GetComponentInChildren<SkinnedMeshRenderer>( );
+			m_RegisteredInSector.RegisterTemporaryRenderer( m_RegisteredRenderer );
 		}
 	}
 	
@@ -100,8 +102,9 @@ public class ZombieEmitter : EmitterBaseCached
 		// Unregister
 		if( m_RegisteredInSector != null )
 		{
-			m_RegisteredInSector.UnregisterTemporaryRenderer( inHuman.GetComponentInChildren<SkinnedMeshRenderer>( ) );
+			m_RegisteredInSector.UnregisterTemporaryRenderer( m_RegisteredRenderer );
 			m_RegisteredInSector = null;
+			m_RegisteredRenderer = null;
 		}
 	}
 	
