@@ -22,7 +22,15 @@ public class ZombieEmitterWithReward : ZombieEmitter
 		m_Zombie = inGameObject.GetComponent<Human>( );
 		if( m_Zombie != null )
 		{
-			m_Zombie.OnDeath += OnDeath;
+			Human zombie = m_Zombie;
+			m_Zombie.OnDeath += ( ) =>
+			{
+				// Nothing is dropped once the emitter is gone
+				if( this != null && zombie != null )
+				{
+					HandleRewardDrop( zombie.transform );
+				}
+			};
 		}
 	}
 	
@@ -31,27 +39,9 @@ public class ZombieEmitterWithReward : ZombieEmitter
 		return true;
 	}
 	
-	protected override void OnDestroy( )
-	{
-		base.OnDestroy( );
-		
-		if( m_Zombie != null )
-		{
-			m_Zombie.OnDeath -= OnDeath;
-		}
-	}
 	#endregion
 	
 	#region Helpers
-	void OnDeath( )
-	{
-		if( m_Zombie != null )
-		{
-			HandleRewardDrop( m_Zombie.transform );
-		}
-	}
-	
-	
 	void HandleRewardDrop( Transform inTransform )
 	{
 		if( !CanSpawnReward( ) )
