@@ -27,11 +27,22 @@ public class uScriptAct_GetAnimationState : uScriptLogic
 	               [FriendlyName("Wrap Mode", "The current wrap mode of the animation."), SocketState(false, false)] out WrapMode wrapMode
 	               )
 	{
-		weight = target.animation[animationName].weight;
-		normalizedPosition = target.animation[animationName].normalizedTime;
-		speed = target.animation[animationName].speed;
-		layer = target.animation[animationName].layer;
-		wrapMode = target.animation[animationName].wrapMode;
-		animLength = target.animation[animationName].length;
+		AnimationState state = (target.animation != null) ? target.animation[animationName] : null;
+		if (state == null)
+		{
+			weight = default(float);
+			normalizedPosition = default(float);
+			speed = default(float);
+			layer = default(int);
+			wrapMode = default(WrapMode);
+			animLength = default(float);
+			return;
+		}
+		weight = state.weight;
+		normalizedPosition = state.normalizedTime;
+		speed = state.speed;
+		layer = state.layer;
+		wrapMode = state.wrapMode;
+		animLength = state.length;
 	}
 }
