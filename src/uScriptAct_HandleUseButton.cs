@@ -104,6 +104,7 @@ public class uScriptAct_HandleUseButton: uScriptLogic
 
         UseButtonUpdater.Visible = UseButtonUpdater.UseButtonState.Disabled;
         m_IsInValidRangeAndAngle = false;
+        m_TargetEnabledChanged = true;
         ControllerManager.GetButton(ControllerManager.ButtonType.Use).OnButtonStateChanged -=
             OnButtonPressed;
     }
