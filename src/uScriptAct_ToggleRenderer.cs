@@ -73,7 +73,7 @@ public class uScriptAct_ToggleRenderer : uScriptLogic
         {
             foreach (Renderer target in Target)
             {
-                target.gameObject.SetActive(!target.gameObject.activeInHierarchy);
+                target.gameObject.SetActive(!target.gameObject.activeSelf);
             }
         }
         else
