@@ -91,12 +91,9 @@ public class uScript_BehaviorCustom : uScriptEvent
 		set
 		{
 			this.m_TimesToTrigger = value;
-			// Zero selects unlimited firing. The flag is only ever set here, never cleared, so a
-			// later nonzero value leaves it on.
-			if (this.m_TimesToTrigger == 0)
-			{
-				this.m_AlwaysTrigger = true;
-			}
+			// Zero selects unlimited firing. The flag follows each new value, so a later nonzero
+			// value turns it off.
+			this.m_AlwaysTrigger = (this.m_TimesToTrigger == 0);
 		}
 	}
 
