@@ -599,7 +599,9 @@ public class vp_FPSCamera : vp_Component
 	public void DoStomp(float force)
 	{
 		AddForce2(new Vector3(0, -1, 0) * force);
-		CurrentWeapon.AddForce(Vector3.zero, new Vector3(-0.25f, 0, 0) * force);
+		if (CurrentWeapon != null) {
+			CurrentWeapon.AddForce(Vector3.zero, new Vector3(-0.25f, 0, 0) * force);
+		}
 	}
 	public override void Refresh()
 	{
