@@ -51,6 +51,11 @@ public class BehaviorScript : MonoBehaviour {
 		
 		m_TargetPos				= inVector;
 		m_TargetDir				= Vector3.zero;
+		
+		if ( inDelegate != null )
+		{
+			StartCoroutine( CheckMoveFinished(++m_CoroutineID, inDelegate) );
+		}
 	}
 	
 	
