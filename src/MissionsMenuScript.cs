@@ -60,6 +60,7 @@ public class MissionsMenuScript : MenuScript_BASE {
                 _infoBtn.isEnabled = false;
                 _infoBtnLbl.color = _menuTextColorGray;
             }
+            _continueBtnBkg.color = btnBkgColor;
         }
     }
 
