@@ -449,6 +449,34 @@ public class StoreTests : Scene
 	}
 
 	[Fact]
+	public void ApplyAfterPickingAMaxedAugmentationUpgradesNothing()
+	{
+		GameObject menu = Node(null, "AugmentationMenu");
+		menu.SetActive(false);
+		Build(menu, "TitleObject/LeftComponentLock:UnityEngine.Animation", "ApplyBtn:UIButton,AugmentationMenuBtnScript", "ApplyBtn/Background:UISprite",
+			"DescriptionPnl/AugmentationValueLbl:UILabel");
+		Path(menu, "TitleObject/LeftComponentLock").GetComponent<Animation>().AddClip(new AnimationClip { length = 1f }, "MenuTitleLeftLock");
+		foreach (string part in new[] { "Armor", "Hand", "Head", "Leg" })
+		{
+			Build(menu, part + "AugUpgradeBtn:UIButton,AugmentationMenuBtnScript", part + "AugUpgradeBtn/CountLbl:UILabel", part + "AugUpgradeBtn/Background:UISprite",
+				(part == "Head" ? "HeadTime" : part) + "DescPnl/Value1Lbl:UILabel", (part == "Head" ? "HeadTime" : part) + "DescPnl/Value2Lbl:UILabel");
+		}
+		menu.AddComponent<AugmentationMenuScript>();
+		menu.SetActive(true);
+		Run(0.1f);
+		AugmentationXMLSerialization.Augmentation leg = DataManager.GetAugmentationByID(AugmentationDefs.Location.Leg);
+		leg.AugmentationLevel = leg.Properties.Length - 1;
+		int arm = DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel;
+
+		Press(Path(menu, "HandAugUpgradeBtn"));
+		Press(Path(menu, "LegAugUpgradeBtn"));
+		Assert.False(Path(menu, "ApplyBtn").GetComponent<UIButton>().isEnabled);
+		Press(Path(menu, "ApplyBtn"));
+		Assert.Equal(arm, DataManager.GetAugmentationByID(AugmentationDefs.Location.Arm).AugmentationLevel);
+		Assert.Equal(leg.Properties.Length - 1, leg.AugmentationLevel);
+	}
+
+	[Fact]
 	public void PauseMenuBuysAutoHealForGoldAndExitWarpsToTheShop()
 	{
 		BillingReady();
