@@ -289,6 +289,26 @@ public class MenuTests : Scene
 	}
 
 	[Fact]
+	public void PickingABioHazardMissionShowsTheContinueBackgroundAndUnpickingHidesIt()
+	{
+		DatabaseWrapper.SetMissionFinished(LevelLoaderData.Levels.first_mission, true);
+		Create<GameSettings>("GameSettings");
+		Popup();
+		GameObject play = Menu("PlayMenu", "PlayMenuScript", "BiohazardBtn:PlayBtnScript");
+		play.SetActive(true);
+		GameObject menu = Away(ListMenu("BiohazardMenu", "BioHazardMenuScript", "BioHazardMenuBtnScript"));
+		Run(0.5f);
+
+		Press(play, "BiohazardBtn");
+		Run(0.5f);
+		UISprite background = menu.transform.Find("ContinueBtn/Background").GetComponent<UISprite>();
+		Press(menu, "MissionListPanel/MissionListGrid/MissionItem0");
+		Assert.Equal(1f, background.color.a);
+		Press(menu, "MissionListPanel/MissionListGrid/MissionItem0");
+		Assert.Equal(0f, background.color.a);
+	}
+
+	[Fact]
 	public void AnOptionChangedInBasicOptionsIsSavedAndReadBack()
 	{
 		GameObject settings = Create<GameSettings>("GameSettings").gameObject;
