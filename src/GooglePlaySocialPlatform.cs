@@ -134,9 +134,9 @@ public class GooglePlaySocialPlatform : ISocialPlatform
 		m_ScoreSubmittedCallback = callback;
 
 		string leaderboardId = this.GetLeaderboardID(inBoard);
-		if(leaderboardId == string.Empty && callback != null)
+		if(leaderboardId == string.Empty)
 		{
-			callback(false);
+			if(callback != null) callback(false);
 			return;
 		}
 
