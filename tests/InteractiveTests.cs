@@ -180,6 +180,30 @@ public class InteractiveTests : Scene
 		Assert.True(helper.activeSelf);
 	}
 
+	[Fact]
+	public void HackOnTheFirstTryPaysThreeHundredPerDigit()
+	{
+		MissionTests.Level();
+		MiniGameMenus(out HackingMiniGame hacking, out _, out GameObject hackButton, out _, out _);
+		Transform player = Player(new Vector3(0f, 0f, 20f)).transform;
+		var pad = Usable<InteractiveMiniGameKeyPad>("Pad", new Vector3(10f, 0f, 0f), k => k.m_Type = MiniGameBase.MiniGameType.KeyPad);
+		Usable<InteractiveMiniGameHacking>("Console", Vector3.zero, h => { h.m_Type = MiniGameBase.MiniGameType.Hacking; h.m_KeyPad = pad; });
+		Run(0.2f);
+		player.position = Vector3.zero;
+		Run(0.3f);
+		Use();
+		RunUntil(() => hacking.gameObject.activeSelf, 2f);
+		int money = PlayerStatus.Inventory.GetMoney();
+		Click(hackButton);
+		for (int i = 0; i < pad.TheNumber.Length; i++)
+		{
+			Click(hacking.m_NumberSprites[i].SpriteHolder.m_Button);
+			EngineLoop.Step(1f / 30f);
+		}
+		RunUntil(() => !hacking.gameObject.activeSelf, 5f);
+		Assert.Equal(300 * pad.TheNumber.Length, PlayerStatus.Inventory.GetMoney() - money);
+	}
+
 	// Records the lift's door signals as the lift doors of a scene receive them.
 	class DoorSignals : MonoBehaviour
 	{
