@@ -225,6 +225,18 @@ public class DataTests : Scene
 	}
 
 	[Fact]
+	public void ForcedWeaponRewardDropsBeforeAnyZombieIsKilled()
+	{
+		Level();
+		Run(0.2f);
+		GameObject loot = new GameObject("Loot");
+		loot.AddComponent<InteractiveLoot>();
+		Create<LootManager>("LootManager", l => l.m_GamePrefabHolder = ((Item.ItemType[])Enum.GetValues(typeof(Item.ItemType))).Select(t => new LootManager.GamePrefabHolder { m_ItemType = t, m_Prefab = loot }).ToList());
+		Assert.True(LootManager.ForceSpawnWeapon(PlayerStatus.Player.transform));
+		Assert.Single(UnityEngine.Object.FindObjectsOfType(typeof(InteractiveLoot)), o => o.name == "Loot(Clone)");
+	}
+
+	[Fact]
 	public void SurvivalScoreIsReportedUnderItsMapsBoardAndPaysCreditsWithTheDailyBonusOncePerDay()
 	{
 		PlayerStatus.CurrentLevel = LevelLoaderData.Levels.K_3s;
