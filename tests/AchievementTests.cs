@@ -164,6 +164,18 @@ public class AchievementTests : Scene
 	}
 
 	[Fact]
+	public void AHigherScoreMadeOfflineIsSubmittedAtTheNextSignIn()
+	{
+		SlotManager.SetSlot(SlotManager.SlotID.SLOT_ID1);
+		GameData.AddOrUpdateScore(ScoreDefs.ID.survive01_v2, 1000, false);
+		GameData.AddOrUpdateScore(ScoreDefs.ID.survive01_v2, 1000, true);
+		GameCenterManager.ReportScore(2000, ScoreDefs.ID.survive01_v2);
+		DataManager.Initialize();
+		RunUntil(() => GameCenterManager.IsPlayerAuthenticated);
+		Assert.Equal(new KeyValuePair<string, long>(GoogleResources.GetResource("survive01_v2"), 2000), GoogleGamesBinding.m_SubmittedScores.Single());
+	}
+
+	[Fact]
 	public void FacebookLikeIsRememberedAndHidesTheButtonAndScoreButtonSharesItsScore()
 	{
 		FacebookButtonPostLike like = Create<FacebookButtonPostLike>("LikeBtn");
