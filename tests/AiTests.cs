@@ -354,6 +354,29 @@ public class AiTests : Scene
 	}
 
 	[Fact]
+	public void RewardEmitterDropsTheLootWhereTheDeadZombieLies()
+	{
+		Player(new Vector3(0f, 1f, 30f));
+		GameObject loot = new GameObject("GoldLoot");
+		loot.SetActive(false);
+		loot.AddComponent<InteractiveLoot>();
+		Create<LootManager>("LootManager", l => l.m_GamePrefabHolder = new List<LootManager.GamePrefabHolder> { new LootManager.GamePrefabHolder { m_ItemType = Item.ItemType.Gold, m_Prefab = loot } });
+		ZombieEmitterWithReward emitter = Create<ZombieEmitterWithReward>("Emitter", e =>
+		{
+			e.m_ObjectsToEmit = new[] { Zombie("ZombiePrefab", Vector3.zero, false) };
+			e.m_MaxEmitted = 2;
+			e.m_EmitDelay = 0.1f;
+		});
+		RunUntil(() => emitter.GetEmittedObjects().Count == 2, 2f);
+		GameObject first = emitter.GetEmittedObjects()[0];
+		first.transform.position = new Vector3(-20f, 0f, 0f);
+		Kill(first);
+		Run(0.5f);
+		Object drop = System.Array.Find(Resources.FindObjectsOfTypeAll(typeof(InteractiveLoot)), o => o.name == "GoldLoot(Clone)");
+		Assert.True(Vector3.Distance(first.transform.position, ((InteractiveLoot)drop).transform.position) < 1f);
+	}
+
+	[Fact]
 	public void RespawnerGameSpawnsAgainAsZombiesDieUpToItsMaximumAtMostTwoAlive()
 	{
 		Player(new Vector3(0f, 1f, 30f));
