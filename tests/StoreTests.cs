@@ -352,6 +352,25 @@ public class StoreTests : Scene
 	}
 
 	[Fact]
+	public void APiercingUpgradeCountsInTheWeaponsUpgradeTotal()
+	{
+		Money(100000f);
+		ExtrasMenuScript store = Store();
+		Run(0.5f);
+		WeaponPrefsSerialization.Weapon weapon = SelectForSale(store, w => w.Magazines.Length == 1 && w.Price > w.PriceGold);
+		Press(BuyButton().gameObject);
+		Press(GameObject.Find("YesBtn"));
+		Run(0.5f);
+		GameObject.Find("EquipmentsMenu").GetComponent<EquipmentsMenuPanelScript>().SetPanelActive(true);
+		store.SetSelectedWeapon(store.ActualChosenWeaponsPurchased.FindIndex(w => w.WeaponID == weapon.WeaponID));
+		weapon = store.SelectedWeapon;
+		Press(GameObject.Find("UpgradesMenu").transform.Find("MagazineValueBtns/ValueBtn1").gameObject);
+		Press(GameObject.Find("YesBtn"));
+		Assert.Equal(1, weapon.PiercingLevel);
+		Assert.Equal("1/20", GameObject.Find("WeaponsMenu").transform.Find("WeaponUpgradePnl/UpgradesValueLbl").GetComponent<UILabel>().text);
+	}
+
+	[Fact]
 	public void BonusItemsCostGoldAndGrenadesNeedTheExplosiveSlot()
 	{
 		BillingReady();
