@@ -159,6 +159,25 @@ public class HudTests : Scene
 	}
 
 	[Fact]
+	public void UseButtonLightsAgainWhenThePlayerStepsBackIntoTheTrigger()
+	{
+		Button button = Create<Button>("UseBtn", b => b.m_UISprite = StoreTests.Node<UISprite>(b.gameObject, "Sprite"));
+		Create<UseButtonUpdater>("UseButtonUpdater", u => u.m_UseButton = button);
+		Create<UScriptUtilityBehavior>("uScript");
+		GameObject player = new GameObject("Player");
+		GameObject target = new GameObject("Lever");
+		target.transform.position = new Vector3(0f, 0f, 2f);
+		uScriptAct_HandleUseButton node = new uScriptAct_HandleUseButton();
+		node.Inside(player, target, true);
+		Run(0.1f);
+		Assert.Equal(UseButtonUpdater.UseButtonState.EnabledGreen, UseButtonUpdater.Visible);
+		node.Outside(player, target, true);
+		node.Inside(player, target, true);
+		Run(0.5f);
+		Assert.Equal(UseButtonUpdater.UseButtonState.EnabledGreen, UseButtonUpdater.Visible);
+	}
+
+	[Fact]
 	public void ScreenFadesToBlackOverTheGivenTimeAndBackIn()
 	{
 		ScreenFader.FadeToBlack(1f);
