@@ -81,6 +81,7 @@ public class SurviveStatistics : MonoBehaviour
 		m_ComboMultiplier = 1;
 		m_ComboTimer = 0;
 		this.Score = 0;
+		this.Combos = 0;
 		HideStats();
 		TimeUpdater.SetViewMode(TimeUpdater.ViewMode.Survive);
 	}
