@@ -11,6 +11,11 @@ public class MissionsMenuBtnScript : MenuBtnScript_BASE {
         set { _missionID = value; }
     }
 
+    private static float SettledScaleX(Transform t) {
+        TweenScale tw = t.GetComponent<TweenScale>();
+        return (tw != null && tw.enabled) ? tw.to.x : t.localScale.x;
+    }
+
     protected override void Start() {
         base.Start();
 
@@ -37,14 +42,14 @@ public class MissionsMenuBtnScript : MenuBtnScript_BASE {
             if (_futureMissionID == _parentMenu.MissionID) {
                 _parentMenu.MissionID = LevelLoaderData.Levels.LOAD_NONE;
                 if (_parentMenu.PickedMissionObj != null) {
-                    TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(_parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale, _parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale, 1.0f));
+                    TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale, SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale, 1.0f));
                     TweenColor.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, Color.white);
                     _parentMenu.PickedMissionObj = null;
                 }
             }
             else {
                 if (_parentMenu.PickedMissionObj != null) {
-                    TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(_parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale, _parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale, 1.0f));
+                    TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale, SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale, 1.0f));
                     TweenColor.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, Color.white);
                     _parentMenu.PickedMissionObj = null;
                 }
@@ -54,7 +59,7 @@ public class MissionsMenuBtnScript : MenuBtnScript_BASE {
                 _parentMenu.PickedMissionObj = UICamera.selectedObject.transform; 
 
                 //Selected object sizing and coloring
-                TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(_parentMenu.PickedMissionObj.transform.localScale.x * _parentMenu.menuSelectScale, _parentMenu.PickedMissionObj.transform.localScale.x * _parentMenu.menuSelectScale, 1.0f));
+                TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(SettledScaleX(_parentMenu.PickedMissionObj.transform) * _parentMenu.menuSelectScale, SettledScaleX(_parentMenu.PickedMissionObj.transform) * _parentMenu.menuSelectScale, 1.0f));
                 TweenColor.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, Color.red);
             }
         }
