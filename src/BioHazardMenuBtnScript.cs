@@ -13,6 +13,12 @@ public class BioHazardMenuBtnScript : MenuBtnScript_BASE
 		set{ _missionID = value;} 
 	}
 
+	private static float SettledScaleX(Transform t)
+	{
+		TweenScale tw = t.GetComponent<TweenScale>();
+		return (tw != null && tw.enabled) ? tw.to.x : t.localScale.x;
+	}
+
 // ----------------------------------------------------
 	protected override void Start () 
 	{
@@ -40,8 +46,8 @@ public class BioHazardMenuBtnScript : MenuBtnScript_BASE
 				_parentMenu.MissionID = LevelLoaderData.Levels.Unknown;
 				if(_parentMenu.PickedMissionObj != null)
 				{
-					TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(_parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale, 
-					                                                                               	 _parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale, 
+					TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale, 
+					                                                                               	 SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale, 
 					                                                                               	 1.0f));
 					TweenColor.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, Color.white);
 					                 
@@ -54,8 +60,8 @@ public class BioHazardMenuBtnScript : MenuBtnScript_BASE
 				{
 					TweenScale.Begin(
 						_parentMenu.PickedMissionObj.gameObject, 0.2f,
-						new Vector3(_parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale, 
-						            _parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale, 1.0f));
+						new Vector3(SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale, 
+						            SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale, 1.0f));
 
 					TweenColor.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, Color.white);
 
@@ -67,8 +73,8 @@ public class BioHazardMenuBtnScript : MenuBtnScript_BASE
 				TweenScale.Begin(
 					_parentMenu.PickedMissionObj.gameObject,
 					0.2f,
-					new Vector3(_parentMenu.PickedMissionObj.transform.localScale.x * _parentMenu.menuSelectScale, 
-					            _parentMenu.PickedMissionObj.transform.localScale.x * _parentMenu.menuSelectScale, 
+					new Vector3(SettledScaleX(_parentMenu.PickedMissionObj.transform) * _parentMenu.menuSelectScale, 
+					            SettledScaleX(_parentMenu.PickedMissionObj.transform) * _parentMenu.menuSelectScale, 
 					            1.0f));
 
 				TweenColor.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, Color.red);
