@@ -13,6 +13,12 @@ public class SurvivalMenuBtnScript : MenuBtnScript_BASE
 		set{ _missionID = value; }
 	}
 	
+	private static float SettledScaleX(Transform t)
+	{
+		TweenScale tw = t.GetComponent<TweenScale>();
+		return (tw != null && tw.enabled) ? tw.to.x : t.localScale.x;
+	}
+
 	// Use this for initialization
 	protected override void Start ()
 	{
@@ -47,8 +53,8 @@ public class SurvivalMenuBtnScript : MenuBtnScript_BASE
 				if(_parentMenu.PickedMissionObj != null)
 				{
 					TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(
-							_parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale,
-							_parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale,
+							SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale,
+							SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale,
 							1.0f
 							)
 						);
@@ -63,8 +69,8 @@ public class SurvivalMenuBtnScript : MenuBtnScript_BASE
 				if(_parentMenu.PickedMissionObj != null)
 				{
 					TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(
-							_parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale,
-							_parentMenu.PickedMissionObj.transform.localScale.x / _parentMenu.menuSelectScale,
+							SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale,
+							SettledScaleX(_parentMenu.PickedMissionObj.transform) / _parentMenu.menuSelectScale,
 							1.0f
 							)
 						);
@@ -75,8 +81,8 @@ public class SurvivalMenuBtnScript : MenuBtnScript_BASE
 				_parentMenu.MissionID = _futureMissionID;
 				_parentMenu.PickedMissionObj = UICamera.selectedObject.transform;
 				TweenScale.Begin(_parentMenu.PickedMissionObj.gameObject, 0.2f, new Vector3(
-						_parentMenu.PickedMissionObj.transform.localScale.x * _parentMenu.menuSelectScale,
-						_parentMenu.PickedMissionObj.transform.localScale.x * _parentMenu.menuSelectScale,
+						SettledScaleX(_parentMenu.PickedMissionObj.transform) * _parentMenu.menuSelectScale,
+						SettledScaleX(_parentMenu.PickedMissionObj.transform) * _parentMenu.menuSelectScale,
 						1.0f
 						)
 					);
