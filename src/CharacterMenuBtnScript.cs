@@ -7,6 +7,12 @@ public class CharacterMenuBtnScript : MenuBtnScript_BASE
 	private CharacterMenuScript parentMenu 		= null;
 	private int _futureCharacterID 				= -1;
 	
+	private static float SettledScaleX(Transform t)
+	{
+		TweenScale tw = t.GetComponent<TweenScale>();
+		return (tw != null && tw.enabled) ? tw.to.x : t.localScale.x;
+	}
+
 // ----------------------------------------------------
 	protected override void Start () 
 	{
@@ -34,8 +40,8 @@ public class CharacterMenuBtnScript : MenuBtnScript_BASE
 				{
 					TweenScale.Begin(
 						parentMenu.PickedCharacterObj.gameObject, 0.2f,
-						new Vector3(parentMenu.PickedCharacterObj.transform.localScale.x / parentMenu.menuSelectScale,
-						            parentMenu.PickedCharacterObj.transform.localScale.x / parentMenu.menuSelectScale,
+						new Vector3(SettledScaleX(parentMenu.PickedCharacterObj.transform) / parentMenu.menuSelectScale,
+						            SettledScaleX(parentMenu.PickedCharacterObj.transform) / parentMenu.menuSelectScale,
 						            1.0f));
 
 					parentMenu.PickedCharacterObj = null;
@@ -47,8 +53,8 @@ public class CharacterMenuBtnScript : MenuBtnScript_BASE
 				{
 					TweenScale.Begin(
 						parentMenu.PickedCharacterObj.gameObject, 0.2f,
-						new Vector3(parentMenu.PickedCharacterObj.transform.localScale.x / parentMenu.menuSelectScale,
-						            parentMenu.PickedCharacterObj.transform.localScale.x / parentMenu.menuSelectScale,
+						new Vector3(SettledScaleX(parentMenu.PickedCharacterObj.transform) / parentMenu.menuSelectScale,
+						            SettledScaleX(parentMenu.PickedCharacterObj.transform) / parentMenu.menuSelectScale,
 						            1.0f));
 
 					parentMenu.PickedCharacterObj = null;
@@ -68,8 +74,8 @@ public class CharacterMenuBtnScript : MenuBtnScript_BASE
 				TweenScale.Begin(
 					parentMenu.PickedCharacterObj.gameObject,
 					0.2f,
-					new Vector3(parentMenu.PickedCharacterObj.transform.localScale.x * parentMenu.menuSelectScale,
-					            parentMenu.PickedCharacterObj.transform.localScale.x * parentMenu.menuSelectScale,
+					new Vector3(SettledScaleX(parentMenu.PickedCharacterObj.transform) * parentMenu.menuSelectScale,
+					            SettledScaleX(parentMenu.PickedCharacterObj.transform) * parentMenu.menuSelectScale,
 					            1.0f));
 			}
 		}
