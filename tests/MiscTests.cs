@@ -77,6 +77,35 @@ public class MiscTests : Scene
 	}
 
 	[Fact]
+	public void ACutSceneStartedRightAfterAStoppedOnePlaysToItsEnd()
+	{
+		Create<DefaultTimeProfile>("DefaultTime");
+		new GameObject("MainCamera").AddComponent<Camera>();
+		Camera cut = new GameObject("CutSceneCamera").AddComponent<Camera>();
+		cut.enabled = false;
+		CutSceneTimeProfile time = Create<CutSceneTimeProfile>("CutSceneTime");
+		Create<CameraBehavior>("CutScene", c =>
+		{
+			c.enabled = false;
+			c.m_CameraProfile = new CameraCutScene { m_Camera = cut };
+			c.m_TimeProfile = time;
+		});
+		uScriptAct_Cutscene first = new uScriptAct_Cutscene();
+		first.Activate(new AnimationClip { name = "Intro", length = 2f });
+		Run(0.5f);
+		bool finished = false;
+		uScriptAct_Cutscene second = new uScriptAct_Cutscene();
+		second.FinishedPlaying += (o, e) => finished = true;
+
+		first.Deactivate(null);
+		second.Activate(new AnimationClip { name = "Outro", length = 2f });
+		Run(1f);
+		Assert.True(cut.enabled);
+		Assert.False(finished);
+		RunUntil(() => finished, 5f);
+	}
+
+	[Fact]
 	public void AnEarthQuakeShakesThePlayerForItsDurationAndThenStops()
 	{
 		Create<GameSettings>("GameSettings", s => s.m_ShowErrors = false);
