@@ -134,6 +134,34 @@ public class MiscTests : Scene
 	}
 
 	[Fact]
+	public void AnEarthQuakeShotDuringTheEndlessOneKeepsShakingForItsDuration()
+	{
+		Create<GameSettings>("GameSettings", s => s.m_ShowErrors = false);
+		BoxCollider floor = new GameObject("Floor").AddComponent<BoxCollider>();
+		floor.center = Vector3.down * 0.5f;
+		floor.size = new Vector3(100f, 1f, 100f);
+		GameObject player = new GameObject("Player");
+		player.tag = "Player";
+		player.SetActive(false);
+		player.AddComponent<CharacterController>().center = Vector3.up;
+		player.AddComponent<vp_FPSController>();
+		GameObject cam = Child(player.transform, "MainCamera");
+		cam.tag = "MainCamera";
+		cam.AddComponent<Camera>();
+		cam.AddComponent<vp_FPSCamera>();
+		player.AddComponent<vp_FPSPlayer>();
+		player.SetActive(true);
+		Run(0.5f);
+		Vector3 rest = cam.transform.localPosition;
+		EarthQuake quake = Create<EarthQuake>("EarthQuake", q => q.m_MovementForce = 0f);
+		Run(0.5f);
+		quake.m_ShakeDuration = 5f;
+		quake.DoOneShot();
+		Run(3.5f);
+		RunUntil(() => Vector3.Distance(rest, cam.transform.localPosition) > 0.3f, 1f);
+	}
+
+	[Fact]
 	public void AHOTweenDoorTweensOpenAndBackOnToggle()
 	{
 		MissionTests.Level();
