@@ -138,6 +138,22 @@ public class MissionTests : Scene
 	}
 
 	[Fact]
+	public void ADoorSwitchedOffWhileOpeningStillClosesWhenSwitchedOnAgain()
+	{
+		Level();
+		MovingDoor door = Door("Door", true);
+		Run(0.1f);
+		Send(door.gameObject, "MESSAGE_ON");
+		Run(0.5f);
+		door.gameObject.SetActive(false);
+		Run(1f);
+		door.gameObject.SetActive(true);
+		Send(door.gameObject, "MESSAGE_OFF");
+		Run(2f);
+		Assert.False(door.m_Portal.m_Opened);
+	}
+
+	[Fact]
 	public void SYS_PlayerEnteringTheCheckFinishesTheObjectiveAndWarpsToTheNextLevel()
 	{
 		Level();
