@@ -222,6 +222,21 @@ public class PlayerTests : Scene
 	}
 
 	[Fact]
+	public void ARevivedPlayerCanUseTheInteractionButtonAgain()
+	{
+		vp_FPSPlayer player = BuildPlayer();
+		PlayerIncomingDamage damage = player.gameObject.AddComponent<PlayerIncomingDamage>();
+		damage.m_DeathSounds = new string[0];
+		Destruction.HitInfo hit = new Destruction.HitInfo(null, player.gameObject, Vector3.zero, Vector3.zero, Vector3.zero);
+		Destruction.DoDamage(player.gameObject, 1000f, Destruction.DamageType.ZombieAttack, hit);
+		Assert.False(ControllerManager.IsButtonEnabled(ControllerManager.ButtonType.Interaction));
+
+		damage.Revive();
+		Run(1f);
+		Assert.True(ControllerManager.IsButtonEnabled(ControllerManager.ButtonType.Interaction));
+	}
+
+	[Fact]
 	public void TheSpecialAbilityStartsBulletTimeThatSlowsTheWorldAndEnds()
 	{
 		BuildPlayer();
