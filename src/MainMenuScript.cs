@@ -148,11 +148,13 @@ public class MainMenuScript : MenuScript_BASE
 	
 	protected override void StartBkgActions()
 	{
-		StartCoroutine(StartBkgActionsDelay());
+		StartCoroutine("StartBkgActionsDelay");
 	}
 	
 	protected override void StopBkgActions()
 	{
+		StopCoroutine("StartBkgActionsDelay");
+		
 		_mainBtnPlay.transform.FindChild("LoadComponents").animation.Stop();
 		_mainBtnPlay.transform.FindChild("LeftRotatingWire").animation.Stop();
 		_mainBtnOptions.transform.FindChild("LoadComponents").animation.Stop();
