@@ -36,7 +36,7 @@ public abstract class RenderToTextureBase : MonoBehaviour
 		CreatePostProcessGameObject();
 	}
 
-	private void OnDestroy()
+	protected virtual void OnDestroy()
 	{
 		if(m_TargetTexture != null) {
 			Destroy(m_TargetTexture);

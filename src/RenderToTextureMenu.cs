@@ -103,4 +103,18 @@ public class RenderToTextureMenu : RenderToTextureBase
     {
         SwitchSourceCameras(false);
     }
+
+    protected override void OnDestroy()
+    {
+        base.OnDestroy();
+        if (m_TargetTexture2 != null)
+        {
+            Destroy(m_TargetTexture2);
+        }
+        // m_PostPorcessMaterial is the copy made in CreateMeshRenderer once m_SimpleMaterial exists.
+        if (m_SimpleMaterial != null)
+        {
+            Destroy(m_PostPorcessMaterial);
+        }
+    }
 }
