@@ -129,7 +129,7 @@ public class WeaponItemScript : MonoBehaviour {
 			m_TLComponentSprite.transform.localPosition = new Vector3(- size.x/2, size.y/2, 0);
 			m_TRComponentSprite.transform.localPosition = new Vector3(size.x/2, size.y/2, 0);
 
-			m_TopComponent.transform.localPosition = new Vector3(0, m_TopComponent.transform.localPosition.y + size.y/26, 1);
+			m_TopComponent.transform.localPosition = new Vector3(0, m_TopComponentBaseY + size.y/26, 1);
 			
 			m_LightIntensityIncrease		= true;
 			m_Light.intensity				= 4;
@@ -146,7 +146,7 @@ public class WeaponItemScript : MonoBehaviour {
 			m_TLComponentSprite.transform.localPosition = new Vector3(0, 0, 0);
 			m_TRComponentSprite.transform.localPosition = new Vector3(0, 0, 0);
 
-			m_TopComponent.transform.localPosition = new Vector3(0, m_TopComponent.transform.localPosition.y - size.y/26, 1);
+			m_TopComponent.transform.localPosition = new Vector3(0, m_TopComponentBaseY, 1);
 			
 			m_Light.enabled					= false;
 			SetColorToBkgs(Color.white);
