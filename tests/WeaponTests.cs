@@ -165,6 +165,31 @@ public class WeaponTests : Scene
 	}
 
 	[Fact]
+	public void ATripMineThatBlowsUpSetsOffAnotherLyingRightBesideIt()
+	{
+		TripMineBullet[] mines = new TripMineBullet[2];
+		for (int i = 0; i < 2; i++)
+		{
+			GameObject mine = UnityEngine.Object.Instantiate(Prefab<TripMineBullet>("TripMine", b =>
+			{
+				b.gameObject.AddComponent<Destruction>().MaxHP = 50f;
+				b.m_Renderer = b.gameObject.AddComponent<MeshRenderer>();
+				b.m_Renderer.sharedMaterial = new Material(Shader.Find("Diffuse"));
+				b.m_LaserRenderer = Child(b.gameObject, "Laser", typeof(LineRenderer)).GetComponent<LineRenderer>();
+				b.m_Explosion = Child(b.gameObject, "Explosion");
+			}));
+			mine.transform.position = new Vector3(0.5f * i, 0f, 0f);
+			mine.SetActive(true);
+			mines[i] = mine.GetComponent<TripMineBullet>();
+		}
+		Run(0.5f);
+		Destruction.DoDamage(mines[0].gameObject, 100f, Destruction.DamageType.Bullet, new Destruction.HitInfo(null, mines[0].gameObject, Vector3.zero, Vector3.forward, Vector3.back));
+		Run(0.1f);
+		Assert.False(mines[0].m_Renderer.enabled);
+		Assert.False(mines[1].m_Renderer.enabled);
+	}
+
+	[Fact]
 	public void ACrossbowBoltSticksInTheZombieItHitsAndExplodesASecondLaterHurtingThoseNear()
 	{
 		BuildPlayer(WeaponDefs.WeaponID.Crossbow, w =>
