@@ -371,6 +371,24 @@ public class StoreTests : Scene
 	}
 
 	[Fact]
+	public void TheApplyButtonIsEnabledForTheNextAffordableUpgradeAndBuysIt()
+	{
+		Money(100000f);
+		ExtrasMenuScript store = Store();
+		Run(0.5f);
+		WeaponPrefsSerialization.Weapon weapon = store.SelectedWeapon;
+		int level = weapon.DamageLevel;
+		Transform upgrades = GameObject.Find("UpgradesMenu").transform;
+		Press(upgrades.Find("DamageValueBtns/ValueBtn" + (level + 1)).gameObject);
+		GameObject apply = upgrades.Find("SecondBtn").gameObject;
+		Assert.True(apply.GetComponent<UIButton>().isEnabled);
+		apply.GetComponent<ExtrasMenuBtnScript>().m_ParentMenu = upgrades.GetComponent<UpgradesMenuPanelScript>();
+		Press(apply);
+		Assert.Equal(level + 1, weapon.DamageLevel);
+		Assert.Equal(100000f - weapon.Damages[level + 1].PriceBuy, DataManager.MoneyAmount);
+	}
+
+	[Fact]
 	public void BonusItemsCostGoldAndGrenadesNeedTheExplosiveSlot()
 	{
 		BillingReady();
