@@ -106,7 +106,7 @@ public class PurchaseItemScript : MonoBehaviour
 			m_DRComponentSprite.transform.localPosition = new Vector3(boxColliderSize.x / 2, -boxColliderSize.y /2, 0.0f);
 			m_TLComponentSprite.transform.localPosition = new Vector3(-boxColliderSize.x / 2, boxColliderSize.y /2, 0.0f);
 			m_TRComponentSprite.transform.localPosition = new Vector3(boxColliderSize.x / 2, boxColliderSize.y /2, 0.0f);
-			m_TopComponent.transform.localPosition = new Vector3(0, m_TopComponent.transform.localPosition.y + boxColliderSize.y / 26.0f, 1.0f);
+			m_TopComponent.transform.localPosition = new Vector3(0, m_TopComponentBaseY + boxColliderSize.y / 26.0f, 1.0f);
 			
 			m_Light.intensity = 4.0f;
 			m_Light.enabled = true;
@@ -121,7 +121,7 @@ public class PurchaseItemScript : MonoBehaviour
 			m_DRComponentSprite.transform.localPosition = Vector3.zero;
 			m_TLComponentSprite.transform.localPosition = Vector3.zero;
 			m_TRComponentSprite.transform.localPosition = Vector3.zero;
-			m_TopComponent.transform.localPosition = new Vector3(0, m_TopComponent.transform.localPosition.y - boxColliderSize.y / 26.0f, 1.0f);
+			m_TopComponent.transform.localPosition = new Vector3(0, m_TopComponentBaseY, 1.0f);
 			
 			m_Light.enabled = false;
 			
