@@ -43,12 +43,12 @@ public class AIAgentPath : AIAgent
 
 	public void OnPathComplete(Pathfinding.Path _p)
 	{
-		Pathfinding.ABPath aBPath = _p as Pathfinding.ABPath;
-		if (aBPath == null)
+		Pathfinding.ABPath path = _p as Pathfinding.ABPath;
+		if (path == null)
 		{
 			throw new System.Exception("This function only handles ABPaths, do not use special path types");
 		}
-		this.m_Path = aBPath;
+		this.m_Path = path;
 		this.m_CurrentWaypointIndex = 0;
 		this.m_TargetReached = false;
 		this.m_IsSearching = false;
@@ -57,16 +57,16 @@ public class AIAgentPath : AIAgent
 		// three samples at 0, 1 and 2 units.
 		if (this.m_ClosestOnPathCheck)
 		{
-			Vector3 vector = aBPath.startPoint;
+			Vector3 samplePos = path.startPoint;
 			Vector3 feetPosition = this.GetFeetPosition();
-			float single = Vector3.Distance(vector, feetPosition);
-			Vector3 vector1 = feetPosition - vector;
-			vector1 /= single;
-			int num = (int)(single / this.m_PickNextWaypointDistance);
-			for (int i = 0; i < num; i++)
+			float distance = Vector3.Distance(samplePos, feetPosition);
+			Vector3 step = feetPosition - samplePos;
+			step /= distance;
+			int sampleCount = (int)(distance / this.m_PickNextWaypointDistance);
+			for (int i = 0; i < sampleCount; i++)
 			{
-				this.CalculateVelocity(vector);
-				vector += vector1;
+				this.CalculateVelocity(samplePos);
+				samplePos += step;
 			}
 		}
 	}
@@ -77,16 +77,16 @@ public class AIAgentPath : AIAgent
 		{
 			return Vector3.zero;
 		}
-		List<Vector3> vectorPaths = this.m_Path.vectorPath;
-		if (vectorPaths.Count == 1)
+		List<Vector3> waypoints = this.m_Path.vectorPath;
+		if (waypoints.Count == 1)
 		{
 			// This modifies the path's own list so that a one-point path still has a segment from
 			// the current position.
-			vectorPaths.Insert(0, currentPosition);
+			waypoints.Insert(0, currentPosition);
 		}
-		if (this.m_CurrentWaypointIndex >= vectorPaths.Count)
+		if (this.m_CurrentWaypointIndex >= waypoints.Count)
 		{
-			this.m_CurrentWaypointIndex = vectorPaths.Count - 1;
+			this.m_CurrentWaypointIndex = waypoints.Count - 1;
 		}
 		// The index is kept at 1 or more so that index - 1 is a valid segment start.
 		if (this.m_CurrentWaypointIndex <= 1)
@@ -97,27 +97,27 @@ public class AIAgentPath : AIAgent
 		// values, but never beyond the last point.
 		while (true)
 		{
-			if (this.m_CurrentWaypointIndex >= vectorPaths.Count - 1)
+			if (this.m_CurrentWaypointIndex >= waypoints.Count - 1)
 			{
 				break;
 			}
-			float single = base.XZSqrMagnitude(vectorPaths[this.m_CurrentWaypointIndex], currentPosition);
-			if (single >= this.m_PickNextWaypointDistance * this.m_PickNextWaypointDistance)
+			float waypointDistSqr = base.XZSqrMagnitude(waypoints[this.m_CurrentWaypointIndex], currentPosition);
+			if (waypointDistSqr >= this.m_PickNextWaypointDistance * this.m_PickNextWaypointDistance)
 			{
 				break;
 			}
 			this.m_CurrentWaypointIndex++;
 		}
-		Vector3 vector3 = base.CalculateTargetPoint(currentPosition, vectorPaths[this.m_CurrentWaypointIndex - 1], vectorPaths[this.m_CurrentWaypointIndex]);
-		Vector3 vector31 = vector3 - currentPosition;
-		vector31.y = 0f;
-		float single1 = vector31.magnitude;
+		Vector3 targetPoint = base.CalculateTargetPoint(currentPosition, waypoints[this.m_CurrentWaypointIndex - 1], waypoints[this.m_CurrentWaypointIndex]);
+		Vector3 toTarget = targetPoint - currentPosition;
+		toTarget.y = 0f;
+		float distanceToTarget = toTarget.magnitude;
 		// The slowdown factor falls linearly near the target. A distance of 1 with a slowdown
 		// distance of 4 gives 0.25.
-		float single2 = Mathf.Clamp01(single1 / this.m_SlowdownDistance);
-		this.m_TargetDirection = vector31;
-		this.m_TargetPoint = vector3;
-		if (this.m_CurrentWaypointIndex == vectorPaths.Count - 1 && single1 <= this.m_EndReachedDistance)
+		float slowdown = Mathf.Clamp01(distanceToTarget / this.m_SlowdownDistance);
+		this.m_TargetDirection = toTarget;
+		this.m_TargetPoint = targetPoint;
+		if (this.m_CurrentWaypointIndex == waypoints.Count - 1 && distanceToTarget <= this.m_EndReachedDistance)
 		{
 			// Fires once per path, because OnPathComplete clears m_TargetReached.
 			if (!this.m_TargetReached && !this.m_IsSearching)
@@ -127,18 +127,18 @@ public class AIAgentPath : AIAgent
 			}
 			return Vector3.zero;
 		}
-		Vector3 vector32 = this.m_Transform.forward;
-		float single3 = Vector3.Dot(vector31.normalized, vector32);
+		Vector3 forward = this.m_Transform.forward;
+		float alignment = Vector3.Dot(toTarget.normalized, forward);
 		// Motion is along the facing, scaled by how well it aligns with the target direction,
 		// never below m_MinMoveScale.
-		float maxSpeed = base.MaxSpeed * Mathf.Max(single3, this.m_MinMoveScale) * single2;
+		float maxSpeed = base.MaxSpeed * Mathf.Max(alignment, this.m_MinMoveScale) * slowdown;
 		if (Time.fixedDeltaTime > 0f)
 		{
 			// Caps speed so the remaining distance takes at least two fixed steps. For example,
 			// 0.5 units at 0.02s allows at most 12.5.
-			maxSpeed = Mathf.Clamp(maxSpeed, 0f, single1 / (Time.fixedDeltaTime * 2f));
+			maxSpeed = Mathf.Clamp(maxSpeed, 0f, distanceToTarget / (Time.fixedDeltaTime * 2f));
 		}
-		return vector32 * maxSpeed;
+		return forward * maxSpeed;
 	}
 
 	public override void FixedUpdate()
