@@ -26,7 +26,7 @@ public class PlayerStatusUpdater : MonoBehaviour
 
 	private void Awake()
 	{
-		this.m_Count = (int)this.m_HPBarFilled.Length;
+		this.m_Count = this.m_HPBarFilled.Length;
 		this.m_BioHazard.enabled = false;
 		this.m_Radiation.enabled = false;
 		this.m_BioHazardColor = this.m_BioHazard.color;
@@ -43,10 +43,10 @@ public class PlayerStatusUpdater : MonoBehaviour
 			return;
 		}
 		this.m_Tweener.Kill();
-		float num = 0.5f;
-		this.TweenToZero(this.m_BioHazard, this.m_BioHazardColor, num);
-		this.TweenToZero(this.m_Radiation, this.m_RadiationColor, num);
-		base.StartCoroutine(this.DisableSpritesDelayed(num));
+		float fadeDuration = 0.5f;
+		this.TweenToZero(this.m_BioHazard, this.m_BioHazardColor, fadeDuration);
+		this.TweenToZero(this.m_Radiation, this.m_RadiationColor, fadeDuration);
+		base.StartCoroutine(this.DisableSpritesDelayed(fadeDuration));
 	}
 
 	private IEnumerator DisableSpritesDelayed(float dur)
@@ -67,16 +67,16 @@ public class PlayerStatusUpdater : MonoBehaviour
 
 	private Tweener FlashTween(UISprite inSprite, Color inColor, float inFreq)
 	{
-		Color white = inColor;
-		white.a = 0f;
-		inSprite.color = white;
+		Color transparentColor = inColor;
+		transparentColor.a = 0f;
+		inSprite.color = transparentColor;
 		inSprite.enabled = true;
 		TweenParms tweenParm = new TweenParms();
 		tweenParm.Prop("color", inColor, false);
 		tweenParm.Ease(EaseType.EaseInQuad);
 		HOTween.To(inSprite, inFreq, tweenParm);
-		white.a = 0.5f;
-		tweenParm.Prop("color", white, false);
+		transparentColor.a = 0.5f;
+		tweenParm.Prop("color", transparentColor, false);
 		tweenParm.Loops(-1, LoopType.Yoyo);
 		tweenParm.Delay(0.5f);
 		return HOTween.To(inSprite, inFreq / 2f, tweenParm);
@@ -99,18 +99,18 @@ public class PlayerStatusUpdater : MonoBehaviour
 
 	private void OnHPChanged(float inActHP, float inMaxHP)
 	{
-		float single = inActHP / inMaxHP;
-		int num1 = Mathf.RoundToInt((float)this.m_Count * single);
-		int num2 = 0;
-		while (num2 < this.m_Count)
+		float hpFraction = inActHP / inMaxHP;
+		int filledCount = Mathf.RoundToInt((float)this.m_Count * hpFraction);
+		int index = 0;
+		while (index < this.m_Count)
 		{
-			bool flag = num2 < num1 || num2 == 0 && single > 0f;
-			UISprite mHPBarFilled = this.m_HPBarFilled[num2];
-			if (mHPBarFilled.enabled != flag)
+			bool show = index < filledCount || index == 0 && hpFraction > 0f;
+			UISprite barSprite = this.m_HPBarFilled[index];
+			if (barSprite.enabled != show)
 			{
-				mHPBarFilled.enabled = flag;
+				barSprite.enabled = show;
 			}
-			num2++;
+			index++;
 		}
 	}
 
