@@ -68,25 +68,25 @@ public class KeyPad : MiniGameBase
 
     public override void SetParameter(string inParameter)
     {
-        string[] strArray = inParameter.Split('|');
-        if ((int) strArray.Length != 2)
+        string[] parts = inParameter.Split('|');
+        if (parts.Length != 2)
         {
             Debug.LogError("Invalid prameter: " + inParameter);
         }
         else
         {
-            this.m_TheNumber = strArray[0];
+            this.m_TheNumber = parts[0];
             this.m_Hacked = false;
-            bool.TryParse(strArray[1], out this.m_Hacked);
+            bool.TryParse(parts[1], out this.m_Hacked);
         }
     }
 
     private void EnableUIStretch()
     {
-        UIStretch[] componentsInChildren = base.transform.parent.GetComponentsInChildren<UIStretch>();
-        for (int i = 0; i < (int)componentsInChildren.Length; i++)
+        UIStretch[] stretches = base.transform.parent.GetComponentsInChildren<UIStretch>();
+        for (int i = 0; i < stretches.Length; i++)
         {
-            componentsInChildren[i].enabled = true;
+            stretches[i].enabled = true;
         }
         this.m_ExitHolder.m_Number = this.m_Exit.gameObject;
         this.m_ExitHolder.Sprite = this.m_Exit;
@@ -100,10 +100,9 @@ public class KeyPad : MiniGameBase
 
     private void FindAllSprites()
     {
-        KeyPad.NumberHolder[] mNumbers = this.m_Numbers;
-        for (int i = 0; i < (int)mNumbers.Length; i++)
+        for (int i = 0; i < this.m_Numbers.Length; i++)
         {
-            KeyPad.NumberHolder numberHolder = mNumbers[i];
+            KeyPad.NumberHolder numberHolder = this.m_Numbers[i];
             numberHolder.Sprite = numberHolder.m_Number.GetComponentInChildren<UISprite>();
             numberHolder.Tweeners = new List<Tweener>();
             numberHolder.OriginalScale = numberHolder.m_Number.transform.localScale;
@@ -166,14 +165,13 @@ public class KeyPad : MiniGameBase
 
     private KeyPad.NumberHolder FindButton(GameObject inSender)
     {
-        KeyPad.NumberHolder[] mNumbers = this.m_Numbers;
-        int num = 0;
-        while (num < (int)mNumbers.Length)
+        int index = 0;
+        while (index < this.m_Numbers.Length)
         {
-            KeyPad.NumberHolder numberHolder = mNumbers[num];
+            KeyPad.NumberHolder numberHolder = this.m_Numbers[index];
             if (numberHolder.m_Number != inSender)
             {
-                num++;
+                index++;
             }
             else
             {
