@@ -6,9 +6,9 @@ public abstract class AG_ScoreGuard : AchievementGuardBase
 
 	public override bool IsFulfiled()
 	{
-		int num = Mathf.RoundToInt(100f * this.GetMissionStatus());
-		int num2 = Mathf.RoundToInt(100f * this.GetScore());
-		return num >= num2;
+		int missionPercent = Mathf.RoundToInt(100f * this.GetMissionStatus());
+		int scorePercent = Mathf.RoundToInt(100f * this.GetScore());
+		return missionPercent >= scorePercent;
 	}
 
 	private float GetMissionStatus()
