@@ -10,11 +10,10 @@ public class AG_TurretHit : AG_DamageGuard
 	{
 		base.Start();
 		base.SetIsFulfiled(true);
-		TurretTargeting[] array = UnityEngine.Object.FindObjectsOfType(typeof(TurretTargeting)) as TurretTargeting[];
-		TurretTargeting[] array2 = array;
-		for (int i = 0; i < array2.Length; i++)
+		TurretTargeting[] turrets = UnityEngine.Object.FindObjectsOfType(typeof(TurretTargeting)) as TurretTargeting[];
+		for (int i = 0; i < turrets.Length; i++)
 		{
-			TurretTargeting turretTargeting = array2[i];
+			TurretTargeting turretTargeting = turrets[i];
 			this.m_Turrets.Add(turretTargeting.gameObject);
 		}
 	}
@@ -25,9 +24,9 @@ public class AG_TurretHit : AG_DamageGuard
 		{
 			return true;
 		}
-		foreach (GameObject current in this.m_Turrets)
+		foreach (GameObject turret in this.m_Turrets)
 		{
-			if (current == inSource.m_Source)
+			if (turret == inSource.m_Source)
 			{
 				base.SetIsFulfiled(false);
 				this.UnregisterDamageEvent();
