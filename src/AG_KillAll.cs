@@ -11,10 +11,10 @@ public class AG_KillAll : AchievementGuardBase
 	protected override void Start()
 	{
 		base.Start();
-		ZombieEmitter[] array = UnityEngine.Object.FindObjectsOfType(typeof(ZombieEmitter)) as ZombieEmitter[];
-		this.m_Emitters = new List<ZombieEmitter>(array);
-		Respawner[] array2 = UnityEngine.Object.FindObjectsOfType(typeof(Respawner)) as Respawner[];
-		this.m_Respawners = new List<Respawner>(array2);
+		ZombieEmitter[] emitters = UnityEngine.Object.FindObjectsOfType(typeof(ZombieEmitter)) as ZombieEmitter[];
+		this.m_Emitters = new List<ZombieEmitter>(emitters);
+		Respawner[] respawners = UnityEngine.Object.FindObjectsOfType(typeof(Respawner)) as Respawner[];
+		this.m_Respawners = new List<Respawner>(respawners);
 	}
 
 	public override bool IsFulfiled()
