@@ -14,9 +14,9 @@ public abstract class AG_SetCompleted : AchievementGuardBase
 
 	public override bool IsFulfiled()
 	{
-		foreach (AchievementGuardBase current in this.m_AchievementGuards)
+		foreach (AchievementGuardBase guard in this.m_AchievementGuards)
 		{
-			if (!current.IsFulfiled())
+			if (!guard.IsFulfiled())
 			{
 				return false;
 			}
