@@ -14,9 +14,9 @@ public class AG_AugmentationGuard : AchievementGuardBase
 
 	public override bool IsFulfiled()
 	{
-		foreach (InteractiveAugmentationStation current in this.m_AugmentationChambers)
+		foreach (InteractiveAugmentationStation station in this.m_AugmentationChambers)
 		{
-			if (!current.WasChamberUsed())
+			if (!station.WasChamberUsed())
 			{
 				return false;
 			}
