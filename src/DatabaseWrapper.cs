@@ -387,9 +387,9 @@ public static class DatabaseWrapper
     static public void ClearFinishedStatusForAllLevels()
     {
         DataManager.Initialize();
-        foreach (MissionInfoItem current in DataManager.MissionInfoList)
+        foreach (MissionInfoItem mission in DataManager.MissionInfoList)
         {
-            current.m_FinishedStatus = false;
+            mission.m_FinishedStatus = false;
         }
         DataManager.SaveMissionInfo();
     }
