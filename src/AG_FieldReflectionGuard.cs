@@ -12,14 +12,14 @@ public abstract class AG_FieldReflectionGuard : AchievementGuardBase
 
 	public override bool IsFulfiled()
 	{
-		object @object = this.GetObject();
-		FieldInfo field = @object.GetType().GetField(this.GetFieldName());
+		object target = this.GetObject();
+		FieldInfo field = target.GetType().GetField(this.GetFieldName());
 		if (field == null)
 		{
-			Debug.LogError("Invalid field name or Object: " + this.GetFieldName() + "[" + @object + "]");
+			Debug.LogError("Invalid field name or Object: " + this.GetFieldName() + "[" + target + "]");
 			return false;
 		}
-		object value = field.GetValue(@object);
+		object value = field.GetValue(target);
 		return this.ValidateValue(value);
 	}
 }
