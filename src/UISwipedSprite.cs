@@ -126,28 +126,27 @@ public class UISwipedSprite : UISlider
 
     private IEnumerator HideSprites(int inHideCoroutineID)
     {
-        int num = 1;
-        while (num > 0 && this.m_HideCoroutineID == inHideCoroutineID)
+        int visibleCount = 1;
+        while (visibleCount > 0 && this.m_HideCoroutineID == inHideCoroutineID)
         {
-            num = 0;
-            UISprite[] mAnimatedSprites = this.m_AnimatedSprites;
-            int num1 = 0;
-            while (num1 < (int)mAnimatedSprites.Length)
+            visibleCount = 0;
+            int index = 0;
+            while (index < this.m_AnimatedSprites.Length)
             {
-                UISprite uISprite = mAnimatedSprites[num1];
-                if (!uISprite.enabled)
+                UISprite sprite = this.m_AnimatedSprites[index];
+                if (!sprite.enabled)
                 {
-                    num1++;
+                    index++;
                 }
-                else if (uISprite.color.a >= 0.01f)
+                else if (sprite.color.a >= 0.01f)
                 {
-                    num++;
-                    num1++;
+                    visibleCount++;
+                    index++;
                 }
                 else
                 {
-                    uISprite.enabled = false;
-                    num1++;
+                    sprite.enabled = false;
+                    index++;
                 }
             }
             yield return null;
@@ -173,14 +172,13 @@ public class UISwipedSprite : UISlider
         tweenParm.Prop("color", Color.white, false);
         tweenParm.Ease(EaseType.EaseInOutQuad);
         tweenParm.Loops(2, LoopType.Yoyo);
-        TweenParms tweenParm1 = tweenParm;
-        HOTween.To(mAnimatedSprite, 0.5f * this.m_AnimationDuration * TimeManager.WorldTimeScale, tweenParm1);
+        HOTween.To(mAnimatedSprite, 0.5f * this.m_AnimationDuration * TimeManager.WorldTimeScale, tweenParm);
     }
 
     private void PrepareTweeners()
     {
-        this.m_Tweeners = new List<UISwipedSprite.TweenHolder>((int)this.m_AnimatedSprites.Length);
-        for (int i = 0; i < (int)this.m_AnimatedSprites.Length; i++)
+        this.m_Tweeners = new List<UISwipedSprite.TweenHolder>(this.m_AnimatedSprites.Length);
+        for (int i = 0; i < this.m_AnimatedSprites.Length; i++)
         {
             this.m_Tweeners.Add(new UISwipedSprite.TweenHolder(i));
         }
