@@ -133,7 +133,7 @@ public class SummarizationMenuScript : MonoBehaviour
 		{
 			Transform currentChild = transform.GetChild(i);
 			currentChild.localScale *= _menuScaleRatio;
-			currentChild.localPosition = (Vector3)(currentChild.localPosition * _menuScaleRatio);
+			currentChild.localPosition = currentChild.localPosition * _menuScaleRatio;
 		}
 		
 		Transform restartBtnTransform = transform.FindChild("RestartBtn");
@@ -436,28 +436,28 @@ public class SummarizationMenuScript : MonoBehaviour
 
         int p = (int)((1.0f - SurviveScoreMultiplier) * 100.0f);
         string scoreText = inMissionSuccess ? inMissionScore.ToString() : (inMissionScore.ToString() + " (-" + p + "%)");
-        ((UILabel)m_MissionScoreSurvival.FindChild("Value").GetComponent<UILabel>()).text = scoreText;
+        m_MissionScoreSurvival.FindChild("Value").GetComponent<UILabel>().text = scoreText;
         m_MissionScoreSurvival.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_KilledMonstersSurvival.FindChild("Value").GetComponent<UILabel>()).text = KilledTotal.ToString();
+        m_KilledMonstersSurvival.FindChild("Value").GetComponent<UILabel>().text = KilledTotal.ToString();
         m_KilledMonstersSurvival.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_HeadshotsSurvival.FindChild("Value").GetComponent<UILabel>()).text = HeadShots.ToString();
+        m_HeadshotsSurvival.FindChild("Value").GetComponent<UILabel>().text = HeadShots.ToString();
         m_HeadshotsSurvival.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_AccuracySurvival.FindChild("Value").GetComponent<UILabel>()).text = Mathf.Round(Accuracy * 100) + "%";
+        m_AccuracySurvival.FindChild("Value").GetComponent<UILabel>().text = Mathf.Round(Accuracy * 100) + "%";
         m_AccuracySurvival.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_CombosSurvival.FindChild("Value").GetComponent<UILabel>()).text = Combos.ToString();
+        m_CombosSurvival.FindChild("Value").GetComponent<UILabel>().text = Combos.ToString();
         m_CombosSurvival.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
         string creditStr = inMoney + (inBonus == 0 ? "" : (" + " + inBonus + " (bonus)"));
-        UILabel creditLabel = ((UILabel)m_CreditsSurvival.FindChild("Value").GetComponent<UILabel>());
+        UILabel creditLabel = m_CreditsSurvival.FindChild("Value").GetComponent<UILabel>();
         creditLabel.text = creditStr;
 
         m_CreditsSurvival.gameObject.SetActive(true);
@@ -467,35 +467,35 @@ public class SummarizationMenuScript : MonoBehaviour
 	{
 		int p = (int)((1.0f - SurviveScoreMultiplier) * 100.0f);
 		string scoreText = inMissionSuccess ? inMissionScore.ToString() : (inMissionScore.ToString() + " (-" + p + "%)");
-		((UILabel)m_MissionScoreBiohazard.FindChild("Value").GetComponent<UILabel>()).text = scoreText;
+		m_MissionScoreBiohazard.FindChild("Value").GetComponent<UILabel>().text = scoreText;
 		m_MissionScoreBiohazard.gameObject.SetActive(true);
 		yield return StartCoroutine(Wait(0.3f));
 		
-		((UILabel)m_MissionTimeBiohazard.FindChild("Value").GetComponent<UILabel>()).text = MissionTime;
+		m_MissionTimeBiohazard.FindChild("Value").GetComponent<UILabel>().text = MissionTime;
 		m_MissionTimeBiohazard.gameObject.SetActive(true);
 		yield return StartCoroutine(Wait(0.3f));
 		
-		((UILabel)m_KilledMonstersBiohazard.FindChild("Value").GetComponent<UILabel>()).text = KilledTotal.ToString();
+		m_KilledMonstersBiohazard.FindChild("Value").GetComponent<UILabel>().text = KilledTotal.ToString();
 		m_KilledMonstersBiohazard.gameObject.SetActive(true);
 		yield return StartCoroutine(Wait(0.3f));
 		
-		((UILabel)m_HeadshotsBiohazard.FindChild("Value").GetComponent<UILabel>()).text = HeadShots.ToString();
+		m_HeadshotsBiohazard.FindChild("Value").GetComponent<UILabel>().text = HeadShots.ToString();
 		m_HeadshotsBiohazard.gameObject.SetActive(true);
 		yield return StartCoroutine(Wait(0.3f));
 		
-		((UILabel)m_AccuracyBiohazard.FindChild("Value").GetComponent<UILabel>()).text = Mathf.Round(Accuracy * 100) + "%";
+		m_AccuracyBiohazard.FindChild("Value").GetComponent<UILabel>().text = Mathf.Round(Accuracy * 100) + "%";
 		m_AccuracyBiohazard.gameObject.SetActive(true);
 		yield return StartCoroutine(Wait(0.3f));
 		
-		((UILabel)m_CreditsBiohazard.FindChild("Value").GetComponent<UILabel>()).text = inMoney.ToString();
+		m_CreditsBiohazard.FindChild("Value").GetComponent<UILabel>().text = inMoney.ToString();
 		m_CreditsBiohazard.gameObject.SetActive(true);
 		yield return StartCoroutine(Wait(0.3f));
 		
-		((UILabel)m_WavesSuccess.FindChild("Value").GetComponent<UILabel>()).text = WavesCompleted + "/" + WavesTotal;
+		m_WavesSuccess.FindChild("Value").GetComponent<UILabel>().text = WavesCompleted + "/" + WavesTotal;
 		m_WavesSuccess.gameObject.SetActive(true);
 		yield return StartCoroutine(Wait(0.3f));
 		
-		((UILabel)m_BiohazardBonus.FindChild("Value").GetComponent<UILabel>()).text = GoldReward + " GOLD BAR" + (GoldReward == 1 ? "" : "S");
+		m_BiohazardBonus.FindChild("Value").GetComponent<UILabel>().text = GoldReward + " GOLD BAR" + (GoldReward == 1 ? "" : "S");
 		m_BiohazardBonus.gameObject.SetActive(true);
 	}
 	
@@ -572,42 +572,42 @@ public class SummarizationMenuScript : MonoBehaviour
     {
         m_AchievementsStoryCount = ShowAchievements(m_AchievementStory);
 
-        ((UILabel)m_MissionTimeStory.FindChild("Value").GetComponent<UILabel>()).text = MissionTime;
+        m_MissionTimeStory.FindChild("Value").GetComponent<UILabel>().text = MissionTime;
         m_MissionTimeStory.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_KilledMonstersStory.FindChild("Value").GetComponent<UILabel>()).text = KilledTotal.ToString();
+        m_KilledMonstersStory.FindChild("Value").GetComponent<UILabel>().text = KilledTotal.ToString();
         m_KilledMonstersStory.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_HeadshotsStory.FindChild("Value").GetComponent<UILabel>()).text =  HeadShots.ToString();
+        m_HeadshotsStory.FindChild("Value").GetComponent<UILabel>().text =  HeadShots.ToString();
         m_HeadshotsStory.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_AccuracyStory.FindChild("Value").GetComponent<UILabel>()).text = Mathf.Round(Accuracy * 100) + "%";
+        m_AccuracyStory.FindChild("Value").GetComponent<UILabel>().text = Mathf.Round(Accuracy * 100) + "%";
         m_AccuracyStory.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_SecretsStory.FindChild("Value").GetComponent<UILabel>()).text = SecretOrbsDestroyed.ToString() + "/" + SecretOrbsTotal.ToString();
+        m_SecretsStory.FindChild("Value").GetComponent<UILabel>().text = SecretOrbsDestroyed.ToString() + "/" + SecretOrbsTotal.ToString();
         m_SecretsStory.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_TabletsStory.FindChild("Value").GetComponent<UILabel>()).text = TabletsCollected.ToString() + "/" + TabletsTotal.ToString();
+        m_TabletsStory.FindChild("Value").GetComponent<UILabel>().text = TabletsCollected.ToString() + "/" + TabletsTotal.ToString();
         m_TabletsStory.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_CreditsStory.FindChild("Value").GetComponent<UILabel>()).text =  CreditsCollected.ToString() + "/" + CreditsTotal.ToString();
+        m_CreditsStory.FindChild("Value").GetComponent<UILabel>().text =  CreditsCollected.ToString() + "/" + CreditsTotal.ToString();
         m_CreditsStory.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_AchievementsStory.FindChild("Value").GetComponent<UILabel>()).text =  m_AchievementsStoryCount.ToString() + "/3";
+        m_AchievementsStory.FindChild("Value").GetComponent<UILabel>().text =  m_AchievementsStoryCount.ToString() + "/3";
         m_AchievementsStory.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
         float missionStatus = ComputeMissionStatus(SecretOrbsDestroyed, SecretOrbsTotal, TabletsCollected, TabletsTotal,
             CreditsCollected, CreditsTotal, m_AchievementsStoryCount);
         missionStatus *= 100.0f;
-        ((UILabel)m_StatusStory.FindChild("Value").GetComponent<UILabel>()).text = Mathf.Round(missionStatus) + "%";
+        m_StatusStory.FindChild("Value").GetComponent<UILabel>().text = Mathf.Round(missionStatus) + "%";
         m_StatusStory.gameObject.SetActive(true);
     }
 
@@ -615,23 +615,23 @@ public class SummarizationMenuScript : MonoBehaviour
     {
         ShowAchievements(m_AchievementDaily);
 
-        ((UILabel)m_MissionTimeDaily.FindChild("Value").GetComponent<UILabel>()).text = MissionTime;
+        m_MissionTimeDaily.FindChild("Value").GetComponent<UILabel>().text = MissionTime;
         m_MissionTimeDaily.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_KilledMonstersDaily.FindChild("Value").GetComponent<UILabel>()).text = KilledTotal.ToString();
+        m_KilledMonstersDaily.FindChild("Value").GetComponent<UILabel>().text = KilledTotal.ToString();
         m_KilledMonstersDaily.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_HeadshotsDaily.FindChild("Value").GetComponent<UILabel>()).text = HeadShots.ToString();
+        m_HeadshotsDaily.FindChild("Value").GetComponent<UILabel>().text = HeadShots.ToString();
         m_HeadshotsDaily.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_AccuracyDaily.FindChild("Value").GetComponent<UILabel>()).text = Mathf.Round(Accuracy * 100) + "%";
+        m_AccuracyDaily.FindChild("Value").GetComponent<UILabel>().text = Mathf.Round(Accuracy * 100) + "%";
         m_AccuracyDaily.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
-        ((UILabel)m_CreditsFoundDaily.FindChild("Value").GetComponent<UILabel>()).text = CreditsCollected.ToString() + "/" + CreditsTotal.ToString();
+        m_CreditsFoundDaily.FindChild("Value").GetComponent<UILabel>().text = CreditsCollected.ToString() + "/" + CreditsTotal.ToString();
         m_CreditsFoundDaily.gameObject.SetActive(true);
         yield return StartCoroutine(Wait(0.3f));
 
