@@ -23,7 +23,7 @@ public class SlotSelection : MonoBehaviour
 	private void Awake()
 	{
 		this.ReadCharacterConfiguration();
-		((UIStretch)base.transform.parent.GetComponent<UIStretch>()).enabled = true;
+		base.transform.parent.GetComponent<UIStretch>().enabled = true;
 		this.EnableButton(this.m_ContinueButton, false);
 		this.TweenToOriginalScale(this.m_Slots[0]);
 		DailyBonus.m_ShowPanelAfterLoad = true;
