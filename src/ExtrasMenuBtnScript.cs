@@ -110,7 +110,7 @@ public class ExtrasMenuBtnScript : MonoBehaviour {
 		}	
 		else if (UICamera.selectedObject.name == "ContinueGameBtn")
 		{
-			(m_ParentMenu.transform.parent.GetComponent<ExtrasMenuScript>() as ExtrasMenuScript).ShowNextMissionQuestion();
+			m_ParentMenu.transform.parent.GetComponent<ExtrasMenuScript>().ShowNextMissionQuestion();
 		}
 		else if (UICamera.selectedObject.name == "ExitBtn")
 		{
