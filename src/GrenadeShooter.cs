@@ -71,7 +71,7 @@ public class GrenadeShooter : vp_FPSShooter
             return;
         }
 
-        Transform camTransform = ((Component)m_Camera).transform;
+        Transform camTransform = m_Camera.transform;
         Vector3 position = camTransform.position + camTransform.forward;
 
         GameObjectPool.GameObjectHolder projectileHolder = m_BulletPool.Acquire(position, camTransform.rotation);
