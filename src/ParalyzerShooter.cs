@@ -111,7 +111,7 @@ public class ParalyzerShooter : vp_FPSShooter
             return;
         }
 
-        Transform camTransform = ((Component)m_Camera).transform;
+        Transform camTransform = m_Camera.transform;
         Vector3 position = camTransform.position;
 
         Quaternion rotation;
