@@ -167,7 +167,7 @@ public class GrenadeBulletBase : vp_Bullet
     static void ApplyDamageToSurrounding(float inDamage, GameObject inOwner, Transform inBulletTransform, Transform inTarget, Vector3 inDirection, float inNormalizedPower,
         Destruction.DamageType inDamageType)
     {
-        var destruction = ((Component)inTarget).GetComponent<Destruction>();
+        var destruction = inTarget.GetComponent<Destruction>();
         if (destruction == null)
         {
             return;
@@ -179,7 +179,7 @@ public class GrenadeBulletBase : vp_Bullet
 
     static void ApplyDamageToParent(float inDamage, GameObject inOwner, Transform inBulletTransform, Destruction.DamageType inDamageType)
     {
-        var destruction = ((Component)inBulletTransform.parent).GetComponent<Destruction>();
+        var destruction = inBulletTransform.parent.GetComponent<Destruction>();
         if (destruction == null)
         {
             return;
