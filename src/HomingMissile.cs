@@ -9,7 +9,7 @@ public class HomingMissile : MonoBehaviour {
 
     public float m_Damage = 10f;
     public float m_Speed = 10f;
-    public float m_TurnSpeed = (float)Mathf.PI / 2f;
+    public float m_TurnSpeed = Mathf.PI / 2f;
     Transform m_Player;
     Transform m_Transform;
 
