@@ -55,7 +55,7 @@ public class BasicOptionsMenuBtnScript : MenuBtnScript_BASE {
 	}
 	
 	public void OnLookSensSliderChange(float val){
-		int nOfPieces = Mathf.RoundToInt(val * 10);
+		int nOfPieces = Mathf.RoundToInt(val * PROGRESS_STEPS);
 
 		if(!sliderAudio.isPlaying){
 			sliderAudio.Play();
