@@ -76,12 +76,12 @@ public class PlayerStatus : MonoBehaviour
             catch (Exception) { inForceNewGamePlus = 0; }
         }
 
-        /* Step 3: set multipliers */
+        /* set multipliers */
         Single deathClocksMult = Mathf.Pow(DEATH_MULT_PER_DEATH, inDeaths);
         Single newGameTakeMult = NEW_GAME_TAKE_DAMAGE_SCALE * Mathf.Log10(inForceNewGamePlus + NEW_GAME_TAKE_DAMAGE_OFFSET);
         Single newGameMult = NEW_GAME_MULT_PER_PLAYTHROUGH * Mathf.Pow(NEW_GAME_MULT_BASE, inForceNewGamePlus) + NEW_GAME_MULT_MIN;
 
-        /* Step 4: determine player damage multipliers */
+        /* determine player damage multipliers */
         DamageManager.PlayerTakeDamageFromDeadMultiplier = deathClocksMult * newGameTakeMult;
         DamageManager.PlayerDoDamageMultiplier = newGameMult * DifficultySettings.GetPlayerDoDamageForLevel(CurrentLevel) / DifficultyDefs.CurrentmEnemiesHPMul;
     }
