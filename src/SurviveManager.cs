@@ -69,8 +69,8 @@ public class SurviveManager : MonoBehaviour
 	private IEnumerator StartCountDown(int inCoroutineID)
 	{
 		// Welcome speech
-		var neco_dur = SpeechTable.PlaySpeech("SUR00_001.S", null, null);
-		yield return new WaitForSeconds(neco_dur);
+		var welcomeDuration = SpeechTable.PlaySpeech("SUR00_001.S", null, null);
+		yield return new WaitForSeconds(welcomeDuration);
 
 		StartCoroutine(PlaySpeechDelayed("SUR00_002.S", 1.0f));
 
