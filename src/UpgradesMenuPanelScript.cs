@@ -388,28 +388,28 @@ public class UpgradesMenuPanelScript : ExtrasMenuPanelScript
 
         if (m_SelectedUpgrade != null)
         {
-            int nnn = 0;
+            int boughtLevel = 0;
             if (m_SelectedUpgrade.transform.parent.tag == "DamageBtns")
             {
-                nnn = m_parentMenuScript.SelectedWeapon.DamageLevel;
+                boughtLevel = m_parentMenuScript.SelectedWeapon.DamageLevel;
             }
             else if (m_SelectedUpgrade.transform.parent.tag == "AccuracyBtns")
             {
-                nnn = m_parentMenuScript.SelectedWeapon.AccuracyLevel;
+                boughtLevel = m_parentMenuScript.SelectedWeapon.AccuracyLevel;
             }
             else if (m_SelectedUpgrade.transform.parent.tag == "ReloadBtns")
             {
-                nnn = m_parentMenuScript.SelectedWeapon.ReloadLevel;
+                boughtLevel = m_parentMenuScript.SelectedWeapon.ReloadLevel;
             }
 			else if (m_SelectedUpgrade.transform.parent.tag == "MagazineBtns")
             {
 				if (m_parentMenuScript.SelectedWeapon.Magazines.Length == 1)
-            		nnn = m_parentMenuScript.SelectedWeapon.PiercingLevel;
+            		boughtLevel = m_parentMenuScript.SelectedWeapon.PiercingLevel;
 				else
-					nnn = m_parentMenuScript.SelectedWeapon.MagazineLevel;
+					boughtLevel = m_parentMenuScript.SelectedWeapon.MagazineLevel;
             }
 			
-            if (Int32.Parse(m_SelectedUpgrade.transform.tag) <= nnn)
+            if (Int32.Parse(m_SelectedUpgrade.transform.tag) <= boughtLevel)
             {
                 m_SelectedUpgrade.transform.FindChild("Background").GetComponent<UISlicedSprite>().color = MenuConfig.m_AlreadyBoughtColor;
             }
