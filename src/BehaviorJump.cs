@@ -71,7 +71,7 @@ public class BehaviorJump : MonoBehaviour {
 		}
 		
 		// Find possible jumps to use:
-		List<HumanDefs.JumpStateInfo>	possible_jues = new List<HumanDefs.JumpStateInfo>();
+		List<HumanDefs.JumpStateInfo>	possible_jumps = new List<HumanDefs.JumpStateInfo>();
 		
 		foreach ( HumanDefs.JumpStateInfo jsi in m_AIController.JumpStates )
 		{
@@ -79,29 +79,29 @@ public class BehaviorJump : MonoBehaviour {
 			
 			if ( Common.IsNear(distance*distance, len*len, 4.0f) )
 			{
-				possible_jues.Add( jsi );
+				possible_jumps.Add( jsi );
 			}
 		}
 		
 		// Any possible JumpStates?
-		if ( possible_jues.Count == 0 )
+		if ( possible_jumps.Count == 0 )
 		{
 			return false;
 		}
 		
 		float dice	= Random.Range( 0f, 1f );
-		possible_jues.RemoveAll( 
+		possible_jumps.RemoveAll( 
 			( HumanDefs.JumpStateInfo jsi ) => ( dice > jsi.m_Probability ) );	
 		
 		// Any Prob fits?
-		if ( possible_jues.Count == 0 )
+		if ( possible_jumps.Count == 0 )
 		{
 			m_CachedCanJumpFalse = Time.time + 2f;
 			return false;
 		}
 		
 		// Select a random one:
-		m_CachedJumpState		= possible_jues[ Random.Range(0, possible_jues.Count) ];
+		m_CachedJumpState		= possible_jumps[ Random.Range(0, possible_jumps.Count) ];
 		
 		// Final Test with raycast if we hit something in the way.
 		Ray ray	= new Ray( pos + Vector3.up*0.1f, dir );
