@@ -6,7 +6,7 @@ using System.Collections;
 
 public class BioHazardResourceContainer : MonoBehaviour
 {
-    public class GameOjectbjectHolder
+    public class GameObjectHolder
     {
         public int m_LiveCount;
         public GameObject m_GO;
@@ -44,7 +44,7 @@ public class BioHazardResourceContainer : MonoBehaviour
         public int m_MoneyReward = 1000;
 
         public GameObject[] Resources { get; set; }
-        public Queue<GameOjectbjectHolder> GameObjectQueue { get; set; }
+        public Queue<GameObjectHolder> GameObjectQueue { get; set; }
         public int GameObjectQueueSize { get; set; }
     }
 
@@ -158,7 +158,7 @@ public class BioHazardResourceContainer : MonoBehaviour
         Wave wave = m_CurrentWaveList[inWaveIndex];
 
         int count = GetZombiesToSpawnCount(wave);
-        wave.GameObjectQueue = new Queue<GameOjectbjectHolder>(count);
+        wave.GameObjectQueue = new Queue<GameObjectHolder>(count);
         wave.GameObjectQueueSize = count;
 
         var names = CollectAllResourcesInWave(wave);
@@ -225,7 +225,7 @@ public class BioHazardResourceContainer : MonoBehaviour
     {
         if (wave.GameObjectQueue != null)
         {
-            foreach (GameOjectbjectHolder gh in wave.GameObjectQueue)
+            foreach (GameObjectHolder gh in wave.GameObjectQueue)
             {
                 if (gh.m_GO != null)
                 {

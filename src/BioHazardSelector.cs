@@ -93,7 +93,7 @@ public class BioHazardSelector : MonoBehaviour
         int spawned_count = 0;
         do
         {
-            BioHazardResourceContainer.GameOjectbjectHolder gh = queue.Count > 0 ? queue.Peek() : null;
+            BioHazardResourceContainer.GameObjectHolder gh = queue.Count > 0 ? queue.Peek() : null;
             spawned_count = GetAllSpawnedObjectCount();
 
             if (!CanEmmit(gh, spawned_count))
@@ -121,7 +121,7 @@ public class BioHazardSelector : MonoBehaviour
         } while (!IsWaveFinished(queue, spawned_count) && m_WantToRun);
     }
 
-    private void GetAvailableEmitters(EmitterRespawnerBase[] inEmitterHolder, List<EmitterInfo> outAvaliableEmitters, BioHazardResourceContainer.GameOjectbjectHolder inGH)
+    private void GetAvailableEmitters(EmitterRespawnerBase[] inEmitterHolder, List<EmitterInfo> outAvaliableEmitters, BioHazardResourceContainer.GameObjectHolder inGH)
     {
         var pl_transform = PlayerStatus.Player.transform;
         outAvaliableEmitters.Clear();
@@ -182,13 +182,13 @@ public class BioHazardSelector : MonoBehaviour
         return !human.CanStand();
     }
 
-    private bool CanEmmit(BioHazardResourceContainer.GameOjectbjectHolder inGH, int inSpawnedCount)
+    private bool CanEmmit(BioHazardResourceContainer.GameObjectHolder inGH, int inSpawnedCount)
     {
         var res = inGH == null ? false : inSpawnedCount < inGH.m_LiveCount;
         return res;
     }
 
-    private bool SpawnOne(List<EmitterInfo> inAvaliableEmitters, BioHazardResourceContainer.GameOjectbjectHolder inGH)
+    private bool SpawnOne(List<EmitterInfo> inAvaliableEmitters, BioHazardResourceContainer.GameObjectHolder inGH)
     {
         if (inAvaliableEmitters.Count == 0)
         {
@@ -218,7 +218,7 @@ public class BioHazardSelector : MonoBehaviour
         return true;
     }
 
-    private IEnumerator SetupInstanceDelayed(BioHazardResourceContainer.GameOjectbjectHolder inGH)
+    private IEnumerator SetupInstanceDelayed(BioHazardResourceContainer.GameObjectHolder inGH)
     {
         yield return null;
         yield return null;
@@ -228,7 +228,7 @@ public class BioHazardSelector : MonoBehaviour
         }
     }
 
-    private bool IsWaveFinished(Queue<BioHazardResourceContainer.GameOjectbjectHolder> inContainer, int inSpawnedCount)
+    private bool IsWaveFinished(Queue<BioHazardResourceContainer.GameObjectHolder> inContainer, int inSpawnedCount)
     {
         return inContainer.Count == 0 && inSpawnedCount == 0;
     }
@@ -284,7 +284,7 @@ public class BioHazardSelector : MonoBehaviour
 
                 var instance = Instantiate(resource) as GameObject;
                 inWave.GameObjectQueue.Enqueue(
-                    new BioHazardResourceContainer.GameOjectbjectHolder
+                    new BioHazardResourceContainer.GameObjectHolder
                     {
                         m_LiveCount = live_limit,
                         m_GO = instance,
