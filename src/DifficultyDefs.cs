@@ -10,14 +10,14 @@ public static class DifficultyDefs
 	}
 
 	public static float CurrentPlayerIncommingDamageMul { get; private set; } = 1f;
-	public static float CurrentmEnemiesHPMul { get; private set; } = 1f;
+	public static float CurrentEnemiesHPMul { get; private set; } = 1f;
 	public static float CurrentMoneyMul { get; private set; } = 1f;
 	public static float CurrentLootMul { get; private set; } = 1f;
 
 	public static void SetDifficulty(float inPlayerIncommingDamageMul, float inEnemiesHPMul, float inMoneyMul, float inGoldMul, float inLootMul)
 	{
 		CurrentPlayerIncommingDamageMul = inPlayerIncommingDamageMul;
-		CurrentmEnemiesHPMul = inEnemiesHPMul;
+		CurrentEnemiesHPMul = inEnemiesHPMul;
 		CurrentMoneyMul = inMoneyMul;
 		CurrentLootMul = inLootMul;
 	}

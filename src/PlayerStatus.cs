@@ -83,7 +83,7 @@ public class PlayerStatus : MonoBehaviour
 
         /* determine player damage multipliers */
         DamageManager.PlayerTakeDamageFromDeadMultiplier = deathClocksMult * newGameTakeMult;
-        DamageManager.PlayerDoDamageMultiplier = newGameMult * DifficultySettings.GetPlayerDoDamageForLevel(CurrentLevel) / DifficultyDefs.CurrentmEnemiesHPMul;
+        DamageManager.PlayerDoDamageMultiplier = newGameMult * DifficultySettings.GetPlayerDoDamageForLevel(CurrentLevel) / DifficultyDefs.CurrentEnemiesHPMul;
     }
 
     void Awake()

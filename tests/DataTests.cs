@@ -143,7 +143,7 @@ public class DataTests : Scene
 		DifficultyManager.DifficultySettings = inDifficulty;
 		PlayerStatus.ComputeAndSetPlayerDamageMultipliers(0);
 		Assert.Equal(inDamageTaken, DifficultyDefs.CurrentPlayerIncommingDamageMul);
-		Assert.Equal(inEnemyHP, DifficultyDefs.CurrentmEnemiesHPMul);
+		Assert.Equal(inEnemyHP, DifficultyDefs.CurrentEnemiesHPMul);
 		Assert.Equal(1f / inEnemyHP, DamageManager.PlayerDoDamageMultiplier, 4);
 		Assert.Equal(inDifficulty.ToString(), SlotManager.LoadLocal<GameSettings.Settings.Defaults>("KEY_DEFAULTSSETTINGS").m_Difficulty.ToString());
 	}
