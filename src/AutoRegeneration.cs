@@ -29,13 +29,13 @@ public class AutoRegeneration : MonoBehaviour
         ReadData();
 
         PlayerStatus.OnDeath += OnDeath;
-        PlayerStatus.OnRevive += OnReive;
+        PlayerStatus.OnRevive += OnRevive;
     }
 
     void OnDestroy()
     {
         PlayerStatus.OnDeath -= OnDeath;
-        PlayerStatus.OnRevive -= OnReive;
+        PlayerStatus.OnRevive -= OnRevive;
         m_THIS = null;
     }
 
@@ -44,7 +44,7 @@ public class AutoRegeneration : MonoBehaviour
         this.enabled = false;
     }
 
-    void OnReive()
+    void OnRevive()
     {
         ReadData();
     }

@@ -18,7 +18,7 @@ public class AutoShooting : MonoBehaviour
 		IsShooting = false;
 		m_THIS = this;
 		PlayerStatus.OnDeath += OnDeath;
-		PlayerStatus.OnRevive += OnReive;
+		PlayerStatus.OnRevive += OnRevive;
 		Initialize();
 	}
 	
@@ -26,7 +26,7 @@ public class AutoShooting : MonoBehaviour
 	{
 		IsShooting = false;
 		PlayerStatus.OnDeath -= OnDeath;
-		PlayerStatus.OnRevive -= OnReive;
+		PlayerStatus.OnRevive -= OnRevive;
 		m_THIS = null;
 		UnregisterCallback();
 	}
@@ -46,7 +46,7 @@ public class AutoShooting : MonoBehaviour
 		enabled = false;
 	}
 	
-	void OnReive()
+	void OnRevive()
 	{
 		enabled = GameSettings.Defaults.m_AutoShoot;
 	}

@@ -128,7 +128,7 @@ public class PlayerIncomingDamage : MonoBehaviour
         m_PlayerCamera.Revive();
 
         ControllerManager.ResetInput();
-        PlayerStatus.Reive();
+        PlayerStatus.Revive();
         PlayerStatus.UpdateHP(m_Destruction.MaxHP, m_Destruction.MaxHP);
 
         KillZombiesAround();

@@ -143,7 +143,7 @@ public class PlayerStatus : MonoBehaviour
         }
     }
 
-    public static void Reive()
+    public static void Revive()
     {
         m_IsDeath = false;
         if (OnRevive != null) OnRevive();
