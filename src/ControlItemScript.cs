@@ -40,72 +40,72 @@ public class ControlItemScript : MonoBehaviour
     {
         GUIConversions.SpriteInfo temp = GUIConversions.GetRectFrom(GetComponent<UISprite>(), m_ParentAnchor);
 
-        float l, r, u, d, idealx, idealy, idealu, idealz;
+        float l, r, u, d, idealLeft, idealRight, idealTop, idealBottom;
         if (m_ParentAnchor.name == "JoystickAnchor")
         {
-            idealx = 0.0f;
-            idealy = 0.5f;
-            idealu = 0.8f;
-            idealz = 0.0f;
-            l = idealx + temp.size.x/2.0f/Screen.width;
-            r = idealy - temp.size.x/2.0f/Screen.width;
-            d = idealu - temp.size.y/2.0f/Screen.height;
-            u = idealz + temp.size.y/2.0f/Screen.height;
+            idealLeft = 0.0f;
+            idealRight = 0.5f;
+            idealTop = 0.8f;
+            idealBottom = 0.0f;
+            l = idealLeft + temp.size.x/2.0f/Screen.width;
+            r = idealRight - temp.size.x/2.0f/Screen.width;
+            d = idealTop - temp.size.y/2.0f/Screen.height;
+            u = idealBottom + temp.size.y/2.0f/Screen.height;
         }
         else if (m_ParentAnchor.name == "Turn180LeftAnchor")
         {
-            idealx = 0.0f;
-            idealy = 1.0f;
-            idealu = 0.3f;
-            idealz = -0.5f;
-            l = idealx;
-            r = idealy - temp.size.x/Screen.width;
-            d = idealu - temp.size.y/2.0f/Screen.height;
-            u = idealz + temp.size.y/2.0f/Screen.height;
+            idealLeft = 0.0f;
+            idealRight = 1.0f;
+            idealTop = 0.3f;
+            idealBottom = -0.5f;
+            l = idealLeft;
+            r = idealRight - temp.size.x/Screen.width;
+            d = idealTop - temp.size.y/2.0f/Screen.height;
+            u = idealBottom + temp.size.y/2.0f/Screen.height;
         }
         else if (m_ParentAnchor.name == "Turn180RightAnchor")
         {
-            idealx = -1.0f;
-            idealy = 0.0f;
-            idealu = 0.3f;
-            idealz = -0.5f;
-            l = idealx + temp.size.x/Screen.width;
-            r = idealy;
-            d = idealu - temp.size.y/2.0f/Screen.height;
-            u = idealz + temp.size.y/2.0f/Screen.height;
+            idealLeft = -1.0f;
+            idealRight = 0.0f;
+            idealTop = 0.3f;
+            idealBottom = -0.5f;
+            l = idealLeft + temp.size.x/Screen.width;
+            r = idealRight;
+            d = idealTop - temp.size.y/2.0f/Screen.height;
+            u = idealBottom + temp.size.y/2.0f/Screen.height;
         }
         else if (m_ParentAnchor.name == "UseAnchor")
         {
-            idealx = -0.5f;
-            idealy = 0.5f;
-            idealu = 0.3f;
-            idealz = -0.5f;
-            l = idealx + temp.size.x/2.0f/Screen.width;
-            r = idealy - temp.size.x/2.0f/Screen.width;
-            d = idealu - temp.size.y/2.0f/Screen.height;
-            u = idealz + temp.size.y/2.0f/Screen.height;
+            idealLeft = -0.5f;
+            idealRight = 0.5f;
+            idealTop = 0.3f;
+            idealBottom = -0.5f;
+            l = idealLeft + temp.size.x/2.0f/Screen.width;
+            r = idealRight - temp.size.x/2.0f/Screen.width;
+            d = idealTop - temp.size.y/2.0f/Screen.height;
+            u = idealBottom + temp.size.y/2.0f/Screen.height;
         }
         else if (m_ParentAnchor.name == "PanicAnchor")
         {
-            idealx = -0.5f;
-            idealy = 0.5f;
-            idealu = 0.8f;
-            idealz = 0.0f;
-            l = idealx + temp.size.x/2.0f/Screen.width;
-            r = idealy - temp.size.x/2.0f/Screen.width;
-            d = idealu - temp.size.y/Screen.height;
-            u = idealz;
+            idealLeft = -0.5f;
+            idealRight = 0.5f;
+            idealTop = 0.8f;
+            idealBottom = 0.0f;
+            l = idealLeft + temp.size.x/2.0f/Screen.width;
+            r = idealRight - temp.size.x/2.0f/Screen.width;
+            d = idealTop - temp.size.y/Screen.height;
+            u = idealBottom;
         }
         else
         {
-            idealx = -1.0f;
-            idealy = 0.0f;
-            idealu = 0.8f;
-            idealz = 0.0f;
-            l = idealx + temp.size.x/2.0f/Screen.width;
-            r = idealy - temp.size.x/2.0f/Screen.width;
-            d = idealu - temp.size.y/2.0f/Screen.height;
-            u = idealz + temp.size.y/2.0f/Screen.height;
+            idealLeft = -1.0f;
+            idealRight = 0.0f;
+            idealTop = 0.8f;
+            idealBottom = 0.0f;
+            l = idealLeft + temp.size.x/2.0f/Screen.width;
+            r = idealRight - temp.size.x/2.0f/Screen.width;
+            d = idealTop - temp.size.y/2.0f/Screen.height;
+            u = idealBottom + temp.size.y/2.0f/Screen.height;
         }
         m_Bounds = new Vector4(l, r, u, d);
     }
