@@ -39,7 +39,7 @@ public class BehaviorIdle : MonoBehaviour {
 		
 		// Select Animation and play it:
 		List<POI.AnimInfoHolder> anim_list = inPOI.m_AnimationsToPlay.FindAll(
-			( POI.AnimInfoHolder antp ) => ( antp.m_Accepting == m_AIController.HumanState ) );
+			( POI.AnimInfoHolder animInfo ) => ( animInfo.m_Accepting == m_AIController.HumanState ) );
 			
 		if ( anim_list != null && anim_list.Count > 0 )
 		{
