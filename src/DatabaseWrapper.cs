@@ -439,10 +439,10 @@ public static class DatabaseWrapper
         {
             return false;
         }
-        object eightBall = propInfo.GetValue(inObject, null);
+        object value = propInfo.GetValue(inObject, null);
         try
         {
-            outValue = (T)eightBall;
+            outValue = (T)value;
         }
         catch(System.Exception e)
         {
