@@ -22,10 +22,10 @@ public class SpeechTable : MonoBehaviour
 		public PlayerStatus.PlayerCharacter m_Character;
 		public LevelLoaderData.Levels m_Level;
 
-		public SpeechDataStorage(String inID, String inText, AudioClip inAudipClip, PlayerStatus.PlayerCharacter inCharacter, LevelLoaderData.Levels inLevel)
+		public SpeechDataStorage(String inID, String inText, AudioClip inAudioClip, PlayerStatus.PlayerCharacter inCharacter, LevelLoaderData.Levels inLevel)
 		{
 			m_ID = inID;
-			m_AudioClip = inAudipClip;
+			m_AudioClip = inAudioClip;
 			m_Text = inText;
 			m_Character = inCharacter;
 			m_Level = inLevel;
@@ -67,9 +67,9 @@ public class SpeechTable : MonoBehaviour
 		public AudioClip m_AudioClip;
 		public string m_Text;
 
-		public SpeechHolder(AudioClip inAudipClip, String inText)
+		public SpeechHolder(AudioClip inAudioClip, String inText)
 		{
-			m_AudioClip = inAudipClip;
+			m_AudioClip = inAudioClip;
 			m_Text = inText;
 		}
 	};
@@ -127,30 +127,30 @@ public class SpeechTable : MonoBehaviour
 			return -1;
 		}
 
-		bool IsSpeechkInPlayerTime = false;
+		bool IsSpeechInPlayerTime = false;
 		float duration = speech.m_Text.Length / 10f;
 		if (speech.m_AudioClip != null)
 		{
 			if (inSpeechID.ToUpper().EndsWith(".S"))
 			{
-				IsSpeechkInPlayerTime = true;
+				IsSpeechInPlayerTime = true;
 			}
 
 			// Create AudioSource
-			CreateSpeechAudioSource(speech.m_AudioClip, inPlayFrom, IsSpeechkInPlayerTime);
+			CreateSpeechAudioSource(speech.m_AudioClip, inPlayFrom, IsSpeechInPlayerTime);
 			duration = speech.m_AudioClip.length;
 		}
 
 		if (!speech.m_Text.StartsWith("&") && GameSettings.Defaults.m_ShowSubtitles)
 		{
 			// Add message
-			MessageManager.AddSpeech(speech.m_Text, (duration / (IsSpeechkInPlayerTime ? TimeManager.PlayerTimeScale : 1f)));
+			MessageManager.AddSpeech(speech.m_Text, (duration / (IsSpeechInPlayerTime ? TimeManager.PlayerTimeScale : 1f)));
 		}
 
 		// Post completed callback
 		if (inCallback != null)
 		{
-			m_THIS.StartCoroutine(m_THIS.HandleCallback(duration, inSpeechID, IsSpeechkInPlayerTime, inCallback));
+			m_THIS.StartCoroutine(m_THIS.HandleCallback(duration, inSpeechID, IsSpeechInPlayerTime, inCallback));
 		}
 
 		return duration;
