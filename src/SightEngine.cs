@@ -6,9 +6,9 @@ public class SightEngine : MonoBehaviour
     private static GameObject m_GameObject = null;
     public class Data
     {
-        public Data( IBrain inBran, float inMinRange, float inMaxRange)
+        public Data( IBrain inBrain, float inMinRange, float inMaxRange)
         {
-            m_Brain = inBran;
+            m_Brain = inBrain;
             m_MinRange2 = inMinRange * inMinRange;
             m_MaxRange2 = inMaxRange * inMaxRange;
         }
@@ -16,7 +16,7 @@ public class SightEngine : MonoBehaviour
         public float m_MinRange2;
         public float m_MaxRange2;
         public float m_NextCheck;
-        public bool m_Seeen;
+        public bool m_Seen;
     }
     private List<IBrain> m_EnemyBrains = new List<IBrain>(15);
     private static Dictionary<GroupManager.Side, List<Data>> m_SightEngineData = new Dictionary<GroupManager.Side, List<Data>>();
@@ -87,7 +87,7 @@ public class SightEngine : MonoBehaviour
             GroupManager.GetAgents(ref m_EnemyBrains, enemy_side);
             foreach (var data in side_data.Value)
             {
-                if (data.m_Seeen)
+                if (data.m_Seen)
                 {
                     continue;
                 }
@@ -116,7 +116,7 @@ public class SightEngine : MonoBehaviour
                         float lerped_range = Mathf.Lerp(data.m_MinRange2, data.m_MaxRange2, (Vector3.Dot(dir, forward) + 1f) * .5f);
                         if (sqr_dist <= lerped_range)
                         {
-                            data.m_Seeen = true;
+                            data.m_Seen = true;
                             brains_to_notify.Add(new[] { data.m_Brain, enemy_brain });
                         }
                     }
