@@ -768,16 +768,16 @@ public class HackingMiniGame : MiniGameBase
 				++counter;
 				continue;
 			}
-			ApplySrpite(spriteNumberHolder, UnityEngine.Random.Range(0, m_EnabledSprites.Count));
+			ApplySprite(spriteNumberHolder, UnityEngine.Random.Range(0, m_EnabledSprites.Count));
 			++counter;
 		}
 	}
 
 
 
-	private void ApplySrpite(SpriteNumberHolder inSNH, int inEbaledSpriteIndex)
+	private void ApplySprite(SpriteNumberHolder inSNH, int inEnabledSpriteIndex)
 	{
-		SpriteHolder sh = m_EnabledSprites[inEbaledSpriteIndex];
+		SpriteHolder sh = m_EnabledSprites[inEnabledSpriteIndex];
 		inSNH.m_Symbol.spriteName = sh.m_SpriteName;
 		inSNH.m_Symbol.transform.localRotation = sh.m_SpriteRotation;
 		inSNH.SpriteHolder = sh;
