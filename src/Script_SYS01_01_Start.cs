@@ -40,12 +40,12 @@ public class Script_SYS01_01_Start : uScriptLogic
          if ( null != owner_Connection_1 )
          {
             {
-               uScript_BehaviorCustom ovbc = (uScript_BehaviorCustom)owner_Connection_1.GetComponent(typeof(uScript_BehaviorCustom));
-               if ( ovbc == null )
-                  ovbc = owner_Connection_1.AddComponent(typeof(uScript_BehaviorCustom)) as uScript_BehaviorCustom;
-               if ( null != ovbc )
+               uScript_BehaviorCustom component = (uScript_BehaviorCustom)owner_Connection_1.GetComponent(typeof(uScript_BehaviorCustom));
+               if ( component == null )
+                  component = owner_Connection_1.AddComponent(typeof(uScript_BehaviorCustom)) as uScript_BehaviorCustom;
+               if ( null != component )
                {
-                  ovbc.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_0;
+                  component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_0;
                }
             }
             {
@@ -74,12 +74,12 @@ public class Script_SYS01_01_Start : uScriptLogic
       if ( null != owner_Connection_1 && m_RegisteredForEvents == false )
       {
          {
-            uScript_BehaviorCustom ovbc = (uScript_BehaviorCustom)owner_Connection_1.GetComponent(typeof(uScript_BehaviorCustom));
-            if ( ovbc == null )
-               ovbc = owner_Connection_1.AddComponent(typeof(uScript_BehaviorCustom)) as uScript_BehaviorCustom;
-            if ( null != ovbc )
+            uScript_BehaviorCustom component = (uScript_BehaviorCustom)owner_Connection_1.GetComponent(typeof(uScript_BehaviorCustom));
+            if ( component == null )
+               component = owner_Connection_1.AddComponent(typeof(uScript_BehaviorCustom)) as uScript_BehaviorCustom;
+            if ( null != component )
             {
-               ovbc.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_0;
+               component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_0;
             }
          }
          {
