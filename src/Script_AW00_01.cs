@@ -180,16 +180,16 @@ public class Script_AW00_01 : uScriptLogic
         SyncEventListeners();
         if (Trigger_previous != Trigger || !m_RegisteredForEvents){
             if (null != Trigger_previous) {
-                uScript_BehaviorCustom w = (uScript_BehaviorCustom)Trigger_previous.GetComponent(typeof(uScript_BehaviorCustom));
-                if ( null != w ) {
-                    w.OnMessageOn -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOn_1);
-                    w.OnMessageOff -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOff_1);
-                    w.OnMessageToggle -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageToggle_1);
-                    w.OnMessageOneShot -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOneShot_1);
-                    w.OnTriggerEnter -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerEnter_1);
-                    w.OnTriggerLeave -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerLeave_1);
-                    w.OnEnable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnEnable_1);
-                    w.OnDisable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_1);
+                uScript_BehaviorCustom component = (uScript_BehaviorCustom)Trigger_previous.GetComponent(typeof(uScript_BehaviorCustom));
+                if ( null != component ) {
+                    component.OnMessageOn -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOn_1);
+                    component.OnMessageOff -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOff_1);
+                    component.OnMessageToggle -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageToggle_1);
+                    component.OnMessageOneShot -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOneShot_1);
+                    component.OnTriggerEnter -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerEnter_1);
+                    component.OnTriggerLeave -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerLeave_1);
+                    component.OnEnable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnEnable_1);
+                    component.OnDisable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_1);
                 } // if
             } // if
             Trigger_previous = Trigger;
@@ -203,19 +203,19 @@ public class Script_AW00_01 : uScriptLogic
                 }
             }
             if (null != Trigger) {
-                uScript_BehaviorCustom w = (uScript_BehaviorCustom)Trigger.GetComponent(typeof(uScript_BehaviorCustom));
-                if ( null == w ) {
-                    w = (uScript_BehaviorCustom)Trigger.AddComponent(typeof(uScript_BehaviorCustom));
+                uScript_BehaviorCustom component = (uScript_BehaviorCustom)Trigger.GetComponent(typeof(uScript_BehaviorCustom));
+                if ( null == component ) {
+                    component = (uScript_BehaviorCustom)Trigger.AddComponent(typeof(uScript_BehaviorCustom));
                 }
-                if ( null != w ) {
-                    w.OnMessageOn += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOn_1);
-                    w.OnMessageOff += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOff_1);
-                    w.OnMessageToggle += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageToggle_1);
-                    w.OnMessageOneShot += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOneShot_1);
-                    w.OnTriggerEnter += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerEnter_1);
-                    w.OnTriggerLeave += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerLeave_1);
-                    w.OnEnable += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnEnable_1);
-                    w.OnDisable += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_1);
+                if ( null != component ) {
+                    component.OnMessageOn += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOn_1);
+                    component.OnMessageOff += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOff_1);
+                    component.OnMessageToggle += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageToggle_1);
+                    component.OnMessageOneShot += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOneShot_1);
+                    component.OnTriggerEnter += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerEnter_1);
+                    component.OnTriggerLeave += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerLeave_1);
+                    component.OnEnable += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnEnable_1);
+                    component.OnDisable += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_1);
                 } // if
             }
         }
@@ -237,16 +237,16 @@ public class Script_AW00_01 : uScriptLogic
         SyncEventListeners();
         if (Trigger_previous != Trigger || !m_RegisteredForEvents){
             if (null != Trigger_previous) {
-                uScript_BehaviorCustom w = (uScript_BehaviorCustom)Trigger_previous.GetComponent(typeof(uScript_BehaviorCustom));
-                if ( null != w ) {
-                    w.OnMessageOn -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOn_1);
-                    w.OnMessageOff -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOff_1);
-                    w.OnMessageToggle -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageToggle_1);
-                    w.OnMessageOneShot -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOneShot_1);
-                    w.OnTriggerEnter -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerEnter_1);
-                    w.OnTriggerLeave -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerLeave_1);
-                    w.OnEnable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnEnable_1);
-                    w.OnDisable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_1);
+                uScript_BehaviorCustom component = (uScript_BehaviorCustom)Trigger_previous.GetComponent(typeof(uScript_BehaviorCustom));
+                if ( null != component ) {
+                    component.OnMessageOn -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOn_1);
+                    component.OnMessageOff -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOff_1);
+                    component.OnMessageToggle -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageToggle_1);
+                    component.OnMessageOneShot -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOneShot_1);
+                    component.OnTriggerEnter -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerEnter_1);
+                    component.OnTriggerLeave -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerLeave_1);
+                    component.OnEnable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnEnable_1);
+                    component.OnDisable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_1);
                 } // if
             } // if
             Trigger_previous = Trigger;
@@ -260,19 +260,19 @@ public class Script_AW00_01 : uScriptLogic
                 }
             }
             if (null != Trigger) {
-                uScript_BehaviorCustom w = (uScript_BehaviorCustom)Trigger.GetComponent(typeof(uScript_BehaviorCustom));
-                if ( null == w ) {
-                    w = (uScript_BehaviorCustom)Trigger.AddComponent(typeof(uScript_BehaviorCustom));
+                uScript_BehaviorCustom component = (uScript_BehaviorCustom)Trigger.GetComponent(typeof(uScript_BehaviorCustom));
+                if ( null == component ) {
+                    component = (uScript_BehaviorCustom)Trigger.AddComponent(typeof(uScript_BehaviorCustom));
                 }
-                if ( null != w ) {
-                    w.OnMessageOn += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOn_1);
-                    w.OnMessageOff += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOff_1);
-                    w.OnMessageToggle += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageToggle_1);
-                    w.OnMessageOneShot += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOneShot_1);
-                    w.OnTriggerEnter += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerEnter_1);
-                    w.OnTriggerLeave += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerLeave_1);
-                    w.OnEnable += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnEnable_1);
-                    w.OnDisable += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_1);
+                if ( null != component ) {
+                    component.OnMessageOn += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOn_1);
+                    component.OnMessageOff += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOff_1);
+                    component.OnMessageToggle += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageToggle_1);
+                    component.OnMessageOneShot += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOneShot_1);
+                    component.OnTriggerEnter += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerEnter_1);
+                    component.OnTriggerLeave += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerLeave_1);
+                    component.OnEnable += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnEnable_1);
+                    component.OnDisable += new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_1);
                 } // if
             }
         }
@@ -308,16 +308,16 @@ public class Script_AW00_01 : uScriptLogic
     
     private void UnregisterEventListeners(){
         if (null != Trigger) {
-            uScript_BehaviorCustom w = (uScript_BehaviorCustom)Trigger.GetComponent(typeof(uScript_BehaviorCustom));
-            if ( null != w ) {
-                w.OnMessageOn -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOn_1);
-                w.OnMessageOff -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOff_1);
-                w.OnMessageToggle -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageToggle_1);
-                w.OnMessageOneShot -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOneShot_1);
-                w.OnTriggerEnter -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerEnter_1);
-                w.OnTriggerLeave -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerLeave_1);
-                w.OnEnable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnEnable_1);
-                w.OnDisable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_1);
+            uScript_BehaviorCustom component = (uScript_BehaviorCustom)Trigger.GetComponent(typeof(uScript_BehaviorCustom));
+            if ( null != component ) {
+                component.OnMessageOn -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOn_1);
+                component.OnMessageOff -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOff_1);
+                component.OnMessageToggle -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageToggle_1);
+                component.OnMessageOneShot -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnMessageOneShot_1);
+                component.OnTriggerEnter -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerEnter_1);
+                component.OnTriggerLeave -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnTriggerLeave_1);
+                component.OnEnable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnEnable_1);
+                component.OnDisable -= new uScript_BehaviorCustom.uScriptEventHandler(Instance_OnDisable_1);
             } // if
         }
         if (null != event_UnityEngine_GameObject_Instance_34) {
