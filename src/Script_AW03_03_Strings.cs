@@ -284,21 +284,21 @@ public class Script_AW03_03_Strings : uScriptLogic
 			owner_Connection_2 = parentGameObject;
 			if ( (UnityEngine.Object)null != (UnityEngine.Object)owner_Connection_2 )
 			{
-				uScript_BehaviorCustom component_50026879 = owner_Connection_2.GetComponent<uScript_BehaviorCustom>();
-				if ( (UnityEngine.Object)null == (UnityEngine.Object)component_50026879 ){ component_50026879 = owner_Connection_2.AddComponent<uScript_BehaviorCustom>() as uScript_BehaviorCustom; }
-				if ( (UnityEngine.Object)null != (UnityEngine.Object)component_50026879 ){ component_50026879.TimesToTrigger = (System.Int32)event_UnityEngine_GameObject_TimesToTrigger_0; }
-				uScript_BehaviorCustom component_50026879_B = owner_Connection_2.GetComponent<uScript_BehaviorCustom>();
-				if ( (UnityEngine.Object)null == (UnityEngine.Object)component_50026879_B ){ component_50026879_B = owner_Connection_2.AddComponent<uScript_BehaviorCustom>() as uScript_BehaviorCustom; }
-				if ( (UnityEngine.Object)null != (UnityEngine.Object)component_50026879_B )
+				uScript_BehaviorCustom component = owner_Connection_2.GetComponent<uScript_BehaviorCustom>();
+				if ( (UnityEngine.Object)null == (UnityEngine.Object)component ){ component = owner_Connection_2.AddComponent<uScript_BehaviorCustom>() as uScript_BehaviorCustom; }
+				if ( (UnityEngine.Object)null != (UnityEngine.Object)component ){ component.TimesToTrigger = (System.Int32)event_UnityEngine_GameObject_TimesToTrigger_0; }
+				uScript_BehaviorCustom component1 = owner_Connection_2.GetComponent<uScript_BehaviorCustom>();
+				if ( (UnityEngine.Object)null == (UnityEngine.Object)component1 ){ component1 = owner_Connection_2.AddComponent<uScript_BehaviorCustom>() as uScript_BehaviorCustom; }
+				if ( (UnityEngine.Object)null != (UnityEngine.Object)component1 )
 				{
-					component_50026879_B.OnMessageOn += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOn_0 );
-					component_50026879_B.OnMessageOff += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOff_0 );
-					component_50026879_B.OnMessageToggle += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageToggle_0 );
-					component_50026879_B.OnMessageOneShot += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOneShot_0 );
-					component_50026879_B.OnTriggerEnter += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnTriggerEnter_0 );
-					component_50026879_B.OnTriggerLeave += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnTriggerLeave_0 );
-					component_50026879_B.OnEnable += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnEnable_0 );
-					component_50026879_B.OnDisable += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnDisable_0 );
+					component1.OnMessageOn += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOn_0 );
+					component1.OnMessageOff += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOff_0 );
+					component1.OnMessageToggle += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageToggle_0 );
+					component1.OnMessageOneShot += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOneShot_0 );
+					component1.OnTriggerEnter += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnTriggerEnter_0 );
+					component1.OnTriggerLeave += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnTriggerLeave_0 );
+					component1.OnEnable += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnEnable_0 );
+					component1.OnDisable += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnDisable_0 );
 				}
 				uScript_OnBattleStateChanged component_50026901 = owner_Connection_2.GetComponent<uScript_OnBattleStateChanged>();
 				if ( (UnityEngine.Object)null == (UnityEngine.Object)component_50026901 ){ component_50026901 = owner_Connection_2.AddComponent<uScript_OnBattleStateChanged>() as uScript_OnBattleStateChanged; }
@@ -327,21 +327,21 @@ public class Script_AW03_03_Strings : uScriptLogic
 		{
 			if ( (UnityEngine.Object)null != (UnityEngine.Object)owner_Connection_2 )
 			{
-				uScript_BehaviorCustom component_50026879 = owner_Connection_2.GetComponent<uScript_BehaviorCustom>();
-				if ( (UnityEngine.Object)null == (UnityEngine.Object)component_50026879 ){ component_50026879 = owner_Connection_2.AddComponent<uScript_BehaviorCustom>() as uScript_BehaviorCustom; }
-				if ( (UnityEngine.Object)null != (UnityEngine.Object)component_50026879 ){ component_50026879.TimesToTrigger = (System.Int32)event_UnityEngine_GameObject_TimesToTrigger_0; }
-				uScript_BehaviorCustom component_50026879_B = owner_Connection_2.GetComponent<uScript_BehaviorCustom>();
-				if ( (UnityEngine.Object)null == (UnityEngine.Object)component_50026879_B ){ component_50026879_B = owner_Connection_2.AddComponent<uScript_BehaviorCustom>() as uScript_BehaviorCustom; }
-				if ( (UnityEngine.Object)null != (UnityEngine.Object)component_50026879_B )
+				uScript_BehaviorCustom component = owner_Connection_2.GetComponent<uScript_BehaviorCustom>();
+				if ( (UnityEngine.Object)null == (UnityEngine.Object)component ){ component = owner_Connection_2.AddComponent<uScript_BehaviorCustom>() as uScript_BehaviorCustom; }
+				if ( (UnityEngine.Object)null != (UnityEngine.Object)component ){ component.TimesToTrigger = (System.Int32)event_UnityEngine_GameObject_TimesToTrigger_0; }
+				uScript_BehaviorCustom component1 = owner_Connection_2.GetComponent<uScript_BehaviorCustom>();
+				if ( (UnityEngine.Object)null == (UnityEngine.Object)component1 ){ component1 = owner_Connection_2.AddComponent<uScript_BehaviorCustom>() as uScript_BehaviorCustom; }
+				if ( (UnityEngine.Object)null != (UnityEngine.Object)component1 )
 				{
-					component_50026879_B.OnMessageOn += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOn_0 );
-					component_50026879_B.OnMessageOff += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOff_0 );
-					component_50026879_B.OnMessageToggle += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageToggle_0 );
-					component_50026879_B.OnMessageOneShot += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOneShot_0 );
-					component_50026879_B.OnTriggerEnter += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnTriggerEnter_0 );
-					component_50026879_B.OnTriggerLeave += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnTriggerLeave_0 );
-					component_50026879_B.OnEnable += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnEnable_0 );
-					component_50026879_B.OnDisable += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnDisable_0 );
+					component1.OnMessageOn += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOn_0 );
+					component1.OnMessageOff += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOff_0 );
+					component1.OnMessageToggle += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageToggle_0 );
+					component1.OnMessageOneShot += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOneShot_0 );
+					component1.OnTriggerEnter += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnTriggerEnter_0 );
+					component1.OnTriggerLeave += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnTriggerLeave_0 );
+					component1.OnEnable += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnEnable_0 );
+					component1.OnDisable += new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnDisable_0 );
 				}
 				uScript_OnBattleStateChanged component_50026901 = owner_Connection_2.GetComponent<uScript_OnBattleStateChanged>();
 				if ( (UnityEngine.Object)null == (UnityEngine.Object)component_50026901 ){ component_50026901 = owner_Connection_2.AddComponent<uScript_OnBattleStateChanged>() as uScript_OnBattleStateChanged; }
@@ -362,17 +362,17 @@ public class Script_AW03_03_Strings : uScriptLogic
 	{
 		if ( (UnityEngine.Object)null != (UnityEngine.Object)owner_Connection_2 )
 		{
-			uScript_BehaviorCustom component_50026879 = owner_Connection_2.GetComponent<uScript_BehaviorCustom>();
-			if ( (UnityEngine.Object)null != (UnityEngine.Object)component_50026879 )
+			uScript_BehaviorCustom component = owner_Connection_2.GetComponent<uScript_BehaviorCustom>();
+			if ( (UnityEngine.Object)null != (UnityEngine.Object)component )
 			{
-				component_50026879.OnMessageOn -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOn_0 );
-				component_50026879.OnMessageOff -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOff_0 );
-				component_50026879.OnMessageToggle -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageToggle_0 );
-				component_50026879.OnMessageOneShot -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOneShot_0 );
-				component_50026879.OnTriggerEnter -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnTriggerEnter_0 );
-				component_50026879.OnTriggerLeave -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnTriggerLeave_0 );
-				component_50026879.OnEnable -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnEnable_0 );
-				component_50026879.OnDisable -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnDisable_0 );
+				component.OnMessageOn -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOn_0 );
+				component.OnMessageOff -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOff_0 );
+				component.OnMessageToggle -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageToggle_0 );
+				component.OnMessageOneShot -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnMessageOneShot_0 );
+				component.OnTriggerEnter -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnTriggerEnter_0 );
+				component.OnTriggerLeave -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnTriggerLeave_0 );
+				component.OnEnable -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnEnable_0 );
+				component.OnDisable -= new uScript_BehaviorCustom.uScriptEventHandler( Instance_OnDisable_0 );
 			}
 			uScript_OnBattleStateChanged component_50026901 = owner_Connection_2.GetComponent<uScript_OnBattleStateChanged>();
 			if ( (UnityEngine.Object)null != (UnityEngine.Object)component_50026901 )
