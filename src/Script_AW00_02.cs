@@ -150,17 +150,17 @@ public class Script_AW00_02 : uScriptLogic
 			if (null != Trigger)
 			{
 				// Cast the object as type BehaviorCustom
-		        uScript_BehaviorCustom findbehaviorcustom_1 = Trigger.GetComponent<uScript_BehaviorCustom>();
+		        uScript_BehaviorCustom component = Trigger.GetComponent<uScript_BehaviorCustom>();
 		
-				if (null == findbehaviorcustom_1)
+				if (null == component)
 				{
-					findbehaviorcustom_1 = (uScript_BehaviorCustom) Trigger.AddComponent<uScript_BehaviorCustom>();
+					component = (uScript_BehaviorCustom) Trigger.AddComponent<uScript_BehaviorCustom>();
 				}
 				
-				if (null != findbehaviorcustom_1)
+				if (null != component)
 				{
 					// Sync all property values
-					findbehaviorcustom_1.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_1;
+					component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_1;
 			
 				}
 				
@@ -233,17 +233,17 @@ public class Script_AW00_02 : uScriptLogic
 			if (null != Trigger)
 			{
 				// Cast the object as type BehaviorCustom
-		        uScript_BehaviorCustom findbehaviorcustom_1 = Trigger.GetComponent<uScript_BehaviorCustom>();
+		        uScript_BehaviorCustom component = Trigger.GetComponent<uScript_BehaviorCustom>();
 		
-				if (null == findbehaviorcustom_1)
+				if (null == component)
 				{
-					findbehaviorcustom_1 = (uScript_BehaviorCustom) Trigger.AddComponent<uScript_BehaviorCustom>();
+					component = (uScript_BehaviorCustom) Trigger.AddComponent<uScript_BehaviorCustom>();
 				}
 				
-				if (null != findbehaviorcustom_1)
+				if (null != component)
 				{
 					// Sync all property values
-					findbehaviorcustom_1.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_1;
+					component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_1;
 			
 				}
 				
