@@ -114,7 +114,7 @@ public class Script_AW04_02_Elevator : uScriptLogic
       {
          if ( null != Lift_previous )
          {
-            uScript_BehaviorCustom tempComponentvariable = Lift_previous.GetComponent<uScript_BehaviorCustom>();
+            uScript_BehaviorCustom component = Lift_previous.GetComponent<uScript_BehaviorCustom>();
             if ( null != Lift_previous.GetComponent<uScript_BehaviorCustom>() )
             {
                Lift_previous.GetComponent<uScript_BehaviorCustom>().OnMessageOn -= Instance_OnMessageOn_0;
@@ -214,7 +214,7 @@ public class Script_AW04_02_Elevator : uScriptLogic
       {
          if ( null != Lift_previous )
          {
-            uScript_BehaviorCustom tempComponentvariable = Lift_previous.GetComponent<uScript_BehaviorCustom>();
+            uScript_BehaviorCustom component = Lift_previous.GetComponent<uScript_BehaviorCustom>();
             if ( null != Lift_previous.GetComponent<uScript_BehaviorCustom>() )
             {
                Lift_previous.GetComponent<uScript_BehaviorCustom>().OnMessageOn -= Instance_OnMessageOn_0;
@@ -311,7 +311,7 @@ public class Script_AW04_02_Elevator : uScriptLogic
    {
       if ( null != Lift )
       {
-         uScript_BehaviorCustom tempComponentvariable = Lift.GetComponent<uScript_BehaviorCustom>();
+         uScript_BehaviorCustom component = Lift.GetComponent<uScript_BehaviorCustom>();
          if ( null != Lift.GetComponent<uScript_BehaviorCustom>() )
          {
             Lift.GetComponent<uScript_BehaviorCustom>().OnMessageOn -= Instance_OnMessageOn_0;
