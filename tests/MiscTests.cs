@@ -105,8 +105,8 @@ public class MiscTests : Scene
 		RunUntil(() => finished, 5f);
 	}
 
-	[Fact]
-	public void AnEarthQuakeShakesThePlayerForItsDurationAndThenStops()
+	// A player standing on a floor, its camera at rest; the earthquake shakes that camera.
+	GameObject PlayerCameraOnTheFloor()
 	{
 		Create<GameSettings>("GameSettings", s => s.m_ShowErrors = false);
 		BoxCollider floor = new GameObject("Floor").AddComponent<BoxCollider>();
@@ -124,6 +124,13 @@ public class MiscTests : Scene
 		player.AddComponent<vp_FPSPlayer>();
 		player.SetActive(true);
 		Run(0.5f);
+		return cam;
+	}
+
+	[Fact]
+	public void AnEarthQuakeShakesThePlayerForItsDurationAndThenStops()
+	{
+		GameObject cam = PlayerCameraOnTheFloor();
 		Vector3 rest = cam.transform.localPosition;
 		Create<EarthQuake>("EarthQuake", q => q.enabled = false).DoOneShot();
 		Run(0.5f);
@@ -136,22 +143,7 @@ public class MiscTests : Scene
 	[Fact]
 	public void AnEarthQuakeShotDuringTheEndlessOneKeepsShakingForItsDuration()
 	{
-		Create<GameSettings>("GameSettings", s => s.m_ShowErrors = false);
-		BoxCollider floor = new GameObject("Floor").AddComponent<BoxCollider>();
-		floor.center = Vector3.down * 0.5f;
-		floor.size = new Vector3(100f, 1f, 100f);
-		GameObject player = new GameObject("Player");
-		player.tag = "Player";
-		player.SetActive(false);
-		player.AddComponent<CharacterController>().center = Vector3.up;
-		player.AddComponent<vp_FPSController>();
-		GameObject cam = Child(player.transform, "MainCamera");
-		cam.tag = "MainCamera";
-		cam.AddComponent<Camera>();
-		cam.AddComponent<vp_FPSCamera>();
-		player.AddComponent<vp_FPSPlayer>();
-		player.SetActive(true);
-		Run(0.5f);
+		GameObject cam = PlayerCameraOnTheFloor();
 		Vector3 rest = cam.transform.localPosition;
 		EarthQuake quake = Create<EarthQuake>("EarthQuake", q => q.m_MovementForce = 0f);
 		Run(0.5f);
