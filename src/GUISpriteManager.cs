@@ -431,21 +431,6 @@ public class GUISpriteManager : MonoBehaviour
 	{
 		m_IsInitialized 	= false;
 		m_AudioSource		= gameObject.AddComponent<AudioSource>();
-			
-		for (int i = 0; i < CornerHitSprites.POSITION_COUNT; i++)
-		{
-			m_CornerHitHolder.Add(null);
-		}
-		
-		for (int i = 0; i < BloodSprites.TYPE_COUNT; i++)
-		{ 
-			m_BloodHolder.Add(null);
-		}
-	
-		for(int i = 0; i < ActiveBloodInfo.QUADRANT_COUNT; i++)		
-		{
-			m_ActiveBloodSprites.Add(new ActiveBloodInfo(null, 0));			
-		}	
 		
 		m_RequestedAlpha = 0;
 	}
@@ -465,6 +450,21 @@ public class GUISpriteManager : MonoBehaviour
 	private void OnEnable ()
 	{
 		InitializeMembers();
+			
+		for (int i = 0; i < CornerHitSprites.POSITION_COUNT; i++)
+		{
+			m_CornerHitHolder.Add(null);
+		}
+		
+		for (int i = 0; i < BloodSprites.TYPE_COUNT; i++)
+		{ 
+			m_BloodHolder.Add(null);
+		}
+	
+		for(int i = 0; i < ActiveBloodInfo.QUADRANT_COUNT; i++)		
+		{
+			m_ActiveBloodSprites.Add(new ActiveBloodInfo(null, 0));			
+		}	
 		
 		TimeManager.RegisterPlayerObject(m_AudioSource, true);
 		StartCoroutine(UpdateCorners(++m_CoroutineID));	

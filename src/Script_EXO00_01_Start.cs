@@ -134,7 +134,7 @@ uScriptAct_PlaySpeech logic_uScriptAct_PlaySpeech_uScriptAct_PlaySpeech_13 = new
 System.String logic_uScriptAct_PlaySpeech_inSpeechID_13 = "EXO00_008.S";
 bool logic_uScriptAct_PlaySpeech_Out_13 = true;
 uScriptAct_PlaySpeech logic_uScriptAct_PlaySpeech_uScriptAct_PlaySpeech_14 = new uScriptAct_PlaySpeech( );
-System.String logic_uScriptAct_PlaySpeech_inSpeechID_14 = "EXO00_008.S";
+System.String logic_uScriptAct_PlaySpeech_inSpeechID_14 = "EXO00_009.S";
 bool logic_uScriptAct_PlaySpeech_Out_14 = true;
 uScriptAct_UpdateObjective logic_uScriptAct_UpdateObjective_uScriptAct_UpdateObjective_15 = new uScriptAct_UpdateObjective( );
 /// <summary>

@@ -149,7 +149,7 @@ public class SurvivalMenuScript : MenuScript_BASE
 					itemSprite.spriteName = "S_CargoHub";
 					itemSubtitleLbl.text = "Cargo Hub";
 					itemObj.GetComponent<SurvivalMenuBtnScript>().MissionID = LevelLoaderData.Levels.K_9s;
-					score = GameData.GetScoreWithID(ScoreDefs.ID.survive05_v2);
+					score = GameData.GetScoreWithID(ScoreDefs.ID.survive09_v2);
 					break;
 				
 				case 5:
@@ -157,7 +157,7 @@ public class SurvivalMenuScript : MenuScript_BASE
 					itemSprite.spriteName = "S_DeltaSector";
 					itemSubtitleLbl.text = "Delta Sector";
 					itemObj.GetComponent<SurvivalMenuBtnScript>().MissionID = LevelLoaderData.Levels.K_8s;
-					score = GameData.GetScoreWithID(ScoreDefs.ID.survive05_v2);
+					score = GameData.GetScoreWithID(ScoreDefs.ID.survive08_v2);
 					break;
 				
 				case 6:

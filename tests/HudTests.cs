@@ -178,6 +178,26 @@ public class HudTests : Scene
 	}
 
 	[Fact]
+	public void HitEffectsShowAgainAfterTheSpriteManagerIsSwitchedOffAndOn()
+	{
+		GameObject hud = StoreTests.Node(null, "HUDCamera");
+		hud.AddComponent<Camera>();
+		hud.AddComponent<UICamera>();
+		GUISpriteManager manager = Create<GUISpriteManager>("GUISpriteManager");
+		Run(0.2f);
+		manager.gameObject.SetActive(false);
+		manager.gameObject.SetActive(true);
+		for (int i = 0; i < CornerHitSprites.POSITION_COUNT; i++)
+		{
+			Create<CornerHitSprites>("Corner" + i, c => { c.gameObject.AddComponent<UISprite>(); c.m_Position = (CornerHitSprites.Position)i; });
+		}
+		Create<BloodSprites>("Blood", b => b.gameObject.AddComponent<UISprite>());
+		Run(0.2f);
+		Assert.True(GUISpriteManager.CreateCornerHit(CornerHitSprites.Position.Top, 0.5f));
+		Assert.True(GUISpriteManager.CreateBlood(BloodSprites.Type.BloodSplash, 1f));
+	}
+
+	[Fact]
 	public void ScreenFadesToBlackOverTheGivenTimeAndBackIn()
 	{
 		ScreenFader.FadeToBlack(1f);

@@ -288,24 +288,44 @@ public class MenuTests : Scene
 		}
 	}
 
-	[Fact]
-	public void PickingABioHazardMissionShowsTheContinueBackgroundAndUnpickingHidesIt()
+	// The play menu's button opens its mission list menu, once the first mission is finished.
+	static GameObject OpenListMenu(string inButton, string inName, string inScript, string inButtonScript)
 	{
 		DatabaseWrapper.SetMissionFinished(LevelLoaderData.Levels.first_mission, true);
 		Create<GameSettings>("GameSettings");
 		Popup();
-		GameObject play = Menu("PlayMenu", "PlayMenuScript", "BiohazardBtn:PlayBtnScript");
+		GameObject play = Menu("PlayMenu", "PlayMenuScript", inButton + ":PlayBtnScript");
 		play.SetActive(true);
-		GameObject menu = Away(ListMenu("BiohazardMenu", "BioHazardMenuScript", "BioHazardMenuBtnScript"));
+		GameObject menu = Away(ListMenu(inName, inScript, inButtonScript));
 		Run(0.5f);
 
-		Press(play, "BiohazardBtn");
+		Press(play, inButton);
 		Run(0.5f);
+		return menu;
+	}
+
+	[Fact]
+	public void PickingABioHazardMissionShowsTheContinueBackgroundAndUnpickingHidesIt()
+	{
+		GameObject menu = OpenListMenu("BiohazardBtn", "BiohazardMenu", "BioHazardMenuScript", "BioHazardMenuBtnScript");
 		UISprite background = menu.transform.Find("ContinueBtn/Background").GetComponent<UISprite>();
 		Press(menu, "MissionListPanel/MissionListGrid/MissionItem0");
 		Assert.Equal(1f, background.color.a);
 		Press(menu, "MissionListPanel/MissionListGrid/MissionItem0");
 		Assert.Equal(0f, background.color.a);
+	}
+
+	[Fact]
+	public void EachSurvivalMapShowsTheBestScoreOfItsOwnBoard()
+	{
+		GameData.AddOrUpdateScore(ScoreDefs.ID.survive05_v2, 500, false);
+		GameData.AddOrUpdateScore(ScoreDefs.ID.survive08_v2, 800, false);
+		GameData.AddOrUpdateScore(ScoreDefs.ID.survive09_v2, 900, false);
+		GameObject menu = OpenListMenu("SurvivalBtn", "SurvivalMenu", "SurvivalMenuScript", "SurvivalMenuBtnScript");
+		Func<int, string> score = i => menu.transform.Find("MissionListPanel/MissionListGrid/MissionItem" + i + "/ItemScoreLbl").GetComponent<UILabel>().text;
+		Assert.Equal("500", score(0));
+		Assert.Equal("900", score(4));
+		Assert.Equal("800", score(5));
 	}
 
 	[Fact]

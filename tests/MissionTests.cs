@@ -168,6 +168,34 @@ public class MissionTests : Scene
 	}
 
 	[Fact]
+	public void EXO_PlayerEnteringTheStartPlaysTheLevelsLinesInTurnEndingWithTheLastOne()
+	{
+		Level();
+		Create<GameSettings>("GameSettings");
+		GameObject hud = new GameObject("HUDCamera");
+		hud.AddComponent<Camera>();
+		hud.AddComponent<UICamera>();
+		string[] lines = { "EXO00_003.S", "EXO00_004.S", "EXO00_005.S", "EXO00_006.S", "EXO00_007.S", "EXO00_008.S", "EXO00_009.S" };
+		Create<SpeechTable>("Subtitles", t =>
+		{
+			foreach (string id in lines)
+				t.m_SpeechTable.Add(new SpeechTable.SpeechDataStorage(id, id, null, PlayerStatus.PlayerCharacter.Unknown, LevelLoaderData.Levels.MainMenu));
+		});
+		Objective(ObjectiveDefs.ObjectivesAll.EXO00_P_Obj1);
+		var graph = Create<Script_EXO00_01_Start_Component>("Start");
+		UILabel subtitle = GameObject.Find("Speech").GetComponent<UILabel>();
+		Run(0.1f);
+		EnterTrigger(graph.gameObject);
+		var shown = new List<string>();
+		RunUntil(() =>
+		{
+			if (subtitle.enabled && (shown.Count == 0 || shown[shown.Count - 1] != subtitle.text)) shown.Add(subtitle.text);
+			return !graph.gameObject.activeSelf;
+		}, 300f);
+		Assert.Equal(lines, shown);
+	}
+
+	[Fact]
 	public void EXO_PlayerEnteringTheEndFinishesTheObjectiveSilencesTheLastSpeechAndWarps()
 	{
 		Level("EXO00_009.S");
