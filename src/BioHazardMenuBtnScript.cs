@@ -13,12 +13,6 @@ public class BioHazardMenuBtnScript : MenuBtnScript_BASE
 		set{ _missionID = value;} 
 	}
 
-	private static float SettledScaleX(Transform t)
-	{
-		TweenScale tw = t.GetComponent<TweenScale>();
-		return (tw != null && tw.enabled) ? tw.to.x : t.localScale.x;
-	}
-
 // ----------------------------------------------------
 	protected override void Start () 
 	{

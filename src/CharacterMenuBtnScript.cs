@@ -7,12 +7,6 @@ public class CharacterMenuBtnScript : MenuBtnScript_BASE
 	private CharacterMenuScript parentMenu 		= null;
 	private int _futureCharacterID 				= -1;
 	
-	private static float SettledScaleX(Transform t)
-	{
-		TweenScale tw = t.GetComponent<TweenScale>();
-		return (tw != null && tw.enabled) ? tw.to.x : t.localScale.x;
-	}
-
 // ----------------------------------------------------
 	protected override void Start () 
 	{

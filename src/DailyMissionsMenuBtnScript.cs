@@ -26,12 +26,6 @@ public class DailyMissionsMenuBtnScript : MenuBtnScript_BASE
 	}
 	
 
-	private static float SettledScaleX(Transform t)
-	{
-		TweenScale tw = t.GetComponent<TweenScale>();
-		return (tw != null && tw.enabled) ? tw.to.x : t.localScale.x;
-	}
-
 	protected override void Start()
 	{
 		base.Start();

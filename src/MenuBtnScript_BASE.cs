@@ -15,6 +15,13 @@ public class MenuBtnScript_BASE : MonoBehaviour
 
 	}
 	
+	// The scale a button settles at: the target of a scale tween still running, else its present scale.
+	protected static float SettledScaleX(Transform t)
+	{
+		TweenScale tw = t.GetComponent<TweenScale>();
+		return (tw != null && tw.enabled) ? tw.to.x : t.localScale.x;
+	}
+	
 	protected void MoveGOOnScreen(GameObject go, int menuPlace, float moveTime = 0.4f)
 	{
 		UITweener tween;

@@ -11,11 +11,6 @@ public class MissionsMenuBtnScript : MenuBtnScript_BASE {
         set { _missionID = value; }
     }
 
-    private static float SettledScaleX(Transform t) {
-        TweenScale tw = t.GetComponent<TweenScale>();
-        return (tw != null && tw.enabled) ? tw.to.x : t.localScale.x;
-    }
-
     protected override void Start() {
         base.Start();
 

@@ -13,12 +13,6 @@ public class SurvivalMenuBtnScript : MenuBtnScript_BASE
 		set{ _missionID = value; }
 	}
 	
-	private static float SettledScaleX(Transform t)
-	{
-		TweenScale tw = t.GetComponent<TweenScale>();
-		return (tw != null && tw.enabled) ? tw.to.x : t.localScale.x;
-	}
-
 	// Use this for initialization
 	protected override void Start ()
 	{
